@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Data;
+using System.Data.SqlClient;
+using DataLibrary;
+
+using DataAccess.Functions;
+
+
+namespace DataAccess.Customer
+{
+    /// <summary>
+    /// Data access for customer visit groups. Here the company ID itself is passed where the other
+    /// classes take an access key.
+    /// </summary>
+    public class CustomerVisitGroup
+    {
+
+        public static DataTable GetCustomerVisitGroup(int companyID)
+        {
+            // companyID.ToString() is used as the access key both to choose the connection and, in
+            // the query below, as the company filter.
+            using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(companyID.ToString())))
+            {
+                string query = "Select CustomerVisitGroupID,Name from CustomerVisitGroups where IsDeleted=0 and CompanyID=" + companyID;
+                return dbManager.GetDataTable(query);
+            }
+        }
+        public static int SetCustomerVisitGroup(string Name,int companyID,int branchID,int userID)
+        {
+           // This manager is not in a using block, so it is never disposed within this method.
+           DataLibrary.DbManager dbManager =new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(companyID.ToString()));
+            {
+                string query = "insert into CustomerVisitGroups (Name,CompanyID,BranchID,UserID) values(@Name,@CompanyID,@BranchID,@UserID)";
+
+                dbManager.DataCommand.Parameters.Add("@Name", SqlDbType.VarChar).Value = Name;            
+                // The integer IDs are sent as VarChar, and SQL Server converts them to the column
+                // types on insert.
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.VarChar).Value = companyID;
+                dbManager.DataCommand.Parameters.Add("@BranchID", SqlDbType.VarChar).Value = branchID;
+                dbManager.DataCommand.Parameters.Add("@UserID", SqlDbType.VarChar).Value =userID;
+                int SC=dbManager.RunCommand(query);
+                return SC;
+            }
+
+        }
+
+        public static DataTable GetCustomerVisitGroupList(string accessKey,int id)
+        {
+            DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
+            {
+                // This reads by group ID only, without a company condition.
+                string query = "select * from ViewCariZiyaretGroupBilgisi where CustomerVisitGroupID ="+id;
+                 
+                return dbManager.GetDataTable(query);
+            }
+        }
+
+        public static int UpdateCustomerVisitGroup(string accessKey,int CustomerVisitGroupID, string name)
+        {
+            DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
+           
+                string query = "update CustomerVisitGroups set Name=@Name where CustomerVisitGroupID="+CustomerVisitGroupID;
+                // A null name is written as NULL.
+                dbManager.DataCommand.Parameters.Add("@Name", SqlDbType.VarChar).Value = (object)name ?? DBNull.Value;
+                int SC=dbManager.RunCommand(query);
+                return SC; 
+            
+
+        }
+
+        public static int DeleteCustomerVisitGroup(string accessKey,int CustomerVisitGroupID)
+        {
+            DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
+            {
+                // Soft delete, so GetCustomerVisitGroup stops listing the group because it filters
+                // on IsDeleted=0.
+                string query = " update CustomerVisitGroups set IsDeleted=1 where CustomerVisitGroupID="+CustomerVisitGroupID;
+                int SC=dbManager.RunCommand(query);
+                return SC;
+            }
+
+        }
+    }
+}

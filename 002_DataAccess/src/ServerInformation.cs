@@ -1,0 +1,19 @@
+namespace DataAccess
+{
+    /// <summary>
+    /// Holds the FTP settings for the image server, read as static fields by the rest of the
+    /// program.
+    /// </summary>
+    public static class ServerInformation
+    {
+
+        // Kullanıcı Bilgileri
+        public static string ServerFTPAddresss = "ftp://files.example/httpdocs/ProgramImages";
+
+        public static string ServerUserName = "ftpuser";
+
+        public static string ServerPassword = "<password>";
+
+
+    }
+}

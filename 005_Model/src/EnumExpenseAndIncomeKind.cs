@@ -1,0 +1,11 @@
+namespace Model
+{
+    /// <summary>
+    /// Gelir is 0 and Gider is 1; order matters if stored.
+    /// </summary>
+    public enum EnumExpenseAndIncomeKind
+    {
+        Gelir,
+        Gider
+    }
+}

@@ -1,0 +1,11 @@
+namespace Model
+{
+    /// <summary>
+    /// Zero-based; reordering changes any persisted value.
+    /// </summary>
+    public enum EnumInstallment
+    {
+        Cari,
+        Ogrenci
+    }
+}

@@ -1,0 +1,11 @@
+namespace Model
+{
+    /// <summary>
+    /// Zero-based values; these do not convert to the matching EnumEntity numbers.
+    /// </summary>
+    public enum EnumVoucherList
+    {
+        KendiSenedim,
+        MusteriSenedi
+    }    
+}
