@@ -3,7 +3,6 @@ using System.Linq;
 using Business.CydaZoSet_Service;
 using Business.SMSServiceReference;
 using Model;
-using Model.Utility;
 using System.ServiceModel;
 using System;
 using Model.ReturnLists;
@@ -43,21 +42,22 @@ namespace Business
         public EDMServiceClient EDMServiceClient { get; set; }
     }
 
+    namespace BusinessManager.UtilityManager {
     /// <summary>
     /// Saves records in two ways. Overloads that take a bool isAddedServer write to the local store
     /// through the Model classes, after stamping IsAddedServer so later sync logic can tell whether
     /// the row already exists on the central server. Overloads that take an accessKey forward the
     /// change to the CydaZoSet WCF service and return its integer result.
     /// </summary>
-    public class SetUtilityManager
+    public static class SetUtilityManager
     {
-        private CydaZoSetClient cydaZoSet;
+        private static CydaZoSetClient cydaZoSet;
 
         /// <summary>
         /// One service client is created per SetUtilityManager and kept until CloseCydaZoSet
         /// is called.
         /// </summary>
-        public SetUtilityManager()
+        static SetUtilityManager()
         {
             cydaZoSet = new CydaZoSetClient();
             // Allows each remote operation up to ten minutes (0 h, 10 min, 0 s) before WCF raises
@@ -70,49 +70,49 @@ namespace Business
         /// The flag is written onto the caller's object before the save, so the caller's instance
         /// keeps the new value even if the save returns false.
         /// </summary>
-        public bool SetRecipe(Recipe recipe, bool isAddedServer)
+        public static bool SetRecipe(Recipe recipe, bool isAddedServer)
         {
             recipe.IsAddedServer = isAddedServer;
             return Recipe.SetRecipe(recipe);
         }
 
-        public bool SetRecipeDetail(RecipeDetail recipeDetail, bool isAddedServer)
+        public static bool SetRecipeDetail(RecipeDetail recipeDetail, bool isAddedServer)
         {
             recipeDetail.IsAddedServer = isAddedServer;
             return RecipeDetail.SetRecipeDetail(recipeDetail);
         }
 
-        public bool SetInventory(Inventory inventory, bool isAddedServer)
+        public static bool SetInventory(Inventory inventory, bool isAddedServer)
         {
             inventory.IsAddedServer = isAddedServer;
             return Inventory.SetInventory(inventory);
         }
 
-        public bool SetInventoryCategory(InventoryCategory inventoryCategory, bool isAddedServer)
+        public static bool SetInventoryCategory(InventoryCategory inventoryCategory, bool isAddedServer)
         {
             inventoryCategory.IsAddedServer = isAddedServer;
             return InventoryCategory.SetInventoryCategory(inventoryCategory);
         }
 
-        public bool SetInventoryImage(InventoryImage inventoryImage, bool isAddedServer)
+        public static bool SetInventoryImage(InventoryImage inventoryImage, bool isAddedServer)
         {
             inventoryImage.IsAddedServer = isAddedServer;
             return InventoryImage.SetInventoryImage(inventoryImage);
         }
 
-        public bool SetInventoryPrice(InventoryPrice inventoryPrice, bool isAddedServer)
+        public static bool SetInventoryPrice(InventoryPrice inventoryPrice, bool isAddedServer)
         {
             inventoryPrice.IsAddedServer = isAddedServer;
             return InventoryPrice.SetInventoryPrice(inventoryPrice);
         }
 
-        public bool SetInventoryShelf(InventoryShelf inventoryShelf, bool isAddedServer)
+        public static bool SetInventoryShelf(InventoryShelf inventoryShelf, bool isAddedServer)
         {
             inventoryShelf.IsAddedServer = isAddedServer;
             return InventoryShelf.SetInventoryShelf(inventoryShelf);
         }
 
-        public bool SetInventoryTradeMark(InventoryTradeMark inventoryTradeMark, bool isAddedServer)
+        public static bool SetInventoryTradeMark(InventoryTradeMark inventoryTradeMark, bool isAddedServer)
         {
             inventoryTradeMark.IsAddedServer = isAddedServer;
             return InventoryTradeMark.SetInventoryTradeMark(inventoryTradeMark);
@@ -122,7 +122,7 @@ namespace Business
         /// Unlike most local setters here, any exception is swallowed and reported as false, so
         /// callers cannot tell a failed write from a thrown error.
         /// </summary>
-        public bool SetInventoryUnit(Model.InventoryUnit inventoryUnit, bool isAddedServer)
+        public static bool SetInventoryUnit(Model.InventoryUnit inventoryUnit, bool isAddedServer)
         {
             try
             {
@@ -138,7 +138,7 @@ namespace Business
         /// <summary>
         /// Same rule as SetInventoryUnit: every exception becomes a plain false result.
         /// </summary>
-        public bool SetInventoryWeb(Model.InventoryWeb inventoryWeb, bool isAddedServer)
+        public static bool SetInventoryWeb(Model.InventoryWeb inventoryWeb, bool isAddedServer)
         {
             try
             {
@@ -151,13 +151,13 @@ namespace Business
             }
         }
 
-        public bool SetPriceDefinition(PriceDefinition priceDefinition, bool isAddedServer)
+        public static bool SetPriceDefinition(PriceDefinition priceDefinition, bool isAddedServer)
         {
             priceDefinition.IsAddedServer = isAddedServer;
             return PriceDefinition.SetPriceDefinition(priceDefinition);
         }
 
-        public bool SetUnitDefinition(UnitDefinition unitDefinition, bool isAddedServer)
+        public static bool SetUnitDefinition(UnitDefinition unitDefinition, bool isAddedServer)
         {
             unitDefinition.IsAddedServer = isAddedServer;
             return UnitDefinition.SetUnitDefinition(unitDefinition);
@@ -169,28 +169,28 @@ namespace Business
         /// Remote only. Nothing in the local store is touched here; the returned int is whatever
         /// the service reports.
         /// </summary>
-        public int DeleteCommerceRows(int commerceID, string accessKey)
+        public static int DeleteCommerceRows(int commerceID, string accessKey)
         {
             return cydaZoSet.DeleteCommerceRows(commerceID, accessKey);
         }
 
-        public int DeleteCommerceDetailRow(int commerceDetailID, string accessKey)
+        public static int DeleteCommerceDetailRow(int commerceDetailID, string accessKey)
         {
             return cydaZoSet.DeleteCommerceDetailRow(commerceDetailID, accessKey);
         }
 
-        public bool SetCommerce(Commerce commerce, bool isAddedServer)
+        public static bool SetCommerce(Commerce commerce, bool isAddedServer)
         {
             commerce.IsAddedServer = isAddedServer;
             return Model.Commerce.SetCommerce(commerce);
         }
 
-        public int SetTableNote(int commerceID, string description, string accessKey)
+        public static int SetTableNote(int commerceID, string description, string accessKey)
         {
             return cydaZoSet.SetTableNote(commerceID, description, accessKey);
         }
 
-        public int SetTableIDCommerce(int commerceID, int tableID, string accessKey)
+        public static int SetTableIDCommerce(int commerceID, int tableID, string accessKey)
         {
             return cydaZoSet.SetTableIDCommerce(commerceID, tableID, accessKey);
         }
@@ -199,32 +199,32 @@ namespace Business
         /// The Set/Cancel pairs below are remote only and toggle state on the server. The local
         /// copy is not updated by these methods.
         /// </summary>
-        public int SetDeleteCommerce(int commerceID, string accessKey)
+        public static int SetDeleteCommerce(int commerceID, string accessKey)
         {
             return cydaZoSet.DeleteCommerce(commerceID, accessKey);
         }
 
-        public int SetCancelDeleteCommerce(int commerceID, string accessKey)
+        public static int SetCancelDeleteCommerce(int commerceID, string accessKey)
         {
             return cydaZoSet.CancelDeleteCommerce(commerceID, accessKey);
         }
 
-        public int SetCancelIsActiveCommerce(int commerceID, string accessKey)
+        public static int SetCancelIsActiveCommerce(int commerceID, string accessKey)
         {
             return cydaZoSet.SetCancelIsActiveCommerce(commerceID, accessKey);
         }
 
-        public int SetIsActiveCommerce(int commerceID, string accessKey)
+        public static int SetIsActiveCommerce(int commerceID, string accessKey)
         {
             return cydaZoSet.SetIsActiveCommerce(commerceID, accessKey);
         }
 
-        public int SetDeleteCommerceDetail(int commerceDetailID, string accessKey)
+        public static int SetDeleteCommerceDetail(int commerceDetailID, string accessKey)
         {
             return cydaZoSet.DeleteCommerceDetail(commerceDetailID, accessKey);
         }
 
-        public int SetCancelDeleteCommerceDetail(int commerceDetailID, string accessKey)
+        public static int SetCancelDeleteCommerceDetail(int commerceDetailID, string accessKey)
         {
             return cydaZoSet.CancelDeleteCommerceDetail(commerceDetailID, accessKey);
         }
@@ -233,13 +233,13 @@ namespace Business
 
         #region CommerceDocument
 
-        public bool SetCommerceDocument(CommerceDocument commerceDocument, bool isAddedServer)
+        public static bool SetCommerceDocument(CommerceDocument commerceDocument, bool isAddedServer)
         {
             commerceDocument.IsAddedServer = isAddedServer;
             return Model.CommerceDocument.SetCommerceDocument(commerceDocument);
         }
 
-        public int DeleteCustomerDocument(int documentID, string accessKey)
+        public static int DeleteCustomerDocument(int documentID, string accessKey)
         {
             return cydaZoSet.DeleteCustomerDocument(documentID, accessKey);
         }
@@ -251,18 +251,18 @@ namespace Business
         /// <summary>
         /// Delegates to SetListExpenceAndIncome, which saves the single record passed in.
         /// </summary>
-        public bool SetExpenceAndIncome(ExpenceAndIncome expenceAndIncome, bool isAddedServer)
+        public static bool SetExpenceAndIncome(ExpenceAndIncome expenceAndIncome, bool isAddedServer)
         {
             expenceAndIncome.IsAddedServer = isAddedServer;
             return ExpenceAndIncome.SetListExpenceAndIncome(expenceAndIncome);
         }
 
-        public int SetIsDeletedExpenceAndIncome(int expenseAndIncomeID, bool isDeleted, string accessKey)
+        public static int SetIsDeletedExpenceAndIncome(int expenseAndIncomeID, bool isDeleted, string accessKey)
         {
             return cydaZoSet.SetIsDeletedExpenceAndIncome(expenseAndIncomeID, isDeleted, accessKey);
         }
 
-        public bool SetExpenceAndIncomeCard(ExpenceAndIncomeCard expenceAndIncomeCard, bool isAddedServer)
+        public static bool SetExpenceAndIncomeCard(ExpenceAndIncomeCard expenceAndIncomeCard, bool isAddedServer)
         {
             expenceAndIncomeCard.IsAddedServer = isAddedServer;
             return ExpenceAndIncomeCard.SetExpenceAndIncomeCard(expenceAndIncomeCard);
@@ -278,7 +278,7 @@ namespace Business
         /// Remote save. The service returns a pack, and only its CommerceID is passed back to the
         /// caller. The local record is not marked or updated.
         /// </summary>
-        public int SetCommerce(Commerce commerce, string accessKey)
+        public static int SetCommerce(Commerce commerce, string accessKey)
         {
             return cydaZoSet.SetCommerce(commerce, accessKey).CommerceID;
         }
@@ -287,29 +287,29 @@ namespace Business
         /// This accessKey overload sends the table to the service. The bool overload further down
         /// writes it locally instead; the argument type alone picks the path.
         /// </summary>
-        public int SetAdditionTable(AdditionTable AdditionTable, string accessKey)
+        public static int SetAdditionTable(AdditionTable AdditionTable, string accessKey)
         {
             return cydaZoSet.SetAdditionTable(AdditionTable, accessKey);
         }
 
-        public int SetInventoryCategory(InventoryCategory inventoryCategory, string accessKey)
+        public static int SetInventoryCategory(InventoryCategory inventoryCategory, string accessKey)
         {
             return cydaZoSet.SetInventoryCategory(inventoryCategory, accessKey);
         }
 
-        public bool SetAdditionCategory(AdditionCategory additionCategory, bool isAddedServer)
+        public static bool SetAdditionCategory(AdditionCategory additionCategory, bool isAddedServer)
         {
             additionCategory.IsAddedServer = isAddedServer;
             return Model.AdditionCategory.SetAdditionCategory(additionCategory);
         }
 
-        public bool SetAdditionReservation(AdditionReservation additionReservation, bool isAddedServer)
+        public static bool SetAdditionReservation(AdditionReservation additionReservation, bool isAddedServer)
         {
             additionReservation.IsAddedServer = isAddedServer;
             return Model.AdditionReservation.SetAdditionReservation(additionReservation);
         }
 
-        public bool SetAdditionTable(AdditionTable additionTable, bool isAddedServer)
+        public static bool SetAdditionTable(AdditionTable additionTable, bool isAddedServer)
         {
             additionTable.IsAddedServer = isAddedServer;
             return Model.AdditionTable.SetAdditionTable(additionTable);
@@ -323,7 +323,7 @@ namespace Business
         /// Saves the customer remotely first, then copies the server-assigned IDs back onto the
         /// local objects. Each address is then stored locally as already on the server.
         /// </summary>
-        public int SetCustomer(Customer customer, string accessKey)
+        public static int SetCustomer(Customer customer, string accessKey)
         {
             // The service call is made with Session.AccessKey.
             CustomerPack customerPack = cydaZoSet.SetCustomer(customer, Session.AccessKey);
@@ -364,7 +364,7 @@ namespace Business
         /// Only the loaded Customer object gets the IsDeleted flag. The method returns the
         /// service's result.
         /// </summary>
-        public int SetDeleteCustomer(int customerID, bool isDeleted, string accessKey)
+        public static int SetDeleteCustomer(int customerID, bool isDeleted, string accessKey)
         {
             Customer customer = Customer.GetCustomer(customerID);
             customer.IsDeleted = isDeleted;
@@ -373,7 +373,7 @@ namespace Business
             return cydaZoSet.SetDeleteCustomer(customerID, isDeleted, accessKey);
         }
 
-        public bool SetCustomer(Customer customer, bool isAddedServer)
+        public static bool SetCustomer(Customer customer, bool isAddedServer)
         {
             customer.IsAddedServer = isAddedServer;
             return Customer.SetCustomer(customer);
@@ -383,17 +383,17 @@ namespace Business
         /// Remote only. The entity ID is passed through as is, so the service can match the related
         /// transaction.
         /// </summary>
-        public int CancelDeleteCustomerAccount(int customerAccountID, int transaction1EntityID, string accessKey)
+        public static int CancelDeleteCustomerAccount(int customerAccountID, int transaction1EntityID, string accessKey)
         {
             return cydaZoSet.CancelDeleteCustomerAccount(customerAccountID, transaction1EntityID, accessKey);
         }
 
-        public int DeleteCustomerAccount(int customerAccountID, int transaction1EntityID, string accessKey)
+        public static int DeleteCustomerAccount(int customerAccountID, int transaction1EntityID, string accessKey)
         {
             return cydaZoSet.DeleteCustomerAccount(customerAccountID, transaction1EntityID, accessKey);
         }
 
-        public bool SetCustomerAccount(CustomerAccount customerAccount, bool isAddedServer)
+        public static bool SetCustomerAccount(CustomerAccount customerAccount, bool isAddedServer)
         {
             customerAccount.IsAddedServer = isAddedServer;
             return CustomerAccount.SetCustomerAccount(customerAccount);
@@ -402,24 +402,24 @@ namespace Business
         /// <summary>
         /// Remote call that returns the service's bool directly.
         /// </summary>
-        public bool SetCustomerInstallment(CustomerAccount customerAccount, string accessKey)
+        public static bool SetCustomerInstallment(CustomerAccount customerAccount, string accessKey)
         {
             return cydaZoSet.SetCustomerInstallment(customerAccount, accessKey);
         }
 
-        public bool SetCustomerCardAct(CustomerCardAct customerCardAct, bool isAddedServer)
+        public static bool SetCustomerCardAct(CustomerCardAct customerCardAct, bool isAddedServer)
         {
             customerCardAct.IsAddedServer = isAddedServer;
             return CustomerCardAct.SetCustomerCardAct(customerCardAct);
         }
 
-        public bool SetCustomerCardPoint(CustomerCardPoint customerCardPoint, bool isAddedServer)
+        public static bool SetCustomerCardPoint(CustomerCardPoint customerCardPoint, bool isAddedServer)
         {
             customerCardPoint.IsAddedServer = isAddedServer;
             return CustomerCardPoint.SetCustomerCardPoint(customerCardPoint);
         }
 
-        public bool SetCustomerGroup(CustomerGroup customerGroup, bool isAddedServer)
+        public static bool SetCustomerGroup(CustomerGroup customerGroup, bool isAddedServer)
         {
             customerGroup.IsAddedServer = isAddedServer;
             return CustomerGroup.SetCustomerGroup(customerGroup);
@@ -430,7 +430,7 @@ namespace Business
         /// Session.AccessKey, and returns the service's int result. Nothing is written to the local
         /// store here.
         /// </summary>
-        public int SetCustomerAddressInt(Address address, bool isAddedServer)
+        public static int SetCustomerAddressInt(Address address, bool isAddedServer)
         {
             address.IsAddedServer = true;
 
@@ -440,7 +440,7 @@ namespace Business
         /// Local counterpart of SetCustomerAddressInt. SetCustomer calls it with true for every
         /// address it syncs.
         /// </summary>
-        public bool SetCustomerAddress(Address address, bool isAddedServer)
+        public static bool SetCustomerAddress(Address address, bool isAddedServer)
         {
             address.IsAddedServer = isAddedServer;
 
@@ -451,7 +451,7 @@ namespace Business
 
         #region Employee
 
-        public bool SetEmployee(Employee employee, bool isAddedServer)
+        public static bool SetEmployee(Employee employee, bool isAddedServer)
         {
             employee.IsAddedServer = isAddedServer;
             return Model.Employee.SetEmployee(employee);
@@ -461,7 +461,7 @@ namespace Business
         /// Loads the employee and sets IsDeleted on that object, then forwards the delete to the
         /// service, whose result is returned.
         /// </summary>
-        public int SetDeleteEmployee(int employeeID, bool isDeleted, string accessKey)
+        public static int SetDeleteEmployee(int employeeID, bool isDeleted, string accessKey)
         {
             Employee employee = Employee.GetEmployee(employeeID);
             employee.IsDeleted = isDeleted;
@@ -469,7 +469,7 @@ namespace Business
             return cydaZoSet.SetDeleteEmployee(employeeID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeeDebit(EmployeeDebit employeeDebit, bool isAddedServer)
+        public static bool SetEmployeeDebit(EmployeeDebit employeeDebit, bool isAddedServer)
         {
             employeeDebit.IsAddedServer = isAddedServer;
             return Model.EmployeeDebit.SetEmployeeDebit(employeeDebit);
@@ -479,13 +479,13 @@ namespace Business
         /// The local row is deleted before the remote call. If the service call throws, the local
         /// deletion has already happened.
         /// </summary>
-        public int DeleteEmployeeDebit(int employeeDebitID, bool isDeleted, string accessKey)
+        public static int DeleteEmployeeDebit(int employeeDebitID, bool isDeleted, string accessKey)
         {
             Model.EmployeeDebit.DeleteEmployeeDebit(employeeDebitID);
             return cydaZoSet.DeleteEmployeeDebit(employeeDebitID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeeGroup(EmployeeGroup employeeGroup, bool isAddedServer)
+        public static bool SetEmployeeGroup(EmployeeGroup employeeGroup, bool isAddedServer)
         {
             employeeGroup.IsAddedServer = isAddedServer;
             return Model.EmployeeGroup.SetEmployeeGroup(employeeGroup);
@@ -494,19 +494,19 @@ namespace Business
         /// <summary>
         /// Same order as DeleteEmployeeDebit: the local delete runs first, then the remote one.
         /// </summary>
-        public int DeleteEmployeeGroup(int employeeGroupID, string accessKey)
+        public static int DeleteEmployeeGroup(int employeeGroupID, string accessKey)
         {
             Model.EmployeeGroup.DeleteEmployeeGroup(employeeGroupID);
             return cydaZoSet.DeleteEmployeeGroup(employeeGroupID, accessKey);
         }
 
-        public bool SetEmployeeDepartment(EmployeeDepartment employeeDepartment, bool isAddedServer)
+        public static bool SetEmployeeDepartment(EmployeeDepartment employeeDepartment, bool isAddedServer)
         {
             employeeDepartment.IsAddedServer = isAddedServer;
             return Model.EmployeeDepartment.SetEmployeeDepartment(employeeDepartment);
         }
 
-        public bool SetEmployeeMovement(EmployeeMovement employeeMovement, bool isAddedServer)
+        public static bool SetEmployeeMovement(EmployeeMovement employeeMovement, bool isAddedServer)
         {
             employeeMovement.IsAddedServer = isAddedServer;
             return Model.EmployeeMovement.SetEmployeeMovement(employeeMovement);
@@ -516,56 +516,56 @@ namespace Business
         /// The employee Delete* methods that follow are remote only. isDeleted is passed through,
         /// so the same call can also undo a delete.
         /// </summary>
-        public int DeleteEmployeeMovement(int employeeMovementID, bool isDeleted, string accessKey)
+        public static int DeleteEmployeeMovement(int employeeMovementID, bool isDeleted, string accessKey)
         {
             return cydaZoSet.DeleteEmployeeMovement(employeeMovementID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeeOverTime(EmployeeOverTime employeeOverTime, bool isAddedServer)
+        public static bool SetEmployeeOverTime(EmployeeOverTime employeeOverTime, bool isAddedServer)
         {
             employeeOverTime.IsAddedServer = isAddedServer;
             return Model.EmployeeOverTime.SetEmployeeOverTime(employeeOverTime);
         }
 
-        public int DeleteEmployeeOverTime(int employeeOverTimeID, bool isDeleted, string accessKey)
+        public static int DeleteEmployeeOverTime(int employeeOverTimeID, bool isDeleted, string accessKey)
         {
             return cydaZoSet.DeleteEmployeeOverTime(employeeOverTimeID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeePermit(EmployeePermit employeePermit, bool isAddedServer)
+        public static bool SetEmployeePermit(EmployeePermit employeePermit, bool isAddedServer)
         {
             employeePermit.IsAddedServer = isAddedServer;
             return Model.EmployeePermit.SetEmployeePermit(employeePermit);
         }
 
-        public int DeleteEmployeePermit(int employeePermitID, bool isDeleted, string accessKey)
+        public static int DeleteEmployeePermit(int employeePermitID, bool isDeleted, string accessKey)
         {
             return cydaZoSet.DeleteEmployeePermit(employeePermitID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeeSalary(EmployeeSalary employeeSalary, bool isAddedServer)
+        public static bool SetEmployeeSalary(EmployeeSalary employeeSalary, bool isAddedServer)
         {
             employeeSalary.IsAddedServer = isAddedServer;
             return Model.EmployeeSalary.SetEmployeeSalary(employeeSalary);
         }
 
-        public int DeleteEmployeeSalary(int employeeSalaryID, bool isDeleted, string accessKey)
+        public static int DeleteEmployeeSalary(int employeeSalaryID, bool isDeleted, string accessKey)
         {
             return cydaZoSet.DeleteEmployeeSalary(employeeSalaryID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeeShift(EmployeeShift employeeShift, bool isAddedServer)
+        public static bool SetEmployeeShift(EmployeeShift employeeShift, bool isAddedServer)
         {
             employeeShift.IsAddedServer = isAddedServer;
             return Model.EmployeeShift.SetEmployeeShift(employeeShift);
         }
 
-        public int DeleteEmployeeShift(int employeeShiftID, bool isDeleted, string accessKey)
+        public static int DeleteEmployeeShift(int employeeShiftID, bool isDeleted, string accessKey)
         {
             return cydaZoSet.DeleteEmployeeShift(employeeShiftID, isDeleted, accessKey);
         }
 
-        public bool SetEmployeeShiftDefinition(EmployeeShiftDefinition employeeShiftDefinition, bool isAddedServer)
+        public static bool SetEmployeeShiftDefinition(EmployeeShiftDefinition employeeShiftDefinition, bool isAddedServer)
         {
             employeeShiftDefinition.IsAddedServer = isAddedServer;
             return Model.EmployeeShiftDefinition.SetEmployeeShiftDefinition(employeeShiftDefinition);
@@ -575,66 +575,66 @@ namespace Business
 
         #region Finance
 
-        public bool SetBank(Bank bank, bool isAddedServer)
+        public static bool SetBank(Bank bank, bool isAddedServer)
         {
             bank.IsAddedServer = isAddedServer;
             return Model.Bank.SetBank(bank);
         }
 
-        public bool SetBankAccount(BankAccount bankAccount, bool isAddedServer)
+        public static bool SetBankAccount(BankAccount bankAccount, bool isAddedServer)
         {
             bankAccount.IsAddedServer = isAddedServer;
             return Model.BankAccount.SetBankAccount(bankAccount);
         }
 
-        public bool SetBankCreditCard(BankCreditCard bankCreditCard, bool isAddedServer)
+        public static bool SetBankCreditCard(BankCreditCard bankCreditCard, bool isAddedServer)
         {
             bankCreditCard.IsAddedServer = isAddedServer;
             return Model.BankCreditCard.SetBankCreditCard(bankCreditCard);
         }
 
-        public bool SetBankPos(BankPos bankPos, bool isAddedServer)
+        public static bool SetBankPos(BankPos bankPos, bool isAddedServer)
         {
             bankPos.IsAddedServer = isAddedServer;
             return Model.BankPos.SetBankPos(bankPos);
         }
 
-        public bool SetBankPosAccount(BankPosAccount bankPosAccount, bool isAddedServer)
+        public static bool SetBankPosAccount(BankPosAccount bankPosAccount, bool isAddedServer)
         {
             bankPosAccount.IsAddedServer = isAddedServer;
             return Model.BankPosAccount.SetBankPosAccount(bankPosAccount);
         }
 
-        public bool SetBankPosBin(BankPosBin bankPosBin, bool isAddedServer)
+        public static bool SetBankPosBin(BankPosBin bankPosBin, bool isAddedServer)
         {
             bankPosBin.IsAddedServer = isAddedServer;
             return Model.BankPosBin.SetBankPosBin(bankPosBin);
         }
 
-        public bool SetBankPosInstallment(BankPosInstallment bankPosInstallment, bool isAddedServer)
+        public static bool SetBankPosInstallment(BankPosInstallment bankPosInstallment, bool isAddedServer)
         {
             bankPosInstallment.IsAddedServer = isAddedServer;
             return Model.BankPosInstallment.SetBankPosInstallment(bankPosInstallment);
         }
 
-        public int DeleteBankTransaction(int bankTransactionID, string accesskey)
+        public static int DeleteBankTransaction(int bankTransactionID, string accesskey)
         {
             return cydaZoSet.DeleteBankTransaction(bankTransactionID, accesskey);
         }
 
-        public bool SetBankTransaction(BankTransaction bankTransaction, bool isAddedServer)
+        public static bool SetBankTransaction(BankTransaction bankTransaction, bool isAddedServer)
         {
             bankTransaction.IsAddedServer = isAddedServer;
             return Model.BankTransaction.SetBankTransaction(bankTransaction);
         }
 
-        public bool SetCheckAndVoucher(CheckAndVoucher checkAndVoucher, bool isAddedServer)
+        public static bool SetCheckAndVoucher(CheckAndVoucher checkAndVoucher, bool isAddedServer)
         {
             checkAndVoucher.IsAddedServer = isAddedServer;
             return Model.CheckAndVoucher.SetCheckAndVoucher(checkAndVoucher);
         }
 
-        public bool SetCheckAndVoucherTransaction(CheckAndVoucherTransaction checkAndVoucherTransaction, bool isAddedServer)
+        public static bool SetCheckAndVoucherTransaction(CheckAndVoucherTransaction checkAndVoucherTransaction, bool isAddedServer)
         {
             checkAndVoucherTransaction.IsAddedServer = isAddedServer;
             return Model.CheckAndVoucherTransaction.SetCheckAndVoucherTransaction(checkAndVoucherTransaction);
@@ -644,19 +644,19 @@ namespace Business
 
         #region Itinerary
 
-        public bool SetItineraryDefination(ItineraryDefination itineraryDefination, bool isAddedServer)
+        public static bool SetItineraryDefination(ItineraryDefination itineraryDefination, bool isAddedServer)
         {
             itineraryDefination.IsAddedServer = isAddedServer;
             return Model.ItineraryDefination.SetItineraryDefination(itineraryDefination);
         }
 
-        public bool SetItineraryStop(ItineraryStop itineraryStop, bool isAddedServer)
+        public static bool SetItineraryStop(ItineraryStop itineraryStop, bool isAddedServer)
         {
             itineraryStop.IsAddedServer = isAddedServer;
             return Model.ItineraryStop.SetItineraryStop(itineraryStop);
         }
 
-        public bool SetStopDefinition(StopDefination stopDefinition, bool isAddedServer)
+        public static bool SetStopDefinition(StopDefination stopDefinition, bool isAddedServer)
         {
             stopDefinition.IsAddedServer = isAddedServer;
             return Model.StopDefination.SetStopDefination(stopDefinition);
@@ -666,7 +666,7 @@ namespace Business
 
         #region Student
 
-        public bool SetStudent(Student student, bool isAddedServer)
+        public static bool SetStudent(Student student, bool isAddedServer)
         {
             student.IsAddedServer = isAddedServer;
             return Model.Student.SetStudent(student);
@@ -676,7 +676,7 @@ namespace Business
         /// The customer and its student record are both matched on customerID. Both in-memory
         /// objects get the same IsDeleted value before the request goes to the service.
         /// </summary>
-        public int SetDeleteStudent(int customerID, bool isDeleted, string accessKey)
+        public static int SetDeleteStudent(int customerID, bool isDeleted, string accessKey)
         {
             // Scans the full local student list and takes the first student whose CustomerID
             // matches.
@@ -687,19 +687,19 @@ namespace Business
             return cydaZoSet.SetDeleteStudent(customerID, isDeleted, accessKey);
         }
 
-        public bool SetStudentKilometerDefinition(StudentKilometerDefinition kilometerDefinition, bool isAddedServer)
+        public static bool SetStudentKilometerDefinition(StudentKilometerDefinition kilometerDefinition, bool isAddedServer)
         {
             kilometerDefinition.IsAddedServer = isAddedServer;
             return Model.StudentKilometerDefinition.SetStudentKilometerDefinition(kilometerDefinition);
         }
 
-        public bool SetStudentSchool(StudentSchool studentSchool, bool isAddedServer)
+        public static bool SetStudentSchool(StudentSchool studentSchool, bool isAddedServer)
         {
             studentSchool.IsAddedServer = isAddedServer;
             return Model.StudentSchool.SetStudentSchool(studentSchool);
         }
 
-        public bool SetStudentSchoolClass(StudentSchoolClass studentSchoolClass, bool isAddedServer)
+        public static bool SetStudentSchoolClass(StudentSchoolClass studentSchoolClass, bool isAddedServer)
         {
             studentSchoolClass.IsAddedServer = isAddedServer;
             return Model.StudentSchoolClass.SetStudentSchoolClass(studentSchoolClass);
@@ -709,25 +709,25 @@ namespace Business
 
         #region Vehicle
 
-        public bool SetVehicle(Vehicle vehicle, bool isAddedServer)
+        public static bool SetVehicle(Vehicle vehicle, bool isAddedServer)
         {
             vehicle.IsAddedServer = isAddedServer;
             return Model.Vehicle.SetVehicle(vehicle);
         }
 
-        public bool SetVehicleDriver(VehicleDriver vehicleDriver, bool isAddedServer)
+        public static bool SetVehicleDriver(VehicleDriver vehicleDriver, bool isAddedServer)
         {
             vehicleDriver.IsAddedServer = isAddedServer;
             return Model.VehicleDriver.SetVehicleDriver(vehicleDriver);
         }
 
-        public bool SetVehicleMaintenance(VehicleMaintenance vehicleMaintenance, bool isAddedServer)
+        public static bool SetVehicleMaintenance(VehicleMaintenance vehicleMaintenance, bool isAddedServer)
         {
             vehicleMaintenance.IsAddedServer = isAddedServer;
             return Model.VehicleMaintenance.SetVehicleMaintenance(vehicleMaintenance);
         }
 
-        public bool SetVehicleTour(VehicleTour vehicleTour, bool isAddedServer)
+        public static bool SetVehicleTour(VehicleTour vehicleTour, bool isAddedServer)
         {
             vehicleTour.IsAddedServer = isAddedServer;
             return Model.VehicleTour.SetVehicleTour(vehicleTour);
@@ -737,12 +737,12 @@ namespace Business
         /// isDeleted is a byte here, not a bool as in the other delete methods; it is passed
         /// through unchanged.
         /// </summary>
-        public int DeleteVehicleTour(int vehicleTourID, byte isDeleted, string accessKey)
+        public static int DeleteVehicleTour(int vehicleTourID, byte isDeleted, string accessKey)
         {
             return cydaZoSet.DeleteVehicleTour(vehicleTourID, isDeleted, accessKey);
         }
 
-        public bool SetVehicleTourPerson(VehicleTourPerson vehicleTourPerson, bool isAddedServer)
+        public static bool SetVehicleTourPerson(VehicleTourPerson vehicleTourPerson, bool isAddedServer)
         {
             vehicleTourPerson.IsAddedServer = isAddedServer;
             return Model.VehicleTourPerson.SetVehicleTourPerson(vehicleTourPerson);
@@ -752,7 +752,7 @@ namespace Business
         /// Sends the whole object, not just an ID, so the service can identify the row from its
         /// fields.
         /// </summary>
-        public int DeleteVehicleTourPerson(VehicleTourPerson vehicleTourPerson, string accessKey)
+        public static int DeleteVehicleTourPerson(VehicleTourPerson vehicleTourPerson, string accessKey)
         {
             return cydaZoSet.DeleteVehicleTourPerson(vehicleTourPerson, accessKey);
         }
@@ -763,13 +763,13 @@ namespace Business
 
         #region Park
 
-        public bool SetCarParkHourDefinition(CarParkHourDefinition carParkHourDefinition, bool isAddedServer)
+        public static bool SetCarParkHourDefinition(CarParkHourDefinition carParkHourDefinition, bool isAddedServer)
         {
             carParkHourDefinition.IsAddedServer = isAddedServer;
             return Model.CarParkHourDefinition.SetCarParkHourDefinition(carParkHourDefinition);
         }
 
-        public bool SetCarParkServiceDefinition(CarParkServiceDefinition carParkServiceDefinition, bool isAddedServer)
+        public static bool SetCarParkServiceDefinition(CarParkServiceDefinition carParkServiceDefinition, bool isAddedServer)
         {
             carParkServiceDefinition.IsAddedServer = isAddedServer;
             return Model.CarParkServiceDefinition.SetCarParkServiceDefinition(carParkServiceDefinition);
@@ -778,12 +778,12 @@ namespace Business
         /// <summary>
         /// Read-through helper that returns whatever the local store holds for this ID.
         /// </summary>
-        public CarParkSubscriber GetCarParkSubscriber(int subscriberID)
+        public static CarParkSubscriber GetCarParkSubscriber(int subscriberID)
         {
             return Model.CarParkSubscriber.GetCarParkSubscriber(subscriberID);
         }
 
-        public bool SetCarParkSubscriber(CarParkSubscriber carParkSubscriber, bool isAddedServer)
+        public static bool SetCarParkSubscriber(CarParkSubscriber carParkSubscriber, bool isAddedServer)
         {
             carParkSubscriber.IsAddedServer = isAddedServer;
             return Model.CarParkSubscriber.SetCarParkSubscriber(carParkSubscriber);
@@ -792,18 +792,18 @@ namespace Business
         /// <summary>
         /// The parameter is named subscriberID, and it is passed straight to GetCarParkTransaction.
         /// </summary>
-        public CarParkTransaction GetCarParkTransaction(int subscriberID)
+        public static CarParkTransaction GetCarParkTransaction(int subscriberID)
         {
             return Model.CarParkTransaction.GetCarParkTransaction(subscriberID);
         }
 
-        public bool SetCarParkTransaction(CarParkTransaction carParkTransaction, bool isAddedServer)
+        public static bool SetCarParkTransaction(CarParkTransaction carParkTransaction, bool isAddedServer)
         {
             carParkTransaction.IsAddedServer = isAddedServer;
             return Model.CarParkTransaction.SetCarParkTransaction(carParkTransaction);
         }
 
-        public bool SetCarParkTransactionDetail(CarParkTransactionDetail carParkTransactionDetail, bool isAddedServer)
+        public static bool SetCarParkTransactionDetail(CarParkTransactionDetail carParkTransactionDetail, bool isAddedServer)
         {
             carParkTransactionDetail.IsAddedServer = isAddedServer;
             return Model.CarParkTransactionDetail.SetCarParkTransactionDetail(carParkTransactionDetail);
@@ -812,7 +812,7 @@ namespace Business
         /// <summary>
         /// Remote only. The local subscriber row is left as it is.
         /// </summary>
-        public int DeleteCarParkSubscriber(int subscriberID, string accessKey)
+        public static int DeleteCarParkSubscriber(int subscriberID, string accessKey)
         {
             return cydaZoSet.DeleteCarParkSubscriber(subscriberID, accessKey);
         }
@@ -825,25 +825,25 @@ namespace Business
         /// The hotel Model methods drop the "Hotel" prefix (SetBedDefinition and so on). The method
         /// names are not symmetric.
         /// </summary>
-        public bool SetHotelBedDefinition(HotelBedDefinition hotelBedDefinition, bool isAddedServer)
+        public static bool SetHotelBedDefinition(HotelBedDefinition hotelBedDefinition, bool isAddedServer)
         {
             hotelBedDefinition.IsAddedServer = isAddedServer;
             return Model.HotelBedDefinition.SetBedDefinition(hotelBedDefinition);
         }
 
-        public bool SetHotelBedCustomer(HotelBedCustomer hotelBedCustomer, bool isAddedServer)
+        public static bool SetHotelBedCustomer(HotelBedCustomer hotelBedCustomer, bool isAddedServer)
         {
             hotelBedCustomer.IsAddedServer = isAddedServer;
             return Model.HotelBedCustomer.SetBedCustomer(hotelBedCustomer);
         }
 
-        public bool SetHotelFloorDefinition(HotelFloorDefinition hotelFloorDefinition, bool isAddedServer)
+        public static bool SetHotelFloorDefinition(HotelFloorDefinition hotelFloorDefinition, bool isAddedServer)
         {
             hotelFloorDefinition.IsAddedServer = isAddedServer;
             return Model.HotelFloorDefinition.SetFloorDefinition(hotelFloorDefinition);
         }
 
-        public bool SetHotelRoomDefinition(HotelRoomDefinition hotelRoomDefinition, bool isAddedServer)
+        public static bool SetHotelRoomDefinition(HotelRoomDefinition hotelRoomDefinition, bool isAddedServer)
         {
             hotelRoomDefinition.IsAddedServer = isAddedServer;
             return Model.HotelRoomDefinition.SetRoomDefinition(hotelRoomDefinition);
@@ -853,13 +853,13 @@ namespace Business
 
         #region Member
 
-        public bool SetEntity(Entity entity, bool isAddedServer)
+        public static bool SetEntity(Entity entity, bool isAddedServer)
         {
             entity.IsAddedServer = isAddedServer;
             return Model.Entity.SetEntity(entity);
         }
 
-        public bool SetEntityGroup(EntityGroup entityGroup, bool isAddedServer)
+        public static bool SetEntityGroup(EntityGroup entityGroup, bool isAddedServer)
         {
             entityGroup.IsAddedServer = isAddedServer;
             return Model.EntityGroup.SetEntityGroup(entityGroup);
@@ -869,7 +869,7 @@ namespace Business
 
         #region Settings
 
-        public bool SetDefaultSettings(DefaultSettings defaultSettings, bool isAddedServer)
+        public static bool SetDefaultSettings(DefaultSettings defaultSettings, bool isAddedServer)
         {
             defaultSettings.IsAddedServer = isAddedServer;
             return Model.DefaultSettings.SetDefaultSettings(defaultSettings);
@@ -879,19 +879,19 @@ namespace Business
 
         #region Utility
 
-        public bool SetBranch(Branch branch, bool isAddedServer)
+        public static bool SetBranch(Branch branch, bool isAddedServer)
         {
             branch.IsAddedServer = isAddedServer;
             return Model.Branch.SetBranch(branch);
         }
 
-        public bool SetCompanyInfo(CompanyInfo companyInfo, bool isAddedServer)
+        public static bool SetCompanyInfo(CompanyInfo companyInfo, bool isAddedServer)
         {
             companyInfo.IsAddedServer = isAddedServer;
             return Model.CompanyInfo.SetCompanyInfo(companyInfo);
         }
 
-        public bool SetLog(Log log, bool isAddedServer)
+        public static bool SetLog(Log log, bool isAddedServer)
         {
             log.IsAddedServer = isAddedServer;
             return Model.Log.SetLog(log);
@@ -900,24 +900,24 @@ namespace Business
         /// <summary>
         /// Local delete only. It has no accessKey and makes no service call.
         /// </summary>
-        public bool DeleteUpdate(int updateID)
+        public static bool DeleteUpdate(int updateID)
         {
             return Model.Update.DeleteUpdate(updateID);
         }
 
-        public bool SetUpdate(Update update, bool isAddedServer)
+        public static bool SetUpdate(Update update, bool isAddedServer)
         {
             update.IsAddedServer = isAddedServer;
             return Model.Update.SetUpdate(update);
         }
 
-        public bool SetUser(User user, bool isAddedServer)
+        public static bool SetUser(User user, bool isAddedServer)
         {
             user.IsAddedServer = isAddedServer;
             return Model.User.SetUser(user);
         }
 
-        public bool SetUserAuthority(UserAuthority userAuthority, bool isAddedServer)
+        public static bool SetUserAuthority(UserAuthority userAuthority, bool isAddedServer)
         {
             userAuthority.IsAddedServer = isAddedServer;
             return Model.UserAuthority.SetUserAuthority(userAuthority);
@@ -929,7 +929,7 @@ namespace Business
         /// <summary>
         /// The result of SetTask is discarded, so a failed save cannot be seen by the caller.
         /// </summary>
-        public void AddTask(Tasks task, bool isAddedServer)
+        public static void AddTask(Tasks task, bool isAddedServer)
         {
             task.IsAddedServer = isAddedServer;
             Tasks.SetTask(task);
@@ -940,9 +940,10 @@ namespace Business
         /// Closes the shared service client. After this, any remote method on this instance fails,
         /// so call it only when this manager is no longer needed.
         /// </summary>
-        public void CloseCydaZoSet()
+        public static void CloseCydaZoSet()
         {
             cydaZoSet.Close();
         }
+    }
     }
 }

@@ -6,11 +6,11 @@ using System.Net;
 using System.Windows.Forms;
 using System.Data;
 
-namespace Business
+namespace Business.BusinessManager.UtilityManager
 {
-    public class Functions
+    public static class Functions
     {
-        public bool IsThereReport(string reportName)
+        public static bool IsThereReport(string reportName)
         {
             string path = Application.StartupPath + "\\AllReports\\" + reportName + ".repx";
             if(!File.Exists(path))
@@ -20,7 +20,7 @@ namespace Business
             }
             return true;
         }
-        public string EInvoicePath()
+        public static string EInvoicePath()
         {
             string path = Application.StartupPath + "\\ubl_testfatura\\";
             if (!Directory.Exists(path))
@@ -29,7 +29,7 @@ namespace Business
             }
             return path;
         }
-        public bool DownloadReport(string reportName)
+        public static bool DownloadReport(string reportName)
         {
             if(!Design.Utility.IsInternet())
             {
@@ -37,7 +37,7 @@ namespace Business
                 return false;
             }
             string pathToD = Application.StartupPath + "\\AllReports\\";
-            string url = "http://updates.example/erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + reportName + ".repx";
+            string url = (System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + reportName + ".repx";
             if (!Directory.Exists(pathToD))
             {
                 Directory.CreateDirectory(pathToD);
@@ -45,7 +45,7 @@ namespace Business
             if (DownloadFile(url, pathToD + reportName + ".repx") == 0)
             {
                 DialogResult dr = MessageBox.Show("Rapor Yedeğinizde bulunamadı. Varsayılan raporunuz indirilecektir.");
-                return DownloadFile("http://updates.example/erpnew/Update/DefaultReports/" + reportName + ".repx", pathToD + reportName + ".repx") > 0 ? true : false;
+                return DownloadFile((System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpnew/Update/DefaultReports/" + reportName + ".repx", pathToD + reportName + ".repx") > 0 ? true : false;
             }
             return true;
         }
@@ -67,7 +67,7 @@ namespace Business
                 return false;
             }
             string pathToD = Application.StartupPath + "\\";
-            string url = "http://updates.example/erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + dllName + ".dll";
+            string url = (System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + dllName + ".dll";
             if (!Directory.Exists(pathToD))
             {
                 Directory.CreateDirectory(pathToD);
@@ -75,7 +75,7 @@ namespace Business
             if (DownloadFile(url, pathToD + dllName + ".dll") == 0)
             {
                 DialogResult dr = MessageBox.Show("Rapor Yedeğinizde bulunamadı. Varsayılan raporunuz indirilecektir.");
-                return DownloadFile("http://updates.example/erpnew/Update/Dll/" + dllName + ".dll", pathToD + dllName + ".dll") > 0 ? true : false;
+                return DownloadFile((System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpnew/Update/Dll/" + dllName + ".dll", pathToD + dllName + ".dll") > 0 ? true : false;
             }
             return true;
         }
@@ -120,7 +120,7 @@ namespace Business
             }
             return totalBytes;
         }
-        public decimal GetProfit(DataTable dtCommerceDetail)
+        public static decimal GetProfit(DataTable dtCommerceDetail)
         {
             decimal topPr;
             topPr = 0;
@@ -138,7 +138,7 @@ namespace Business
             }
             return sellPr - topPr;
         }
-        public DataTable SetCommerceDetailFromPriceID(DataTable dtCommerceDetail, int priceID)
+        public static DataTable SetCommerceDetailFromPriceID(DataTable dtCommerceDetail, int priceID)
         {
             if (priceID < 1) priceID = 1;
             for (int i = 0; i < dtCommerceDetail.Rows.Count; i++)
@@ -165,7 +165,7 @@ namespace Business
             }
             return dtCommerceDetail;
         }
-        public string GetDefaultPrinterName()
+        public static string GetDefaultPrinterName()
         {
             try
             {
@@ -177,7 +177,7 @@ namespace Business
                 return "";
             }
         }
-        public bool SetDefaultPrinterName(string printerName)
+        public static bool SetDefaultPrinterName(string printerName)
         {
             try
             {
@@ -192,7 +192,7 @@ namespace Business
             }
 
         }
-        public String GetLetterNumber(String number)
+        public static String GetLetterNumber(String number)
         {
 
             #region Dizelerin tanýmlamasý
@@ -289,7 +289,7 @@ namespace Business
             #endregion
 
         }
-        public String ConvertTheNumberToText(String tutars)
+        public static String ConvertTheNumberToText(String tutars)
         {
             string[] lines = Math.Abs(Design.Utility.ToDecimal(tutars)).ToString().Split(',');
             var tl = "";
@@ -301,7 +301,7 @@ namespace Business
             if (kurus == "") kurus = "sıfır";
             return Design.Utility.ToTitleCase(tl + " TL " + kurus + " KRŞ.");
         }
-        private String ConvertNumberToText(String number)
+        private static String ConvertNumberToText(String number)
         {
             try
             {
@@ -336,13 +336,13 @@ namespace Business
             }
 
         }
-        private String OneProblem(String problem)
+        private static String OneProblem(String problem)
         {
             String cevir = "";
             if (problem == "birbin ") cevir = "bin "; else cevir = problem;
             return cevir;
         }
-        public String GetBillNo()
+        public static String GetBillNo()
         {
             Model.DefaultSettings ds = Model.DefaultSettings.GetDefaultSettings(CompanyInformation.User.BranchID, CompanyInformation.User.UserID);
             if (ds == null)
@@ -358,7 +358,7 @@ namespace Business
             billNo += sayi.ToString();
             return billNo;
         }
-        public bool MailGonder(string sendMail, string mail, string pass, string subject, string visibleName, string message)
+        public static bool MailGonder(string sendMail, string mail, string pass, string subject, string visibleName, string message)
         {
             System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage();
             msg.BodyEncoding = System.Text.Encoding.GetEncoding(1254);
@@ -369,12 +369,13 @@ namespace Business
             msg.Body = message;
             System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient();
             client.Credentials = new NetworkCredential(mail, pass);
-            client.Port = 587;
+            client.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"] ?? "587");
             if (mail.Contains("gmail"))
                 client.Host = "smtp.gmail.com";
             else if (mail.Contains("hotmail") || mail.Contains("outlook") || mail.Contains("windowslive"))
                 client.Host = "smtp.live.com";
-            client.EnableSsl = true;
+            client.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? client.Host;
+            client.EnableSsl = (System.Configuration.ConfigurationManager.AppSettings["SmtpSsl"] ?? "true") == "true";
             try
             {
                 client.Send(msg);

@@ -2,22 +2,22 @@ using System;
 using System.Data;
 using System.ServiceModel;
 
-namespace Business
+namespace Business.BusinessManager.UtilityManager
 {
-    public class GetUtilityManager
+    public static class GetUtilityManager
     {
         /// <summary>
         /// One WCF client per manager instance; every method below that takes an accessKey goes
         /// through this single channel, so calls from one instance share its timeout and its
         /// lifetime until CloseCydaZoGet.
         /// </summary>
-        Business.CydaZoGet_Service.CydaZoGetClient cydaZoGet = new Business.CydaZoGet_Service.CydaZoGetClient();
+        static Business.CydaZoGet_Service.CydaZoGetClient cydaZoGet = new Business.CydaZoGet_Service.CydaZoGetClient();
 
         /// <summary>
         /// The timeout is set on InnerChannel before any call is made, so it applies to every
         /// operation on this client.
         /// </summary>
-        public GetUtilityManager()
+        static GetUtilityManager()
         {
             // Timeout 10 min
             cydaZoGet.InnerChannel.OperationTimeout = new TimeSpan(0, 10, 0);
@@ -29,11 +29,11 @@ namespace Business
         /// Methods with only an ID read through the static Model lookups and never use the service
         /// channel. Methods that take an accessKey go to the remote service.
         /// </summary>
-        public Model.Recipe GetRecipe(int recipeID)
+        public static Model.Recipe GetRecipe(int recipeID)
         {
             return Model.Recipe.GetRecipe(recipeID);
         }
-        public DataSet GetDataRecipe(string accessKey)
+        public static DataSet GetDataRecipe(string accessKey)
         {
             return cydaZoGet.GetDataRecipe(accessKey);
         }
@@ -41,7 +41,7 @@ namespace Business
         /// This overload calls the service's GetDataRecipeReqirement operation, not GetDataRecipe.
         /// The isDeleted flag is passed to the service as given.
         /// </summary>
-        public DataSet GetDataRecipe(int inventoryID, int branchID, int userID, bool isDeleted, string accessKey)
+        public static DataSet GetDataRecipe(int inventoryID, int branchID, int userID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataRecipeReqirement(inventoryID, branchID, userID, isDeleted, accessKey);
         }
@@ -49,11 +49,11 @@ namespace Business
         /// totalAmount is passed unchanged to GetDataRecipeNeed; this method does no scaling of its
         /// own.
         /// </summary>
-        public DataSet GetDataRecipeNeed(int inventoryID, int branchID, int userID, bool isDeleted, int totalAmount, string accessKey)
+        public static DataSet GetDataRecipeNeed(int inventoryID, int branchID, int userID, bool isDeleted, int totalAmount, string accessKey)
         {
             return cydaZoGet.GetDataRecipeNeed(inventoryID, branchID, userID, isDeleted, totalAmount, accessKey);
         }
-        public DataSet GetDataRecipeReport(string accessKey)
+        public static DataSet GetDataRecipeReport(string accessKey)
         {
             return cydaZoGet.GetDataRecipeReport(accessKey);
         }
@@ -62,11 +62,11 @@ namespace Business
 
         #region RecipeDetail
 
-        public DataSet GetDataRecipeDetail(string accessKey)
+        public static DataSet GetDataRecipeDetail(string accessKey)
         {
             return cydaZoGet.GetDataRecipeDetail(accessKey);
         }
-        public Model.RecipeDetail GetRecipeDetail(int recipeDetailID)
+        public static Model.RecipeDetail GetRecipeDetail(int recipeDetailID)
         {
             return Model.RecipeDetail.GetRecipeDetail(recipeDetailID);
         }
@@ -75,11 +75,11 @@ namespace Business
 
         #region Inventory
 
-        public Model.Inventory GetInventory(int inventoryID)
+        public static Model.Inventory GetInventory(int inventoryID)
         {
             return Model.Inventory.GetInventory(inventoryID);
         }
-        public DataSet GetDataInventory(string accessKey)
+        public static DataSet GetDataInventory(string accessKey)
         {
             return cydaZoGet.GetDataInventory(accessKey);
         }
@@ -88,7 +88,7 @@ namespace Business
         /// arguments of the same type, such as categoryID and unitID, still compiles but sends a
         /// different query.
         /// </summary>
-        public DataSet GetDataInventoryLiveStock(int inventoryID, int branchID, int userID, bool isWebRecord, bool isDate, DateTime dateStart, DateTime dateFinish, char commerceState, string barcode, int categoryID, int unitID, int tradeMarkID, int shelfID, int currencyTypeEntityID, string accessKey)
+        public static DataSet GetDataInventoryLiveStock(int inventoryID, int branchID, int userID, bool isWebRecord, bool isDate, DateTime dateStart, DateTime dateFinish, char commerceState, string barcode, int categoryID, int unitID, int tradeMarkID, int shelfID, int currencyTypeEntityID, string accessKey)
         {
             return cydaZoGet.GetDataInventoryLiveStock(inventoryID, branchID, userID, isWebRecord, isDate, dateStart, dateFinish, commerceState, barcode, categoryID, unitID, tradeMarkID, shelfID, currencyTypeEntityID, accessKey);
         }
@@ -96,7 +96,7 @@ namespace Business
         /// This calls the service's GetDataInventoryGainLoss operation with the same filter order
         /// as live stock, minus the web and date arguments.
         /// </summary>
-        public DataSet GetDataInventoryPainLoss(int inventoryID, int branchID, int userID, char commerceState, string barcode, int categoryID, int unitID, int tradeMarkID, int shelfID, int currencyTypeEntityID, string accessKey)
+        public static DataSet GetDataInventoryPainLoss(int inventoryID, int branchID, int userID, char commerceState, string barcode, int categoryID, int unitID, int tradeMarkID, int shelfID, int currencyTypeEntityID, string accessKey)
         {
             return cydaZoGet.GetDataInventoryGainLoss(inventoryID, branchID, userID, commerceState, barcode, categoryID, unitID, tradeMarkID, shelfID, currencyTypeEntityID, accessKey);
         }
@@ -105,11 +105,11 @@ namespace Business
 
         #region InventoryCategory
 
-        public Model.InventoryCategory GetInventoryCategory(int inventoryCategoryID)
+        public static Model.InventoryCategory GetInventoryCategory(int inventoryCategoryID)
         {
             return Model.InventoryCategory.GetInventoryCategory(inventoryCategoryID);
         }
-        public DataSet GetDataInventoryCategory(string accessKey)
+        public static DataSet GetDataInventoryCategory(string accessKey)
         {
             return cydaZoGet.GetDataInventoryCategory(accessKey);
         }
@@ -118,11 +118,11 @@ namespace Business
 
         #region InventoryImage
 
-        public Model.InventoryImage GetInventoryImage(int inventoryImageID)
+        public static Model.InventoryImage GetInventoryImage(int inventoryImageID)
         {
             return Model.InventoryImage.GetInventoryImage(inventoryImageID);
         }
-        public DataSet GetDataInventoryImage(string accessKey)
+        public static DataSet GetDataInventoryImage(string accessKey)
         {
             return cydaZoGet.GetDataInventoryImage(accessKey);
         }
@@ -131,11 +131,11 @@ namespace Business
 
         #region InventoryPrice
 
-        public Model.InventoryPrice GetInventoryPrice(int inventoryPriceID)
+        public static Model.InventoryPrice GetInventoryPrice(int inventoryPriceID)
         {
             return Model.InventoryPrice.GetInventoryPrice(inventoryPriceID);
         }
-        public DataSet GetDataInventoryPrice(int inventoryID, string accessKey)
+        public static DataSet GetDataInventoryPrice(int inventoryID, string accessKey)
         {
             return cydaZoGet.GetDataInventoryPrice(inventoryID, accessKey);
         }
@@ -144,11 +144,11 @@ namespace Business
 
         #region InventoryShelf
 
-        public Model.InventoryShelf GetInventoryShelf(int inventoryShelfID)
+        public static Model.InventoryShelf GetInventoryShelf(int inventoryShelfID)
         {
             return Model.InventoryShelf.GetInventoryShelf(inventoryShelfID);
         }
-        public DataSet GetDataInventoryShelf(string accessKey)
+        public static DataSet GetDataInventoryShelf(string accessKey)
         {
             return cydaZoGet.GetDataInventoryShelf(accessKey);
         }
@@ -157,11 +157,11 @@ namespace Business
 
         #region InventoryTradeMark
 
-        public Model.InventoryTradeMark GetInventoryTradeMark(int inventoryTradeMarkID)
+        public static Model.InventoryTradeMark GetInventoryTradeMark(int inventoryTradeMarkID)
         {
             return Model.InventoryTradeMark.GetInventoryTradeMark(inventoryTradeMarkID);
         }
-        public DataSet GetDataInventoryTradeMark(string accessKey)
+        public static DataSet GetDataInventoryTradeMark(string accessKey)
         {
             return cydaZoGet.GetDataInventoryTradeMark(accessKey);
         }
@@ -170,11 +170,11 @@ namespace Business
 
         #region InventoryUnit
 
-        public Model.InventoryUnit GetInventoryUnit(int inventoryUnitID)
+        public static Model.InventoryUnit GetInventoryUnit(int inventoryUnitID)
         {
             return Model.InventoryUnit.GetInventoryUnit(inventoryUnitID);
         }
-        public DataSet GetDataInventoryUnit(int inventoryID, string accessKey)
+        public static DataSet GetDataInventoryUnit(int inventoryID, string accessKey)
         {
             return cydaZoGet.GetDataInventoryUnit(inventoryID, accessKey);
         }
@@ -183,11 +183,11 @@ namespace Business
 
         #region InventoryWeb
 
-        public Model.InventoryWeb GetInventoryWeb(int inventoryWebID)
+        public static Model.InventoryWeb GetInventoryWeb(int inventoryWebID)
         {
             return Model.InventoryWeb.GetInventoryWeb(inventoryWebID);
         }
-        public DataSet GetDataInventoryWeb(string accessKey)
+        public static DataSet GetDataInventoryWeb(string accessKey)
         {
             return cydaZoGet.GetDataInventoryWeb(accessKey);
         }
@@ -196,11 +196,11 @@ namespace Business
 
         #region PriceDefinition
 
-        public Model.PriceDefinition GetPriceDefinition(int priceDefinitionID)
+        public static Model.PriceDefinition GetPriceDefinition(int priceDefinitionID)
         {
             return Model.PriceDefinition.GetPriceDefinition(priceDefinitionID);
         }
-        public DataSet GetDataPriceDefinition(string accessKey)
+        public static DataSet GetDataPriceDefinition(string accessKey)
         {
             return cydaZoGet.GetDataPriceDefinition(accessKey);
         }
@@ -209,11 +209,11 @@ namespace Business
 
         #region UnitDefinition
 
-        public Model.UnitDefinition GetUnitDefinition(int unitDefinitionID)
+        public static Model.UnitDefinition GetUnitDefinition(int unitDefinitionID)
         {
             return Model.UnitDefinition.GetUnitDefinition(unitDefinitionID);
         }
-        public DataSet GetDataUnitDefinition(string accessKey)
+        public static DataSet GetDataUnitDefinition(string accessKey)
         {
             return cydaZoGet.GetDataUnitDefinition(accessKey);
         }
@@ -222,32 +222,32 @@ namespace Business
 
         #region Commerce
 
-        public Model.Commerce GetCommerce(int commerceID)
+        public static Model.Commerce GetCommerce(int commerceID)
         {
             return Model.Commerce.GetCommerce(commerceID);
         }
-        public DataSet GetDataCommerce(string accessKey)
+        public static DataSet GetDataCommerce(string accessKey)
         {
             return cydaZoGet.GetDataCommerce(accessKey);
         }
 
-        public DataSet GetDataCommerceTable(int tableID, string accessKey)
+        public static DataSet GetDataCommerceTable(int tableID, string accessKey)
         {
             return cydaZoGet.GetDataCommerceTable(tableID, accessKey);
         }
 
-        public DataSet GetDataCommerceDetailAddition(int commerceID,string accessKey)
+        public static DataSet GetDataCommerceDetailAddition(int commerceID,string accessKey)
         {
             return cydaZoGet.GetDataCommerceDetailAddition(commerceID,accessKey);
         }
-        public DataSet GetDataBillCommerce(int documentEntityID, string documentNo, string accessKey)
+        public static DataSet GetDataBillCommerce(int documentEntityID, string documentNo, string accessKey)
         {
             return cydaZoGet.GetDataBillCommerce(documentEntityID, documentNo, accessKey);
         }
         /// <summary>
         /// Returns a Model.Commerce from the service, unlike GetCommerce(int), which reads locally.
         /// </summary>
-        public Model.Commerce GetListCommerceSingle(int commerceID,string accessKey)
+        public static Model.Commerce GetListCommerceSingle(int commerceID,string accessKey)
         {
             return cydaZoGet.GetListCommerceSingle(commerceID, accessKey);
         }
@@ -255,17 +255,17 @@ namespace Business
 
         #region CommerceDetail
 
-        public DataSet GetDataCommerceDetail(string accessKey)
+        public static DataSet GetDataCommerceDetail(string accessKey)
         {
             return cydaZoGet.GetDataCommerceDetail(accessKey);
         }
 
-        public DataSet GetDataCommerceAndDetails(int commerceID, string accessKey)
+        public static DataSet GetDataCommerceAndDetails(int commerceID, string accessKey)
         {
             return cydaZoGet.GetDataCommerceAndDetails(commerceID, accessKey);
         }
 
-        public DataSet GetDataCommerceReservation(int customerID, DateTime startDate, DateTime finishDate, string accessKey)
+        public static DataSet GetDataCommerceReservation(int customerID, DateTime startDate, DateTime finishDate, string accessKey)
         {
             return cydaZoGet.GetDataCommerceReservation(customerID, startDate, finishDate, accessKey);
         }
@@ -274,11 +274,11 @@ namespace Business
 
         #region CommerceDocument
 
-        public Model.CommerceDocument GetCommerceDocument(int commerceDocumentID)
+        public static Model.CommerceDocument GetCommerceDocument(int commerceDocumentID)
         {
             return Model.CommerceDocument.GetCommerceDocument(commerceDocumentID);
         }
-        public DataSet GetDataCommerceDocument(string accessKey)
+        public static DataSet GetDataCommerceDocument(string accessKey)
         {
             return cydaZoGet.GetDataCommerceDocument(accessKey);
         }
@@ -286,19 +286,19 @@ namespace Business
         /// This overload fetches the document from the service by commerceID.
         /// GetCommerceDocument(int) above looks it up locally by commerceDocumentID.
         /// </summary>
-        public Model.CommerceDocument GetCommerceDocument(int commerceID, string accessKey)
+        public static Model.CommerceDocument GetCommerceDocument(int commerceID, string accessKey)
         {
             return cydaZoGet.GetCommerceDocument(commerceID, accessKey);
         }
         /// <summary>
         /// Returns a count from the service for the given delivery date; no DataSet is built.
         /// </summary>
-        public int GetReservationCount(DateTime actualDeliveryDate, string accessKey)
+        public static int GetReservationCount(DateTime actualDeliveryDate, string accessKey)
         {
             return cydaZoGet.GetReservationCount(actualDeliveryDate, accessKey);
         }
 
-        public DataSet GetDataCustomerDocument(string accessKey)
+        public static DataSet GetDataCustomerDocument(string accessKey)
         {
             return cydaZoGet.GetDataCustomerDocument(accessKey);
         }
@@ -307,11 +307,11 @@ namespace Business
 
         #region ExpenceAndIncome
 
-        public Model.ExpenceAndIncome GetExpenceAndIncome(int expenceAndIncomeID)
+        public static Model.ExpenceAndIncome GetExpenceAndIncome(int expenceAndIncomeID)
         {
             return Model.ExpenceAndIncome.GetExpenceAndIncome(expenceAndIncomeID);
         }
-        public DataSet GetDataExpenceAndIncome(int userID, int branchID, string accessKey)
+        public static DataSet GetDataExpenceAndIncome(int userID, int branchID, string accessKey)
         {
             return cydaZoGet.GetDataExpenceAndIncome(userID, branchID, accessKey);
         }
@@ -320,11 +320,11 @@ namespace Business
 
         #region ExpenceAndIncomeCard
 
-        public Model.ExpenceAndIncomeCard GetExpenceAndIncomeCard(int expenceAndIncomeCardID)
+        public static Model.ExpenceAndIncomeCard GetExpenceAndIncomeCard(int expenceAndIncomeCardID)
         {
             return Model.ExpenceAndIncomeCard.GetExpenceAndIncomeCard(expenceAndIncomeCardID);
         }
-        public DataSet GetDataExpenceAndIncomeCard(string accessKey)
+        public static DataSet GetDataExpenceAndIncomeCard(string accessKey)
         {
             return cydaZoGet.GetDataExpenceAndIncomeCard(accessKey);
         }
@@ -333,31 +333,31 @@ namespace Business
 
         #region Adition
 
-        public Model.AdditionCategory GetAdditionCategory(int additionCategory)
+        public static Model.AdditionCategory GetAdditionCategory(int additionCategory)
         {
             return Model.AdditionCategory.GetAdditionCategory(additionCategory);
         }
-        public DataSet GetDataAdditionCategory(string accessKey)
+        public static DataSet GetDataAdditionCategory(string accessKey)
         {
             return cydaZoGet.GetDataAdditionCategory(accessKey);
         }
-        public Model.AdditionReservation GetAdditionReservation(int additionReservation)
+        public static Model.AdditionReservation GetAdditionReservation(int additionReservation)
         {
             return Model.AdditionReservation.GetAdditionReservation(additionReservation);
         }
-        public Model.AdditionTable GetAdditionTable(int additionTable)
+        public static Model.AdditionTable GetAdditionTable(int additionTable)
         {
             return Model.AdditionTable.GetAdditionTable(additionTable);
         }
-        public DataSet GetDataAdditionTable(int additionCategoryID, string accessKey)
+        public static DataSet GetDataAdditionTable(int additionCategoryID, string accessKey)
         {
             return cydaZoGet.GetDataAdditionTable(additionCategoryID, accessKey);
         }
-        public DataSet GetDataAdditionPrinted(string accessKey)
+        public static DataSet GetDataAdditionPrinted(string accessKey)
         {
             return cydaZoGet.GetDataAdditionPrinted(accessKey);
         }
-        public DataSet GetDataAddress(string accessKey)
+        public static DataSet GetDataAddress(string accessKey)
         {
             return cydaZoGet.GetDataAddress(accessKey);
         }
@@ -366,7 +366,7 @@ namespace Business
 
         #region Customer
 
-        public DataSet GetDataCustomer(string accessKey)
+        public static DataSet GetDataCustomer(string accessKey)
         {
             return cydaZoGet.GetDataCustomer(accessKey);
         }
@@ -375,7 +375,7 @@ namespace Business
         /// queryType and currencyType are passed to the service as they are; their meanings are
         /// decided on the service side.
         /// </summary>
-        public DataSet GetDataCustomerReceivableDebt(int branchID, int userID, DateTime startDate, DateTime finishDate, int groupID, char queryType, int customerID,int currencyType, string accessKey)
+        public static DataSet GetDataCustomerReceivableDebt(int branchID, int userID, DateTime startDate, DateTime finishDate, int groupID, char queryType, int customerID,int currencyType, string accessKey)
         {
             return cydaZoGet.GetDataCustomerReceivableDebt(branchID, userID, startDate, finishDate, groupID, queryType, customerID, currencyType, accessKey);
         }
@@ -383,11 +383,11 @@ namespace Business
         /// Unlike GetDataCustomerReceivableDebt, this variant adds customerCode and
         /// receivableDebtState and drops currencyType.
         /// </summary>
-        public DataSet GetDataCustomerReceivableDebt2(int branchID, int userID, DateTime startDate, DateTime finishDate, string customerCode, int groupID, char queryType, int customerID, char receivableDebtState, string accessKey)
+        public static DataSet GetDataCustomerReceivableDebt2(int branchID, int userID, DateTime startDate, DateTime finishDate, string customerCode, int groupID, char queryType, int customerID, char receivableDebtState, string accessKey)
         {
             return cydaZoGet.GetDataCustomerReceivableDebt2(branchID, userID, startDate, finishDate, customerCode, groupID, queryType, customerID, receivableDebtState, accessKey);
         }
-        public DataSet GetDataCustomerExtract(int branchID, int userID, DateTime startDate, DateTime finishDate, bool isDeleted, string customerCode, int groupID, char queryType, int customerID, string accessKey)
+        public static DataSet GetDataCustomerExtract(int branchID, int userID, DateTime startDate, DateTime finishDate, bool isDeleted, string customerCode, int groupID, char queryType, int customerID, string accessKey)
         {
             return cydaZoGet.GetDataCustomerExtract(branchID, userID, startDate, finishDate, isDeleted, customerCode, groupID, queryType, customerID, accessKey);
         }
@@ -396,11 +396,11 @@ namespace Business
         /// Same parameters and order as GetDataCustomerExtract, but it calls the separate
         /// GetDataCustomerExtract2 operation.
         /// </summary>
-        public DataSet GetDataCustomerExtract2(int branchID, int userID, DateTime startDate, DateTime finishDate, bool isDeleted, string customerCode, int groupID, char queryType, int customerID, string accessKey)
+        public static DataSet GetDataCustomerExtract2(int branchID, int userID, DateTime startDate, DateTime finishDate, bool isDeleted, string customerCode, int groupID, char queryType, int customerID, string accessKey)
         {
             return cydaZoGet.GetDataCustomerExtract2(branchID, userID, startDate, finishDate, isDeleted, customerCode, groupID, queryType, customerID, accessKey);
         }
-        public DataSet GetDataCustomerCollection(int branchID, int userID, DateTime startDate, DateTime finishDate, bool isDeleted, string customerCode, int groupID, char queryType, int customerID, string accessKey)
+        public static DataSet GetDataCustomerCollection(int branchID, int userID, DateTime startDate, DateTime finishDate, bool isDeleted, string customerCode, int groupID, char queryType, int customerID, string accessKey)
         {
             return cydaZoGet.GetDataCustomerCollection(branchID, userID, startDate, finishDate, isDeleted, customerCode, groupID, queryType, customerID, accessKey);
         }
@@ -409,15 +409,15 @@ namespace Business
 
         #region CustomerAccount
 
-        public Model.CustomerAccount GetCustomerAccount(int customerAccountID)
+        public static Model.CustomerAccount GetCustomerAccount(int customerAccountID)
         {
             return Model.CustomerAccount.GetCustomerAccount(customerAccountID);
         }
-        public DataSet GetDataCustomerAccount(int customerID, int transactionEntityID, string accessKey)
+        public static DataSet GetDataCustomerAccount(int customerID, int transactionEntityID, string accessKey)
         {
             return cydaZoGet.GetDataCustomerAccount(customerID, transactionEntityID, accessKey);
         }
-        public DataSet GetDataReceivableDebtFromCommerceID(int commerceID, string accessKey)
+        public static DataSet GetDataReceivableDebtFromCommerceID(int commerceID, string accessKey)
         {
             return cydaZoGet.GetDataReceivableDebtFromCommerceID(commerceID, accessKey);
         }
@@ -426,11 +426,11 @@ namespace Business
 
         #region CustomerCardAct
 
-        public Model.CustomerCardAct GetCustomerCardAct(int customerCardActID)
+        public static Model.CustomerCardAct GetCustomerCardAct(int customerCardActID)
         {
             return Model.CustomerCardAct.GetCustomerCardAct(customerCardActID);
         }
-        public DataSet GetDataCustomerCardAct(string accessKey)
+        public static DataSet GetDataCustomerCardAct(string accessKey)
         {
             return cydaZoGet.GetDataCustomerCardAct(accessKey);
         }
@@ -439,11 +439,11 @@ namespace Business
 
         #region CustomerCardPoint
 
-        public Model.CustomerCardPoint GetCustomerCardPoint(int customerCardPointID)
+        public static Model.CustomerCardPoint GetCustomerCardPoint(int customerCardPointID)
         {
             return Model.CustomerCardPoint.GetCustomerCardPoint(customerCardPointID);
         }
-        public DataSet GetDataCustomerCardPoint(string accessKey)
+        public static DataSet GetDataCustomerCardPoint(string accessKey)
         {
             return cydaZoGet.GetDataCustomerCardPoint(accessKey);
         }
@@ -456,11 +456,11 @@ namespace Business
         /// Despite the GetData prefix, this overload returns a model through the local lookup. The
         /// string overload below returns a service DataSet.
         /// </summary>
-        public Model.CustomerGroup GetDataCustomerGroup(int customerGroup)
+        public static Model.CustomerGroup GetDataCustomerGroup(int customerGroup)
         {
             return Model.CustomerGroup.GetCustomerGroup(customerGroup);
         }
-        public DataSet GetDataCustomerGroup(string accessKey)
+        public static DataSet GetDataCustomerGroup(string accessKey)
         {
             return cydaZoGet.GetDataCustomerGroup(accessKey);
         }
@@ -469,7 +469,7 @@ namespace Business
 
         #region Employee
 
-        public DataSet GetDataEmployee(string accessKey)
+        public static DataSet GetDataEmployee(string accessKey)
         {
             return cydaZoGet.GetDataEmployee(accessKey);
         }
@@ -478,7 +478,7 @@ namespace Business
 
         #region EmployeeDebit
 
-        public DataSet GetDataEmployeeDebit(string accessKey)
+        public static DataSet GetDataEmployeeDebit(string accessKey)
         {
             return cydaZoGet.GetDataEmployeeDebit(accessKey);
         }
@@ -486,7 +486,7 @@ namespace Business
         /// The filtered overloads in the employee regions each map to a differently named service
         /// operation, such as ...Filter or ...FromMovementID.
         /// </summary>
-        public DataSet GetDataEmployeeDebit(int debitID, int employeeID, bool isDeleted, string accessKey)
+        public static DataSet GetDataEmployeeDebit(int debitID, int employeeID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataEmployeeDebitFilter(debitID, employeeID, isDeleted, accessKey);
         }
@@ -495,7 +495,7 @@ namespace Business
 
         #region EmployeeGroup
 
-        public DataSet GetDataEmployeeGroup(string accessKey)
+        public static DataSet GetDataEmployeeGroup(string accessKey)
         {
             return cydaZoGet.GetDataEmployeeGroup(accessKey);
         }
@@ -504,7 +504,7 @@ namespace Business
 
         #region EmployeeDepartment
 
-        public DataSet GetDataEmployeeDepartment(string accessKey)
+        public static DataSet GetDataEmployeeDepartment(string accessKey)
         {
             return cydaZoGet.GetDataEmployeeDepartment(accessKey);
         }
@@ -513,7 +513,7 @@ namespace Business
 
         #region EmployeeMovement
 
-        public DataSet GetDataEmployeeMovement(string accessKey)
+        public static DataSet GetDataEmployeeMovement(string accessKey)
         {
             
             return cydaZoGet.GetDataEmployeeMovement(accessKey);
@@ -521,14 +521,14 @@ namespace Business
         /// <summary>
         /// Returns a single model from the service for the given employee.
         /// </summary>
-        public Model.EmployeeMovement GetLastEmployeeMovementFromEmployeeID(int employeeID, string accessKey)
+        public static Model.EmployeeMovement GetLastEmployeeMovementFromEmployeeID(int employeeID, string accessKey)
         {
             return cydaZoGet.GetLastEmployeeMovementFromEmployeeID(employeeID, accessKey);
         }
         /// <summary>
         /// Calls GetDataEmployeeMovementFromMovementID with all four filters passed in this order.
         /// </summary>
-        public DataSet GetDataEmployeeMovement(int movementID, int employeeID, int movementEntityID, bool isDeleted, string accessKey)
+        public static DataSet GetDataEmployeeMovement(int movementID, int employeeID, int movementEntityID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataEmployeeMovementFromMovementID(movementID, employeeID, movementEntityID, isDeleted, accessKey);
         }
@@ -538,11 +538,11 @@ namespace Business
 
         #region EmployeeOverTime
 
-        public DataSet GetDataEmployeeOverTime(string accessKey)
+        public static DataSet GetDataEmployeeOverTime(string accessKey)
         {
             return cydaZoGet.GetDataEmployeeOverTime(accessKey);
         }
-        public DataSet GetDataEmployeeOverTime(int overtimeID, int employeeID, bool isDeleted, string accessKey)
+        public static DataSet GetDataEmployeeOverTime(int overtimeID, int employeeID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataEmployeeOverTimeFilter(overtimeID, employeeID, isDeleted, accessKey);
         }
@@ -551,11 +551,11 @@ namespace Business
 
         #region EmployeePermit
 
-        public DataSet GetDataEmployeePermit(string accessKey)
+        public static DataSet GetDataEmployeePermit(string accessKey)
         {
             return cydaZoGet.GetDataEmployeePermit(accessKey);
         }
-        public DataSet GetDataEmployeePermit(int permitID, int employeeID, bool isDeleted, string accessKey)
+        public static DataSet GetDataEmployeePermit(int permitID, int employeeID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataEmployeePermitFilter(permitID, employeeID, isDeleted, accessKey);
         }
@@ -564,12 +564,12 @@ namespace Business
 
         #region EmployeeSalary
 
-        public DataSet GetDataEmployeeSalary(string accessKey)
+        public static DataSet GetDataEmployeeSalary(string accessKey)
         {
             
             return cydaZoGet.GetDataEmployeeSalary(accessKey);
         }
-        public DataSet GetDataEmployeeSalary(int salaryID, int employeeID, bool isDeleted, string accessKey)
+        public static DataSet GetDataEmployeeSalary(int salaryID, int employeeID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataEmployeeSalaryFilter(salaryID, employeeID, isDeleted, accessKey);
         }
@@ -578,11 +578,11 @@ namespace Business
 
         #region EmployeeShift
 
-        public DataSet GetDataEmployeeShift(string accessKey)
+        public static DataSet GetDataEmployeeShift(string accessKey)
         {
             return cydaZoGet.GetDataEmployeeShift(accessKey);
         }
-        public DataSet GetDataEmployeeShift(int emloyeeShiftID, int shiftID, int employeeID, bool isDeleted, string accessKey)
+        public static DataSet GetDataEmployeeShift(int emloyeeShiftID, int shiftID, int employeeID, bool isDeleted, string accessKey)
         {
             return cydaZoGet.GetDataEmployeeShiftFilter(emloyeeShiftID, shiftID, employeeID, isDeleted, accessKey);
         }
@@ -591,7 +591,7 @@ namespace Business
 
         #region EmployeeShiftDefinition
 
-        public DataSet GetDataEmployeeShiftDefinition(string accessKey)
+        public static DataSet GetDataEmployeeShiftDefinition(string accessKey)
         {
             return cydaZoGet.GetDataEmployeeShiftDefinition(accessKey);
         }
@@ -602,7 +602,7 @@ namespace Business
 
         #region DailyCash
 
-        public DataSet GetDataDailyCash(bool isDate, DateTime startDate, string state, int userID, int branchID, string accessKey)
+        public static DataSet GetDataDailyCash(bool isDate, DateTime startDate, string state, int userID, int branchID, string accessKey)
         {
            
             return cydaZoGet.GetDataDailyCash(isDate, startDate, state, userID, branchID, accessKey);
@@ -612,7 +612,7 @@ namespace Business
 
         #region DetailedSafe
 
-        public DataSet GetDataDetailedSafe(bool isDate, DateTime startDate, DateTime finishDate, string currencyName, string state, int userID, int branchID, string accessKey)
+        public static DataSet GetDataDetailedSafe(bool isDate, DateTime startDate, DateTime finishDate, string currencyName, string state, int userID, int branchID, string accessKey)
         {
             return cydaZoGet.GetDataDetailedSafe(isDate, startDate, finishDate, currencyName, state, userID, branchID, accessKey);
         }
@@ -621,11 +621,11 @@ namespace Business
 
         #region SafeBank*
 
-        public DataSet GetDataSafeBankDetail(int userID, int branchID, DateTime startDate, DateTime finishDate, string accessKey)
+        public static DataSet GetDataSafeBankDetail(int userID, int branchID, DateTime startDate, DateTime finishDate, string accessKey)
         {
             return cydaZoGet.GetDataSafeBankDetail(userID, branchID, startDate, finishDate, accessKey);
         }
-        public DataSet GetDataSafeBankTotal(DateTime date, int userID, int branchID, string accessKey)
+        public static DataSet GetDataSafeBankTotal(DateTime date, int userID, int branchID, string accessKey)
         {
             return cydaZoGet.GetDataSafeBankTotal(date, userID, branchID, accessKey);
         }
@@ -634,11 +634,11 @@ namespace Business
 
         #region Bank
 
-        public Model.Bank GetBank(int bank)
+        public static Model.Bank GetBank(int bank)
         {
             return Model.Bank.GetBank(bank);
         }
-        public DataSet GetDataBank(string accessKey)
+        public static DataSet GetDataBank(string accessKey)
         {
              return cydaZoGet.GetDataBank(accessKey);
         }
@@ -647,11 +647,11 @@ namespace Business
 
         #region BankAccount
 
-        public Model.BankAccount GetBankAccount(int bankAccount)
+        public static Model.BankAccount GetBankAccount(int bankAccount)
         {
             return Model.BankAccount.GetBankAccount(bankAccount);
         }
-        public DataSet GetDataBankAccount(string accessKey)
+        public static DataSet GetDataBankAccount(string accessKey)
         {
             return cydaZoGet.GetDataBankAccount(accessKey);
         }
@@ -659,7 +659,7 @@ namespace Business
         /// <summary>
         /// Returns a typed array from the service instead of a DataSet.
         /// </summary>
-        public Model.BankAccount[] GetListBankAccount(string accessKey)
+        public static Model.BankAccount[] GetListBankAccount(string accessKey)
         {
             return cydaZoGet.GetListBankAccount(accessKey);
         }
@@ -668,11 +668,11 @@ namespace Business
 
         #region BankCreditCard
 
-        public Model.BankCreditCard GetBankCreditCard(int bankCreditCard)
+        public static Model.BankCreditCard GetBankCreditCard(int bankCreditCard)
         {
             return Model.BankCreditCard.GetBankCreditCard(bankCreditCard);
         }
-        public DataSet GetDataBankCreditCard(string accessKey)
+        public static DataSet GetDataBankCreditCard(string accessKey)
         {
             return cydaZoGet.GetDataBankCreditCard(accessKey);
         }
@@ -681,7 +681,7 @@ namespace Business
 
         #region BankPos
 
-        public DataSet GetDataBankPos(string accessKey)
+        public static DataSet GetDataBankPos(string accessKey)
         {
             return cydaZoGet.GetDataBankPos(accessKey);
         }
@@ -690,11 +690,11 @@ namespace Business
 
         #region BankPosAccount
 
-        public Model.BankPosAccount GetBankPosAccount(int bankPosAccount)
+        public static Model.BankPosAccount GetBankPosAccount(int bankPosAccount)
         {
             return Model.BankPosAccount.GetBankPosAccount(bankPosAccount);
         }
-        public DataSet GetDataBankPosAccount(string accessKey)
+        public static DataSet GetDataBankPosAccount(string accessKey)
         {
             return cydaZoGet.GetDataBankPosAccount(accessKey);
         }
@@ -703,11 +703,11 @@ namespace Business
 
         #region BankPosBin
 
-        public Model.BankPosBin GetBankPosBin(int bankPosBin)
+        public static Model.BankPosBin GetBankPosBin(int bankPosBin)
         {
             return Model.BankPosBin.GetBankPosBin(bankPosBin);
         }
-        public DataSet GetDataBankPosBin(string accessKey)
+        public static DataSet GetDataBankPosBin(string accessKey)
         {
             return cydaZoGet.GetDataBankPosBin(accessKey);
         }
@@ -716,11 +716,11 @@ namespace Business
 
         #region BankPosInstallment
 
-        public Model.BankPosInstallment GetBankPosInstallment(int bankPosInstallment)
+        public static Model.BankPosInstallment GetBankPosInstallment(int bankPosInstallment)
         {
             return Model.BankPosInstallment.GetBankPosInstallment(bankPosInstallment);
         }
-        public DataSet GetDataBankPosInstallment(int posAccountID, string accessKey)
+        public static DataSet GetDataBankPosInstallment(int posAccountID, string accessKey)
         {
             return cydaZoGet.GetDataBankPosInstallment(posAccountID, accessKey);
         }
@@ -729,11 +729,11 @@ namespace Business
 
         #region BankTransaction
 
-        public Model.BankTransaction GetBankTransaction(int bankTransaction)
+        public static Model.BankTransaction GetBankTransaction(int bankTransaction)
         {
             return Model.BankTransaction.GetBankTransaction(bankTransaction);
         }
-        public DataSet GetDataBankTransaction(string accessKey)
+        public static DataSet GetDataBankTransaction(string accessKey)
         {
             
             return cydaZoGet.GetDataBankTransaction(accessKey);
@@ -743,11 +743,11 @@ namespace Business
 
         #region CheckAndVoucher
 
-        public Model.CheckAndVoucher GetCheckAndVoucher(int checkAndVoucherID)
+        public static Model.CheckAndVoucher GetCheckAndVoucher(int checkAndVoucherID)
         {
             return Model.CheckAndVoucher.GetCheckAndVoucher(checkAndVoucherID);
         }
-        public DataSet GetDataCheckAndVoucher(string accessKey)
+        public static DataSet GetDataCheckAndVoucher(string accessKey)
         {
             return cydaZoGet.GetDataCheckAndVoucher(accessKey);
         }
@@ -760,16 +760,16 @@ namespace Business
         /// Delegates to Model.CheckAndVoucherTransaction.GetCheckAndVoucher, passing the
         /// transaction ID.
         /// </summary>
-        public Model.CheckAndVoucherTransaction GetCheckAndVoucherTransaction(int checkAndVoucherTransactionID)
+        public static Model.CheckAndVoucherTransaction GetCheckAndVoucherTransaction(int checkAndVoucherTransactionID)
         {
             return Model.CheckAndVoucherTransaction.GetCheckAndVoucher(checkAndVoucherTransactionID);
         }
-        public DataSet GetDataCheckAndVoucherTransaction(string accessKey)
+        public static DataSet GetDataCheckAndVoucherTransaction(string accessKey)
         {
             return cydaZoGet.GetDataCheckAndVoucherTransaction(accessKey);
         }
 
-        public Model.CheckAndVoucherTransaction[] GetListCheckAndVoucherTransaction(string accessKey)
+        public static Model.CheckAndVoucherTransaction[] GetListCheckAndVoucherTransaction(string accessKey)
         {
             return cydaZoGet.GetListCheckAndVoucherTransaction(accessKey);
         }
@@ -786,7 +786,7 @@ namespace Business
         /// the reverse happens for StopDefinition below. Keep each call matched to the exact
         /// service name.
         /// </summary>
-        public DataSet GetDataItineraryDefination(string accessKey)
+        public static DataSet GetDataItineraryDefination(string accessKey)
         {
             return cydaZoGet.GetDataItineraryDefinition(accessKey);
         }
@@ -795,7 +795,7 @@ namespace Business
 
         #region ItineraryStop
 
-        public DataSet GetDataItineraryStop(string accessKey)
+        public static DataSet GetDataItineraryStop(string accessKey)
         {
             return cydaZoGet.GetDataItineraryStop(accessKey);
         }
@@ -804,7 +804,7 @@ namespace Business
 
         #region StopDefinition
 
-        public DataSet GetDataStopDefinition(string accessKey)
+        public static DataSet GetDataStopDefinition(string accessKey)
         {
             return cydaZoGet.GetDataStopDefination(accessKey);
         }
@@ -813,7 +813,7 @@ namespace Business
 
         #region Student
 
-        public DataSet GetDataStudent(string accessKey)
+        public static DataSet GetDataStudent(string accessKey)
         {
             return cydaZoGet.GetDataStudent(accessKey);
         }
@@ -822,7 +822,7 @@ namespace Business
 
         #region StudentKilometerDefinition
 
-        public DataSet GetDataStudentKilometerDefinition(string accessKey)
+        public static DataSet GetDataStudentKilometerDefinition(string accessKey)
         {
             return cydaZoGet.GetDataStudentKilometerDefinition(accessKey);
         }
@@ -831,7 +831,7 @@ namespace Business
 
         #region StudentSchool
 
-        public DataSet GetDataStudentSchool(string accessKey)
+        public static DataSet GetDataStudentSchool(string accessKey)
         {
             return cydaZoGet.GetDataStudentSchool(accessKey);
         }
@@ -840,7 +840,7 @@ namespace Business
 
         #region StudentSchoolClass
 
-        public DataSet GetDataStudentSchoolClass(string accessKey)
+        public static DataSet GetDataStudentSchoolClass(string accessKey)
         {
             return cydaZoGet.GetDataStudentSchoolClass(accessKey);
         }
@@ -849,7 +849,7 @@ namespace Business
 
         #region StudentPaymentHistory
 
-        public DataSet GetDataStudentPaymentHistory(string accessKey)
+        public static DataSet GetDataStudentPaymentHistory(string accessKey)
         {
             return cydaZoGet.GetDataStudentPaymentHistory(accessKey);
         }
@@ -858,7 +858,7 @@ namespace Business
 
         #region Vehicle
 
-        public DataSet GetDataVehicle(string accessKey)
+        public static DataSet GetDataVehicle(string accessKey)
         {
             return cydaZoGet.GetDataVehicle(accessKey);
         }
@@ -867,7 +867,7 @@ namespace Business
 
         #region VehicleDriver
 
-        public DataSet GetDataVehicleDriver(string accessKey)
+        public static DataSet GetDataVehicleDriver(string accessKey)
         {
             return cydaZoGet.GetDataVehicleDriver(accessKey);
         }
@@ -876,7 +876,7 @@ namespace Business
 
         #region VehicleMaintenance
 
-        public DataSet GetDataVehicleMaintenance(string accessKey)
+        public static DataSet GetDataVehicleMaintenance(string accessKey)
         {
             return cydaZoGet.GetDataVehicleMaintenance(accessKey);
         }
@@ -889,11 +889,11 @@ namespace Business
         /// Calls GetDataVehicleTourFromTourID; the name has no GetData prefix but still returns a
         /// service DataSet.
         /// </summary>
-        public DataSet GetVehicleTour(int tourID, string accessKey)
+        public static DataSet GetVehicleTour(int tourID, string accessKey)
         {
             return cydaZoGet.GetDataVehicleTourFromTourID(tourID, accessKey);
         }
-        public DataSet GetDataVehicleTour(string accessKey)
+        public static DataSet GetDataVehicleTour(string accessKey)
         {
             return cydaZoGet.GetDataVehicleTour(accessKey);
         }
@@ -902,7 +902,7 @@ namespace Business
 
         #region VehicleTourPeople
 
-        public DataSet GetDataVehicleTourPerson(string accessKey)
+        public static DataSet GetDataVehicleTourPerson(string accessKey)
         {
             return cydaZoGet.GetDataVehicleTourPerson(accessKey);
         }
@@ -915,11 +915,11 @@ namespace Business
 
         #region CarParkHourDefinition
 
-        public Model.CarParkHourDefinition GetCarParkHourDefinition(int hourDefinitionID)
+        public static Model.CarParkHourDefinition GetCarParkHourDefinition(int hourDefinitionID)
         {
             return Model.CarParkHourDefinition.GetCarParkHourDefinition(hourDefinitionID);
         }
-        public DataSet GetDataCarParkHourDefinition(string accessKey)
+        public static DataSet GetDataCarParkHourDefinition(string accessKey)
         {
             return cydaZoGet.GetDataCarParkHourDefinition(accessKey);
         }
@@ -928,11 +928,11 @@ namespace Business
 
         #region CarParkServiceDefinition
 
-        public Model.CarParkServiceDefinition GetCarParkServiceDefinition(int serviceDefinitionID)
+        public static Model.CarParkServiceDefinition GetCarParkServiceDefinition(int serviceDefinitionID)
         {
             return Model.CarParkServiceDefinition.GetCarParkServiceDefinition(serviceDefinitionID);
         }
-        public DataSet GetDataCarParkServiceDefinition(string accessKey)
+        public static DataSet GetDataCarParkServiceDefinition(string accessKey)
         {
             return cydaZoGet.GetDataCarParkServiceDefinition(accessKey);
         }
@@ -941,11 +941,11 @@ namespace Business
 
         #region CarParkSubscriber
 
-        public Model.CarParkSubscriber GetCarParkSubscriber(int subscriberID)
+        public static Model.CarParkSubscriber GetCarParkSubscriber(int subscriberID)
         {
             return Model.CarParkSubscriber.GetCarParkSubscriber(subscriberID);
         }
-        public DataSet GetDataCarParkSubscriber(string accessKey)
+        public static DataSet GetDataCarParkSubscriber(string accessKey)
         {
             return cydaZoGet.GetDataCarParkSubscriber(accessKey);
         }
@@ -958,22 +958,22 @@ namespace Business
         /// The parameter is named subscriberID, but it is passed directly to the transaction lookup
         /// as that record's ID. The same applies to GetCarParkTransactionDetail.
         /// </summary>
-        public Model.CarParkTransaction GetCarParkTransaction(int subscriberID)
+        public static Model.CarParkTransaction GetCarParkTransaction(int subscriberID)
         {
             return Model.CarParkTransaction.GetCarParkTransaction(subscriberID);
         }
-        public DataSet GetDataCarParkTransaction(string accessKey)
+        public static DataSet GetDataCarParkTransaction(string accessKey)
         {
             return cydaZoGet.GetDataCarParkTransaction(accessKey);
         }
-        public DataSet GetDataCarParkPlateTransaction(string plate, string accessKey)
+        public static DataSet GetDataCarParkPlateTransaction(string plate, string accessKey)
         {
             return cydaZoGet.GetDataCarParkPlateTransaction(plate, accessKey);
         }
         /// <summary>
         /// queryType is passed through unchanged to the service.
         /// </summary>
-        public DataSet GetDataCarParkTransactionForQueryType(Char queryType, string accessKey)
+        public static DataSet GetDataCarParkTransactionForQueryType(Char queryType, string accessKey)
         {
             return cydaZoGet.GetDataCarParkTransactionForQueryType(queryType, accessKey);
         }
@@ -981,11 +981,11 @@ namespace Business
 
         #region CarParkTransactionDetail
 
-        public Model.CarParkTransactionDetail GetCarParkTransactionDetail(int subscriberID)
+        public static Model.CarParkTransactionDetail GetCarParkTransactionDetail(int subscriberID)
         {
             return Model.CarParkTransactionDetail.GetCarParkTransactionDetail(subscriberID);
         }
-        public DataSet GetDataCarParkTransactionDetail(string accessKey)
+        public static DataSet GetDataCarParkTransactionDetail(string accessKey)
         {
             return cydaZoGet.GetDataCarParkTransactionDetail(accessKey);
         }
@@ -993,7 +993,7 @@ namespace Business
         /// Resolves a plate to a subscriber ID on the service. What is returned when the plate is
         /// unknown depends on the service.
         /// </summary>
-        public int GetCarParkSubscriberID(string plate, string accessKey)
+        public static int GetCarParkSubscriberID(string plate, string accessKey)
         {
             return cydaZoGet.GetCarParkSubscriberID(plate, accessKey);
         }
@@ -1002,11 +1002,11 @@ namespace Business
 
         #region HotelBedDefinition
 
-        public Model.HotelBedDefinition GetHotelBedDefinition(int bedID)
+        public static Model.HotelBedDefinition GetHotelBedDefinition(int bedID)
         {
             return Model.HotelBedDefinition.GetBedDefinition(bedID);
         }
-        public DataSet GetDataHotelBedDefinition(string accessKey)
+        public static DataSet GetDataHotelBedDefinition(string accessKey)
         {
             return cydaZoGet.GetDataHotelBedDefinition(accessKey);
         }
@@ -1015,7 +1015,7 @@ namespace Business
 
         #region HotelBedCustomer
 
-        public Model.HotelBedCustomer GetHotelBedCustomer(int bedCustomerID)
+        public static Model.HotelBedCustomer GetHotelBedCustomer(int bedCustomerID)
         {
             return Model.HotelBedCustomer.GetBedCustomer(bedCustomerID);
         }
@@ -1023,7 +1023,7 @@ namespace Business
         /// isFull chooses occupied or empty beds for roomID, and the service returns them as a
         /// DataSet.
         /// </summary>
-        public DataSet GetDataHotelBedCustomerFullOrEmpty(bool isFull, int roomID, string accessKey)
+        public static DataSet GetDataHotelBedCustomerFullOrEmpty(bool isFull, int roomID, string accessKey)
         {
             return cydaZoGet.GetDataHotelBedCustomerFullOrEmpty(isFull, roomID, accessKey);
         }
@@ -1032,11 +1032,11 @@ namespace Business
 
         #region HotelFloorDefinition
 
-        public Model.HotelFloorDefinition GetHotelFloorDefinition(int floorID)
+        public static Model.HotelFloorDefinition GetHotelFloorDefinition(int floorID)
         {
             return Model.HotelFloorDefinition.GetFloorDefinition(floorID);
         }
-        public DataSet GetDataHotelFloorDefinition(string accessKey)
+        public static DataSet GetDataHotelFloorDefinition(string accessKey)
         {
             return cydaZoGet.GetDataHotelFloorDefinition(accessKey);
         }
@@ -1045,11 +1045,11 @@ namespace Business
 
         #region HotelRoomDefinition
 
-        public Model.HotelRoomDefinition GetHotelRoomDefiniton(int roomID)
+        public static Model.HotelRoomDefinition GetHotelRoomDefiniton(int roomID)
         {
             return Model.HotelRoomDefinition.GetRoomDefinition(roomID);
         }
-        public DataSet GetDataHotelRoomDefinition(string accessKey)
+        public static DataSet GetDataHotelRoomDefinition(string accessKey)
         {
             return cydaZoGet.GetDataHotelRoomDefinition(accessKey);
         }
@@ -1060,18 +1060,18 @@ namespace Business
 
         #region ProgramAppManagement
 
-        public DataSet GetDataEntity(string accessKey)
+        public static DataSet GetDataEntity(string accessKey)
         {
             
            return  cydaZoGet.GetDataEntity(accessKey);
            
         }
-        public DataSet GetDataEntityGroup(string accessKey)
+        public static DataSet GetDataEntityGroup(string accessKey)
         {
             
             return cydaZoGet.GetDataEntityGroup(accessKey);
         }
-        public DataSet GetDataDefaultSettings(string accessKey)
+        public static DataSet GetDataDefaultSettings(string accessKey)
         {
             return cydaZoGet.GetDataDefaultSettings(accessKey);
         }
@@ -1080,11 +1080,11 @@ namespace Business
 
         #region Branch
 
-        public Model.Branch GetBranch(int branchID)
+        public static Model.Branch GetBranch(int branchID)
         {
             return Model.Branch.GetBranch(branchID);
         }
-        public DataSet GetDataBranch(string accessKey)
+        public static DataSet GetDataBranch(string accessKey)
         {
             return cydaZoGet.GetDataBranch(accessKey);
         }
@@ -1093,11 +1093,11 @@ namespace Business
 
         #region CompanyInfo
 
-        public Model.CompanyInfo GetCompanyInfo(int companyInfoID)
+        public static Model.CompanyInfo GetCompanyInfo(int companyInfoID)
         {
             return Model.CompanyInfo.GetCompanyInfo(companyInfoID);
         }
-        public DataSet GetDataCompanyInfo(string accessKey)
+        public static DataSet GetDataCompanyInfo(string accessKey)
         {
             return cydaZoGet.GetDataCompanyInfo(accessKey);
         }
@@ -1106,7 +1106,7 @@ namespace Business
 
         #region Log
 
-        public Model.Log GetLog(int logID)
+        public static Model.Log GetLog(int logID)
         {
             return Model.Log.GetLog(logID);
         }
@@ -1114,7 +1114,7 @@ namespace Business
         /// This overload of GetLog returns the service DataSet, while GetLog(int) reads one record
         /// locally.
         /// </summary>
-        public DataSet GetLog(string accessKey)
+        public static DataSet GetLog(string accessKey)
         {
             return cydaZoGet.GetDataLog(accessKey);
         }
@@ -1123,14 +1123,14 @@ namespace Business
 
         #region Update
 
-        public DataSet GetDataUpdate(string accessKey)
+        public static DataSet GetDataUpdate(string accessKey)
         {
            return cydaZoGet.GetDataUpdate(accessKey);
         }
         /// <summary>
         /// Returns typed Update models from the service instead of a DataSet.
         /// </summary>
-        public Model.Update[] GetListUpdate(string accessKey)
+        public static Model.Update[] GetListUpdate(string accessKey)
         {  
             return cydaZoGet.GetListUpdate(accessKey);
         }
@@ -1139,11 +1139,11 @@ namespace Business
 
         #region User
 
-        public Model.User GetUser(int userID)
+        public static Model.User GetUser(int userID)
         {
             return Model.User.GetUser(userID);
         }
-        public DataSet GetDataUser(string accessKey)
+        public static DataSet GetDataUser(string accessKey)
         {
             return cydaZoGet.GetDataUser(accessKey);
         }
@@ -1152,11 +1152,11 @@ namespace Business
 
         #region UserAuthority
 
-        public Model.UserAuthority GetUserAuthority(int userAuthorityID)
+        public static Model.UserAuthority GetUserAuthority(int userAuthorityID)
         {
             return Model.UserAuthority.GetUserAuthority(userAuthorityID);
         }
-        public DataSet GetDataUserAuthority(string accessKey)
+        public static DataSet GetDataUserAuthority(string accessKey)
         {
             return cydaZoGet.GetDataUserAuthority(accessKey);
         }
@@ -1169,7 +1169,7 @@ namespace Business
         /// The only service call here without an accessKey, and it returns a string. UserLogin
         /// below does take an accessKey.
         /// </summary>
-        public string Login(string userName, string userPass)
+        public static string Login(string userName, string userPass)
         {
             return cydaZoGet.Login(userName, userPass);
         }
@@ -1177,7 +1177,7 @@ namespace Business
         /// Sends the user name and password with the access key and returns the matching rows as a
         /// DataSet.
         /// </summary>
-        public DataSet UserLogin(string userName, string userPass, string accessKey)
+        public static DataSet UserLogin(string userName, string userPass, string accessKey)
         {
             return cydaZoGet.UserLogin(userName, userPass, accessKey);
         }
@@ -1186,15 +1186,15 @@ namespace Business
         /// This method and the two after it each make a separate service round trip for one FTP
         /// setting.
         /// </summary>
-        public string GetServerFTPAddress(string accessKey)
+        public static string GetServerFTPAddress(string accessKey)
         {
             return cydaZoGet.GetServerFTPAddress(accessKey);
         }
-        public string GetServerUserName(string accessKey)
+        public static string GetServerUserName(string accessKey)
         {
           return cydaZoGet.GetServerUserName(accessKey);
         }
-        public string GetServerPassword(string accessKey)
+        public static string GetServerPassword(string accessKey)
         {
           return cydaZoGet.GetServerPassword(accessKey); 
         }
@@ -1206,7 +1206,7 @@ namespace Business
         /// <summary>
         /// filter is sent to the service as a raw string without any checking.
         /// </summary>
-        public DataSet GetDataTasks(string filter, string accessKey)
+        public static DataSet GetDataTasks(string filter, string accessKey)
         {
             return cydaZoGet.GetDataTasks(filter, accessKey);
         }
@@ -1219,7 +1219,7 @@ namespace Business
         /// throws if the channel is already faulted, for example after a timeout or a communication
         /// error.
         /// </summary>
-        public void CloseCydaZoGet()
+        public static void CloseCydaZoGet()
         {
             cydaZoGet.Close();
         }

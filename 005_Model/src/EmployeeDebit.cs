@@ -166,6 +166,14 @@ namespace Model
             this.IsDeleted = isDeleted;
             this.IsAddedServer = isAddedServer;
         }
+        /// <summary>
+        /// Rows passed without the flag are the ones loaded from the server.
+        /// </summary>
+        public EmployeeDebit(int DebitID, int EmployeeID, int inventoryID, DateTime? TransactionDate, string Statement, bool? isComeBack,
+         DateTime? CreatedDate, bool? isDeleted, int userID, int branchID)
+            : this(DebitID, EmployeeID, inventoryID, TransactionDate, Statement, isComeBack, CreatedDate, isDeleted, userID, branchID, true)
+        {
+        }
 
         #region Getter Setter Properties
         [DataMember]

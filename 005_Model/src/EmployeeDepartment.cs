@@ -141,6 +141,11 @@ namespace Model
             this.IsDeleted = isDeleted;
             this.IsAddedServer = isAddedServer;
         }
+        public EmployeeDepartment(int EmployeeDepartmentID, string Name, DateTime? createdDate,
+            bool? isDeleted, int userID, int branchID)
+            : this(EmployeeDepartmentID, Name, createdDate, isDeleted, userID, branchID, true)
+        {
+        }
 
         #region Getter Setter Properties
         [DataMember]

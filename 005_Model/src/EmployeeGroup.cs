@@ -117,6 +117,10 @@ namespace Model
             this.IsDeleted = isDeleted;
             this.IsAddedServer = isAddedServer;
         }
+        public EmployeeGroup(int EmployeeGroupID, string Name, DateTime? createdDate, bool? isDeleted, int userID, int branchID)
+            : this(EmployeeGroupID, Name, createdDate, isDeleted, userID, branchID, true)
+        {
+        }
 
         #region Getter Setter Properties
         [DataMember]

@@ -8,6 +8,18 @@ namespace Model
         KendiCekim,
         KendiSenedim,
         MusteriCeki,
-        MusteriSenedi
+        MusteriSenedi,
+
+        // Names the callers use for the members above.
+        MyCheck = KendiCekim,
+        MyVoucher = KendiSenedim,
+        CustomerCheck = MusteriCeki,
+        Cek = MusteriCeki,
+        CustomerVoucher = MusteriSenedi,
+        Senet = MusteriSenedi,
+
+        // Compared with CheckAndVoucher.RecordTypeEntityID, so these carry the entity ids.
+        Check_Giden = EnumEntity.KendiCekim,
+        Check_Gelen = EnumEntity.MusteriCeki
     }    
 }

@@ -9,5 +9,18 @@ namespace Model
         TeklifSiparis,
         Satis,
         Adisyon,
+        ChangePrice = 4,
+        RunningAccount = 5,
+
+        // Names the callers use for the members above.
+        All = Stok,
+        Alis = Stok,
+        SalesTransactions = TeklifSiparis,
+        Order = TeklifSiparis,
+        ProductService = Satis,
+        Sales = Satis,
+        Sale = Satis,
+        Satış = Satis,
+        Addition = Adisyon,
     }
 }

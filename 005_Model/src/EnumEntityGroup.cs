@@ -29,6 +29,25 @@ namespace Model
         OgrenciOkulZamanPeriyotlari,
         AracMuayene,
         SiparisDurumu,
-        StokKontrol
+        StokKontrol,
+
+        // Names the callers use for the groups above.
+        BankTransactionType = BankaIslemTurleri,
+        PriceCurrency = DovizTurleri,
+        Discount = Indirim,
+        EmployeeOutputInputs = PersonelIzinTurleri,
+        EmployeeMovementType = PersonelHareketIslemleri,
+        EmployeeSalaryOperationType = PersonelMaasIslemTurleri,
+        EducationStatus = EgitimDurumu,
+        MartialStatus = MedeniDurumu,
+        BloodGroup = KanGrubu,
+        Gender = Cinsiyet,
+        ContactDocumentKind = BelgeTurleri,
+        LocationEntity = IslemYeri,
+        CheckAndVoucherIndicator = CekSenetKayitTipi,
+        CheckAndVoucherTransactionType = CekSenetBordroIslemTipi,
+        StudentParts = OgrenciOkulZamanPeriyotlari,
+        VehicleMaintenanceOperationType = AracMuayene,
+        CommerceType = TicaretIslemTurleri
     }
 }

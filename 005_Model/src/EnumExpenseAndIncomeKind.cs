@@ -6,6 +6,11 @@ namespace Model
     public enum EnumExpenseAndIncomeKind
     {
         Gelir,
-        Gider
+        Gider,
+        ExpenceAndIncome = 2,
+
+        // Names the callers use for the members above.
+        Income = Gelir,
+        Expense = Gider
     }
 }

@@ -6,6 +6,14 @@ namespace Model
     public enum EnumInstallment
     {
         Cari,
-        Ogrenci
+        Ogrenci,
+        Purchase = 2,
+
+        // Names the callers use for the members above.
+        Customer = Cari,
+        Installmentforcustomer = Cari,
+        Taksit = Cari,
+        Student = Ogrenci,
+        Installmentforstudent = Ogrenci
     }
 }

@@ -127,6 +127,10 @@ namespace Model
             Counter = counter;
             IsAddedServer = isAddedServer;
         }
+        public InventoryWeb(int inventoryID, Nullable<int> productLine, string detailInformation, string virtualPageTitle, string googleKeyWord, string googleDescription, Nullable<int> minimumOrderQuantity, Nullable<int> productPoint, Nullable<bool> isShowOnHomePage, Nullable<bool> isShowOnRightAndLeft, Nullable<bool> isShowOnShowCase, Nullable<double> cargoDesi, Nullable<bool> isCargoFree, Nullable<decimal> cargoPrice, Nullable<int> counter)
+            : this(inventoryID, productLine, detailInformation, virtualPageTitle, googleKeyWord, googleDescription, minimumOrderQuantity, productPoint, isShowOnHomePage, isShowOnRightAndLeft, isShowOnShowCase, cargoDesi, isCargoFree, cargoPrice, counter, true)
+        {
+        }
 
         /// <summary>
         /// The equality checks in these setters only skip writing an unchanged value. No

@@ -121,6 +121,10 @@ namespace Model
             IsAddedServer = isAddedServer;
             IsDeleted = isDeleted;
         }
+        public PriceDefinition(int priceID, string name, bool isAddedServer)
+            : this(priceID, name, isAddedServer, false)
+        {
+        }
 
         #region Get Set
 

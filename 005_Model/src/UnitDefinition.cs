@@ -92,6 +92,10 @@ namespace Model
             IsAddedServer = isAddedServer;
             IsDeleted = isDeleted;
         }
+        public UnitDefinition(int unitID, string name, bool isAddedServer)
+            : this(unitID, name, isAddedServer, false)
+        {
+        }
         [DataMember]
         public bool IsAddedServer
         {

@@ -28,9 +28,9 @@ namespace dalnoRo
             a.Body = _body; //postanın gövdesi
             SmtpClient bb = new SmtpClient();
             bb.Credentials = new System.Net.NetworkCredential(_from, _pass);//gönderen hesabın giriş bilgileri
-            bb.Port = 587; //gmail google smtp sunucu portu
-            bb.Host = "smtp.gmail.com"; //host gmail google sunuct
-            bb.EnableSsl = true; //ssl ile gönder
+            bb.Port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"] ?? "587"); //gmail google smtp sunucu portu
+            bb.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.gmail.com"; //host gmail google sunuct
+            bb.EnableSsl = (System.Configuration.ConfigurationManager.AppSettings["SmtpSsl"] ?? "true") == "true"; //ssl ile gönder
             object userState = a;
             bool sent = true;
             try
@@ -355,7 +355,7 @@ namespace dalnoRo
         {
             try
             {
-                TcpClient comp = new TcpClient("www.google.com", 80);
+                TcpClient comp = new TcpClient(System.Configuration.ConfigurationManager.AppSettings["InternetCheckHost"] ?? "www.google.com", int.Parse(System.Configuration.ConfigurationManager.AppSettings["InternetCheckPort"] ?? "80"));
                 comp.Close();
                 return true;
             }
@@ -446,7 +446,7 @@ namespace dalnoRo
                     System.Xml.XmlDocument obj = new System.Xml.XmlDocument();
                     System.Xml.XmlReaderSettings ayarlar = new System.Xml.XmlReaderSettings();
                     ayarlar.DtdProcessing = System.Xml.DtdProcessing.Ignore;
-                    using (System.Xml.XmlReader okuyucu = System.Xml.XmlReader.Create("http://www.tcmb.gov.tr/kurlar/today.xml", ayarlar))
+                    using (System.Xml.XmlReader okuyucu = System.Xml.XmlReader.Create(System.Configuration.ConfigurationManager.AppSettings["ExchangeRateUrl"] ?? "http://www.tcmb.gov.tr/kurlar/today.xml", ayarlar))
                     {
                         obj.Load(okuyucu);
                     }

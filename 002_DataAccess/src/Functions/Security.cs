@@ -104,7 +104,7 @@ namespace DataAccess.Functions
         {
 
 
-            ServerName = "203.0.113.10";
+            ServerName = System.Configuration.ConfigurationManager.AppSettings["SqlServer"] ?? "203.0.113.10";
             DbName = "dbCydaZo_2017";
             UserName = "appDbUser";
             UserPassword = "<db-password>";

@@ -6,7 +6,7 @@ namespace DataAccess.Functions
     /// <summary>
     /// Reversible character shift cipher whose output is dot-separated groups of binary digits.
     /// </summary>
-    public class Valriza
+    public partial class Valriza
     {
         /// <summary>
         /// Each character of the reversed text becomes its code plus its position plus the key,

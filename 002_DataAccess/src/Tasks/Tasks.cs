@@ -19,7 +19,7 @@ namespace DataAccess.Tasks
 
         private static void CreateObjects()
         {
-            conn = new SqlConnection(connStr);
+            conn = new SqlConnection(System.Configuration.ConfigurationManager.AppSettings["SqlServer"] is string server ? connStr.Replace("203.0.113.10", server) : connStr);
             conn.Open();
             cmd = new SqlCommand();
             cmd.Connection = conn;

@@ -1,0 +1,20 @@
+#!/usr/bin/env bash
+# Builds the solution, starts the services the tests need, runs the tests under Mono and Xvfb, stops what it started.
+set -u
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build ERP.slnx -nologo -v q || exit 1
+PIDS=()
+cleanup() { for p in "${PIDS[@]}"; do kill "$p" 2>/dev/null; done; }
+trap cleanup EXIT
+RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+RESULT=$(mktemp)
+xvfb-run -a mono "$RUNNER" tests/bin/Debug/Tests.dll -noshadow -xml "$RESULT"
+rc=$?
+python3 - "$RESULT" <<'PY'
+import sys, xml.etree.ElementTree as E
+a = E.parse(sys.argv[1]).getroot().find('assembly')
+t, f, s = int(a.get('total')), int(a.get('failed')) + int(a.get('errors', 0)), int(a.get('skipped'))
+print(f"{t - f - s} passed, {f} failed, {s} skipped")
+PY
+exit $rc
