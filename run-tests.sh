@@ -7,6 +7,14 @@ dotnet build ERP.slnx -nologo -v q || exit 1
 PIDS=()
 cleanup() { for p in "${PIDS[@]}"; do kill "$p" 2>/dev/null; done; }
 trap cleanup EXIT
+wait_for() { for i in $(seq 1 120); do grep -q "$2" "$1" && return 0; sleep 1; done; cat "$1"; exit 1; }
+LOGS=$(mktemp -d)
+stubs/SqlServer/start.sh --rebuild > "$LOGS/sql.log" 2>&1 &
+PIDS+=($!)
+wait_for "$LOGS/sql.log" "listening on"
+mono 007_Service/bin/Debug/Service.exe < /dev/null > "$LOGS/service.log" 2>&1 &
+PIDS+=($!)
+wait_for "$LOGS/service.log" "listening on"
 RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 RESULT=$(mktemp)
 xvfb-run -a mono "$RUNNER" tests/bin/Debug/Tests.dll -noshadow -xml "$RESULT"

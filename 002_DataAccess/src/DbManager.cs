@@ -12,8 +12,8 @@ namespace DataLibrary
     /// <summary>
     /// Writes run in the manager's transaction. CommitTransaction keeps them when every command
     /// succeeded and rolls them back otherwise. Work of a manager that never calls
-    /// CommitTransaction is kept on Dispose: most callers save without it, and their comments
-    /// expect the rows to stay.
+    /// CommitTransaction is kept on Dispose when every command succeeded: most callers save
+    /// without it, and their comments expect the rows to stay.
     /// </summary>
     public class DbManager : IDisposable
     {
@@ -72,7 +72,7 @@ namespace DataLibrary
 
         public DataTable GetDataTable(string commandText, CommandType commandType = CommandType.Text)
         {
-            DataTable table = new DataTable("Table");
+            DataTable table = new DataTable();
             Execute(commandText, commandType, () => { using (SqlDataAdapter adapter = new SqlDataAdapter(DataCommand)) adapter.Fill(table); });
             return table;
         }
@@ -158,7 +158,7 @@ namespace DataLibrary
 
         public void Dispose()
         {
-            End(true);
+            End(!failed);
             DataCommand.Dispose();
             connection.Dispose();
         }

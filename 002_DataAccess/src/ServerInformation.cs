@@ -8,11 +8,11 @@ namespace DataAccess
     {
 
         // Kullanıcı Bilgileri
-        public static string ServerFTPAddresss = "ftp://files.example/httpdocs/ProgramImages";
+        public static string ServerFTPAddresss = System.Configuration.ConfigurationManager.AppSettings["FtpServer"] ?? "ftp://files.example/httpdocs/ProgramImages";
 
-        public static string ServerUserName = "ftpuser";
+        public static string ServerUserName = System.Configuration.ConfigurationManager.AppSettings["FtpUser"] ?? "ftpuser";
 
-        public static string ServerPassword = "<password>";
+        public static string ServerPassword = System.Configuration.ConfigurationManager.AppSettings["FtpPassword"] ?? "<password>";
 
 
     }

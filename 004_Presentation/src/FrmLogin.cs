@@ -11,7 +11,7 @@ using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
 using Business;
-using Business.EDMFaturaManager.SEFatura;
+using static Business.EDMFaturaManager;
 using UtilityManager = Business.BusinessManager.UtilityManager;
 using DataAccess.Functions;
 using Design;

@@ -12,14 +12,10 @@ using Presentation.Addition;
 using Presentation.Addition.Reports;
 using Presentation.BankAndCash;
 using Presentation.Checks;
-using Presentation.Commerce;
 using Presentation.Employee;
 using Presentation.Employee.Reports;
 using Presentation.Stocks;
-using Presentation.Student;
-using Presentation.Student.Reports;
 using Presentation.Tour;
-using Presentation.Vehicle;
 using System;
 using System.Windows.Forms;
 

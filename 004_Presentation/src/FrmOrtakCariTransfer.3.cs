@@ -8,7 +8,7 @@ using Presentation.Properties;
 using Design;
 using DataAccess.Customer;
 using DevExpress.XtraBars;
-using Business.CompanyInformation;
+using static Business.CompanyInformation;
 using DevExpress.XtraGrid.Views.Base;
 using Business;
 using DevExpress.XtraPrinting;

@@ -25,7 +25,6 @@ using Model;
 using Model.CommerceModels;
 using Model.Enums;
 using Presentation.Accounting.Tahsilat;
-using Presentation.LookUpEdits;
 using Presentation.Report;
 using dalnoRo;
 using Design;

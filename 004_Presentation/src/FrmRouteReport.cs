@@ -5,7 +5,7 @@ using Business;
 using DataAccess.Company;
 using Design;
 using DevExpress.XtraGrid;
-using Business.CompanyInformation;
+using static Business.CompanyInformation;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 

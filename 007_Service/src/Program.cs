@@ -31,9 +31,16 @@ namespace Service
             Console.WriteLine("Service listening on " + ConfigurationManager.AppSettings["CydaZoGetAddress"] + " and " + ConfigurationManager.AppSettings["CydaZoSetAddress"]);
             new Thread(() => { if (Console.ReadLine() != null) stop.Set(); }) { IsBackground = true }.Start();
             stop.WaitOne();
-            setHost.Close();
-            getHost.Close();
+            Stop(setHost);
+            Stop(getHost);
+            Environment.Exit(0);
             return 0;
+        }
+
+        static void Stop(ServiceHost host)
+        {
+            try { host.Close(TimeSpan.FromSeconds(5)); }
+            catch (Exception) { host.Abort(); }
         }
     }
 }

@@ -42,9 +42,6 @@ namespace DevExpress.XtraBars
 
         public string Name { get; set; }
         public int Id { get; set; }
-        public object Tag { get; set; }
-        public Image Glyph { get; set; }
-        public BarManager Manager { get; internal set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
         public string Caption { get => caption; set { caption = value ?? ""; Sync(); } }
@@ -72,7 +69,6 @@ namespace DevExpress.XtraBars
         internal virtual ToolStripItem Create(bool inMenu, bool inStatus)
         {
             var t = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
-            t.Image = Glyph;
             t.Click += (s, e) => PerformClick();
             return Track(t);
         }
@@ -95,8 +91,7 @@ namespace DevExpress.XtraBars
     public class BarCheckItem : BarItem
     {
         bool isChecked;
-        public bool Checked { get => isChecked; set { isChecked = value; Sync(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-        public event ItemClickEventHandler CheckedChanged;
+        public bool Checked { get => isChecked; set { isChecked = value; Sync(); } }
         internal override void OnClick() { Checked = !Checked; base.OnClick(); }
         internal override void Sync()
         {
@@ -120,9 +115,7 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         object editValue;
-        public object EditValue { get => editValue; set { editValue = value; Caption = Convert.ToString(value); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
-        public event EventHandler EditValueChanged;
-        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
+        public object EditValue { get => editValue; set { editValue = value; Caption = Convert.ToString(value); } }
     }
 
     public class BarSubItem : BarItem
@@ -131,7 +124,6 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem Create(bool inMenu, bool inStatus)
         {
             var t = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
-            t.Image = Glyph;
             var owner = t;
             t.DropDownOpening += (s, e) => BarManager.Fill(owner.DropDownItems, LinksPersistInfo, true, false);
             BarManager.Fill(t.DropDownItems, LinksPersistInfo, true, false);
@@ -154,9 +146,7 @@ namespace DevExpress.XtraBars
 
     public class BarItems : Collection<BarItem>
     {
-        internal BarManager Manager;
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-        protected override void InsertItem(int index, BarItem item) { item.Manager = Manager; base.InsertItem(index, item); }
     }
 
     public class BarOptions
@@ -164,7 +154,6 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; } = true;
         public bool DrawDragBorder { get; set; } = true;
         public bool UseWholeRow { get; set; }
-        public bool MultiLine { get; set; }
     }
 
     public class Bar
@@ -177,7 +166,6 @@ namespace DevExpress.XtraBars
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public BarOptions OptionsBar { get; } = new BarOptions();
-        public bool Visible { get; set; } = true;
         internal ToolStrip Strip;
     }
 
@@ -186,30 +174,23 @@ namespace DevExpress.XtraBars
         public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
     }
 
-    public class BarDockControl : Control
-    {
-        public BarManager Manager { get; set; }
-    }
+    public class BarDockControl : Control { }
 
-    public class BarDockControls : Collection<BarDockControl>
-    {
-        public void AddRange(BarDockControl[] controls) { foreach (var c in controls) Add(c); }
-    }
+    public class BarDockControls : Collection<BarDockControl> { }
 
     public class BarManager : Component, ISupportInitialize
     {
         Control form;
         int initCount;
 
-        public BarManager() { Items = new BarItems { Manager = this }; }
-        public BarManager(IContainer container) : this() { container?.Add(this); }
+        public BarManager() { }
+        public BarManager(IContainer container) { container?.Add(this); }
 
-        public BarItems Items { get; }
+        public BarItems Items { get; } = new BarItems();
         public Bars Bars { get; } = new Bars();
         public BarDockControls DockControls { get; } = new BarDockControls();
         public int MaxItemId { get; set; }
         public Bar StatusBar { get; set; }
-        public Bar MainMenu { get; set; }
         public Control Form { get => form; set { form = value; Build(); } }
 
         public void BeginInit() => initCount++;
@@ -237,11 +218,11 @@ namespace DevExpress.XtraBars
             if (initCount > 0 || form == null) return;
             foreach (var bar in Bars)
             {
-                if (bar.Strip != null || !bar.Visible) continue;
+                if (bar.Strip != null) continue;
                 bool status = bar == StatusBar || bar.DockStyle == BarDockStyle.Bottom;
-                var strip = status ? new StatusStrip { SizingGrip = false } : bar == MainMenu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+                var strip = status ? new StatusStrip { SizingGrip = false } : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
                 strip.Text = bar.Text;
-                Fill(strip.Items, bar.LinksPersistInfo, bar == MainMenu, status);
+                Fill(strip.Items, bar.LinksPersistInfo, false, status);
                 var dock = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : DockStyle.Top;
                 var host = DockControls.FirstOrDefault(d => d.Dock == dock);
                 strip.Dock = dock;
@@ -276,8 +257,6 @@ namespace DevExpress.XtraBars.Ribbon
         public int MenuRadius { get; set; }
         public BarManager Manager { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-        public void ShowPopup(Point point) => Menu.Show(point);
-        public void HidePopup() => Menu.Close();
         public void BeginInit() { }
         public void EndInit() { }
     }

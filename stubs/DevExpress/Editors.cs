@@ -62,9 +62,7 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemDateEdit Properties => properties;
-        public BarManager MenuManager { get; set; }
         public event EventHandler EditValueChanged;
-        public event EventHandler DateTimeChanged;
 
         public object EditValue
         {
@@ -109,11 +107,7 @@ namespace DevExpress.XtraEditors
 
         void ShowDisplay() => CustomFormat = hasValue ? DisplayPattern() : " ";
 
-        void RaiseChanged()
-        {
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-            DateTimeChanged?.Invoke(this, EventArgs.Empty);
-        }
+        void RaiseChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
 
         protected override void OnValueChanged(EventArgs e)
         {
@@ -141,7 +135,6 @@ namespace DevExpress.XtraEditors
             DecimalPlaces = 2;
         }
         public RepositoryItemSpinEdit Properties => properties;
-        public BarManager MenuManager { get; set; }
         public event EventHandler EditValueChanged;
 
         public new decimal Value
@@ -168,7 +161,6 @@ namespace DevExpress.XtraEditors
         readonly RepositoryItemCheckEdit properties = new RepositoryItemCheckEdit();
         public CheckEdit() { properties.OwnerEdit = this; }
         public RepositoryItemCheckEdit Properties => properties;
-        public BarManager MenuManager { get; set; }
         public event EventHandler EditValueChanged;
 
         public object EditValue
@@ -189,7 +181,6 @@ namespace DevExpress.XtraEditors
         readonly RepositoryItemComboBox properties = new RepositoryItemComboBox();
         public ComboBoxEdit() { properties.OwnerEdit = this; properties.Items.Owner = this; }
         public RepositoryItemComboBox Properties => properties;
-        public BarManager MenuManager { get; set; }
         public event EventHandler EditValueChanged;
 
         public object EditValue
@@ -212,7 +203,7 @@ namespace DevExpress.XtraEditors
     public abstract class LookUpEditBase : ComboBox
     {
         readonly RepositoryItemLookUpEditBase props;
-        readonly List<object> values = new List<object>();
+        readonly List<object> values = new List<object>(), rows = new List<object>();
         object editValue, oldEditValue;
         bool updating;
         ContextMenuStrip buttonMenu;
@@ -246,13 +237,7 @@ namespace DevExpress.XtraEditors
         }
 
         public object OldEditValue => oldEditValue;
-        public int ItemIndex { get => SelectedIndex; set => SelectedIndex = value; }
-
-        public object GetSelectedDataRow()
-        {
-            var list = ListAccessor.GetList(props.DataSource);
-            return list != null && SelectedIndex >= 0 && SelectedIndex < list.Count ? list[SelectedIndex] : null;
-        }
+        public int ItemIndex => SelectedIndex;
 
         internal void Rebind()
         {
@@ -260,17 +245,25 @@ namespace DevExpress.XtraEditors
             BeginUpdate();
             Items.Clear();
             values.Clear();
+            rows.Clear();
             var list = ListAccessor.GetList(props.DataSource);
+            if (watched != null) watched.ListChanged -= OnListChanged;
+            watched = list as IBindingList;
+            if (watched != null) watched.ListChanged += OnListChanged;
             if (list != null)
                 foreach (var item in list)
                 {
                     values.Add(ListAccessor.GetValue(item, props.ValueMember));
+                    rows.Add(item);
                     Items.Add(Convert.ToString(ListAccessor.GetValue(item, props.DisplayMember)) ?? "");
                 }
             EndUpdate();
             updating = false;
             SyncIndex();
         }
+
+        IBindingList watched;
+        void OnListChanged(object sender, ListChangedEventArgs e) { if (e.ListChangedType != ListChangedType.ItemChanged || e.PropertyDescriptor == null) Rebind(); }
 
         void SyncIndex()
         {
@@ -294,6 +287,9 @@ namespace DevExpress.XtraEditors
             e.DrawBackground();
             bool none = e.Index < 0 || e.Index >= Items.Count;
             string text = none ? props.NullText ?? "" : Items[e.Index].ToString();
+            var columns = (props as RepositoryItemLookUpEdit)?.Columns;
+            if (!none && DroppedDown && (e.State & DrawItemState.ComboBoxEdit) == 0 && columns != null && columns.Count > 1)
+                text = string.Join("  |  ", columns.Select(c => Convert.ToString(ListAccessor.GetValue(rows[e.Index], c.FieldName))));
             var color = none ? SystemColors.GrayText : (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor;
             TextRenderer.DrawText(e.Graphics, text, Font, e.Bounds, color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             e.DrawFocusRectangle();
@@ -301,18 +297,18 @@ namespace DevExpress.XtraEditors
 
         void BuildButtonMenu()
         {
-            var extra = props.Buttons.Where(b => b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown && b.Visible).ToList();
+            var extra = props.Buttons.Where(b => b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown).ToList();
             if (buttonMenu == null && ContextMenuStrip != null) return;
             if (buttonMenu == null) { buttonMenu = new ContextMenuStrip(); ContextMenuStrip = buttonMenu; }
             buttonMenu.Items.Clear();
             foreach (var b in extra)
             {
                 var button = b;
-                buttonMenu.Items.Add(button.Label, null, (s, e) => PerformButtonClick(button));
+                buttonMenu.Items.Add(button.Kind.ToString(), null, (s, e) => PerformButtonClick(button));
             }
         }
 
-        public void PerformButtonClick(EditorButton button)
+        internal void PerformButtonClick(EditorButton button)
         {
             if (!props.ReadOnly && Enabled) ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
         }
@@ -325,13 +321,6 @@ namespace DevExpress.XtraEditors
             var button = kind == null ? null : props.Buttons.FirstOrDefault(b => b.Kind == kind);
             if (button != null) { PerformButtonClick(button); e.Handled = true; }
             else if (e.KeyCode == Keys.Delete && (e.Modifiers & Keys.Control) != 0) EditValue = null;
-        }
-
-        protected override void OnDropDown(EventArgs e)
-        {
-            base.OnDropDown(e);
-            var combo = props.Buttons.FirstOrDefault(b => b.Kind == ButtonPredefines.Combo);
-            if (combo != null) PerformButtonClick(combo);
         }
     }
 
@@ -435,7 +424,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemRadioGroup Properties => properties;
         public BarManager MenuManager { get; set; }
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
 
         public int SelectedIndex
         {
@@ -449,18 +437,6 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < buttons.Count; i++) buttons[i].Checked = i == value;
                 updating = false;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        public object EditValue
-        {
-            get => selectedIndex >= 0 && selectedIndex < properties.Items.Count ? properties.Items[selectedIndex].Value : null;
-            set
-            {
-                for (int i = 0; i < properties.Items.Count; i++)
-                    if (ListAccessor.SameValue(properties.Items[i].Value, value)) { SelectedIndex = i; return; }
-                SelectedIndex = -1;
             }
         }
 
@@ -528,7 +504,6 @@ namespace DevExpress.XtraEditors
         public PictureEdit() { properties.OwnerEdit = this; }
         public RepositoryItemPictureEdit Properties => properties;
         public BarManager MenuManager { get; set; }
-        public event EventHandler EditValueChanged;
 
         public object EditValue
         {
@@ -540,7 +515,6 @@ namespace DevExpress.XtraEditors
                 else if (value is byte[] bytes && bytes.Length > 0)
                     try { Image = Image.FromStream(new MemoryStream(bytes)); } catch (ArgumentException) { Image = null; }
                 else Image = null;
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
     }

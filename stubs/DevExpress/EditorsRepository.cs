@@ -36,11 +36,6 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = "";
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        internal string Label => !string.IsNullOrEmpty(Caption) ? Caption : Kind.ToString();
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -75,10 +70,9 @@ namespace DevExpress.XtraEditors.Controls
         bool enabled = true;
         string description;
         internal event EventHandler Changed;
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; this.description = description; }
-        public object Value { get; set; }
-        public string Description { get => description; set { description = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public object Value { get; }
+        public string Description => description;
         public bool Enabled { get => enabled; set { enabled = value; Changed?.Invoke(this, EventArgs.Empty); } }
     }
 
@@ -115,17 +109,13 @@ namespace DevExpress.XtraEditors.Controls
         string caption;
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; this.caption = caption; }
         public string FieldName { get; set; }
         public string Caption { get => caption ?? FieldName; set => caption = value; }
-        public bool Visible { get; set; } = true;
-        public int Width { get; set; } = 20;
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
         public LookUpColumnInfo this[string fieldName] => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
     }
 }
 
@@ -141,7 +131,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public BorderStyles BorderStyle { get; set; }
         public bool ReadOnly { get => readOnly; set { readOnly = value; ApplyReadOnly(); } }
-        public object Tag { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
         internal virtual void ApplyReadOnly()

@@ -45,6 +45,8 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Grid = new GridSurface();
         internal readonly BindingSource Binding = new BindingSource();
         internal readonly Label Footer = new Label();
+        internal readonly TextBox FindBox = new TextBox();
+        bool footerPending;
         object dataSource;
         BaseView mainView;
 
@@ -71,8 +73,17 @@ namespace DevExpress.XtraGrid
             Footer.TextAlign = ContentAlignment.MiddleRight;
             Footer.BorderStyle = BorderStyle.FixedSingle;
             Controls.Add(Grid);
+            FindBox.Dock = DockStyle.Top;
+            FindBox.Visible = false;
+            FindBox.TextChanged += (s, e) => (mainView as ColumnView)?.ApplyFilter();
             Controls.Add(Footer);
-            Binding.ListChanged += (s, e) => (mainView as GridView)?.UpdateFooter();
+            Controls.Add(FindBox);
+            Binding.ListChanged += (s, e) =>
+            {
+                if (footerPending || !IsHandleCreated) return;
+                footerPending = true;
+                BeginInvoke((Action)(() => { footerPending = false; (mainView as GridView)?.UpdateFooter(); }));
+            };
         }
 
         public object DataSource
@@ -98,7 +109,6 @@ namespace DevExpress.XtraGrid
         public BarManager MenuManager { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool UseEmbeddedNavigator { get; set; }
 
         protected override void OnContextMenuStripChanged(EventArgs e)
         {
@@ -141,7 +151,6 @@ namespace DevExpress.XtraGrid
         public SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
 
         internal object Compute(IList list)
         {
@@ -174,7 +183,6 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
         {
             SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat;
@@ -205,10 +213,9 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
-        bool readOnly, allowEdit = true;
+        bool readOnly;
         internal GridColumn Column;
         public bool ReadOnly { get => readOnly; set { readOnly = value; Column?.Changed(); } }
-        public bool AllowEdit { get => allowEdit; set { allowEdit = value; Column?.Changed(); } }
     }
 
     public class GridColumn : Component
@@ -243,9 +250,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public RepositoryItem ColumnEdit { get; set; }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
 
         internal string GetCaption() => !string.IsNullOrEmpty(caption) ? caption : fieldName;
         internal void Changed() => View?.ColumnsChanged();
@@ -257,9 +261,7 @@ namespace DevExpress.XtraGrid.Columns
         internal ColumnView View;
         public GridColumn this[string fieldName] => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase))
                                                   ?? this.FirstOrDefault(c => c.Name == fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => this[fieldName];
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
         protected override void InsertItem(int index, GridColumn item) { item.View = View; base.InsertItem(index, item); View?.ColumnsChanged(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); View?.ColumnsChanged(); }
         protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); View?.ColumnsChanged(); }
@@ -364,10 +366,19 @@ namespace DevExpress.XtraGrid.Views.Base
             set { activeFilterString = value ?? ""; ApplyFilter(); }
         }
 
-        void ApplyFilter()
+        internal void ApplyFilter()
         {
             if (Source == null) return;
-            try { Source.Filter = activeFilterString.Length == 0 ? null : activeFilterString; }
+            var parts = new List<string>();
+            if (activeFilterString.Length > 0) parts.Add("(" + activeFilterString + ")");
+            string find = (this as GridView)?.OptionsView.ShowAutoFilterRow == true ? GridControl.FindBox.Text.Trim() : "";
+            if (find.Length > 0 && Source.List is DataView dv)
+            {
+                string like = find.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
+                var cols = VisibleColumns.Where(c => dv.Table.Columns.Contains(c.FieldName)).Select(c => "Convert([" + c.FieldName + "], 'System.String') LIKE '%" + like + "%'").ToList();
+                if (cols.Count > 0) parts.Add("(" + string.Join(" OR ", cols) + ")");
+            }
+            try { Source.Filter = parts.Count == 0 ? null : string.Join(" AND ", parts); }
             catch (Exception e) when (e is NotSupportedException || e is EvaluateException || e is SyntaxErrorException || e is InvalidOperationException || e is ArgumentException) { }
             (this as GridView)?.UpdateFooter();
         }
@@ -432,7 +443,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.Tag = col;
                 dc.MinimumWidth = 20;
                 dc.FillWeight = Math.Max(1, col.Width);
-                dc.ReadOnly = col.OptionsColumn.ReadOnly || !col.OptionsColumn.AllowEdit || prop == null || prop.IsReadOnly;
+                dc.ReadOnly = col.OptionsColumn.ReadOnly || prop == null || prop.IsReadOnly;
                 string f = col.DisplayFormat.FormatString;
                 if (!string.IsNullOrEmpty(f) && !f.Contains("{")) dc.DefaultCellStyle.Format = f;
                 if (!col.AppearanceCell.BackColor.IsEmpty) dc.DefaultCellStyle.BackColor = col.AppearanceCell.BackColor;
@@ -443,21 +454,20 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public object GetRow(int rowHandle) => Source != null && rowHandle >= 0 && rowHandle < RowCount ? Source[rowHandle] : null;
+        internal object GetRow(int rowHandle) => Source != null && rowHandle >= 0 && rowHandle < RowCount ? Source[rowHandle] : null;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetRowCellValue(int rowHandle, string fieldName) => ListAccessor.GetValue(GetRow(rowHandle), fieldName);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) => GetRowCellValue(listSourceRowIndex, fieldName);
-        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => GetRowCellValue(listSourceRowIndex, column);
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             if (column == null) return "";
             var value = GetRowCellValue(rowHandle, column);
+            if (value is bool b) return b ? "Checked" : "Unchecked";
             return (this as GridView)?.DisplayText(column, rowHandle, value) ?? column.DisplayFormat.Format(value);
         }
 
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName });
 
         public virtual int FocusedRowHandle
         {
@@ -476,12 +486,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
 
         public event CellValueChangedEventHandler CellValueChanged;
         internal void RaiseCellValueChanged(int rowHandle, GridColumn column, object value) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var row = GetRow(rowHandle);
@@ -492,14 +500,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 RaiseCellValueChanged(rowHandle, column, value);
             }
         }
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
 
         public void DeleteRow(int rowHandle)
         {
             if (Source != null && rowHandle >= 0 && rowHandle < Source.Count) Source.RemoveAt(rowHandle);
         }
-        public void DeleteSelectedRows() { foreach (var r in GetSelectedRows().OrderByDescending(i => i)) DeleteRow(r); }
 
         public int[] GetSelectedRows()
         {
@@ -511,8 +517,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public int SelectedRowsCount => GetSelectedRows().Length;
         public void ClearSelection() => Grid?.ClearSelection();
-        public void SelectRow(int rowHandle) { if (Grid != null && rowHandle >= 0 && rowHandle < Grid.Rows.Count) Grid.Rows[rowHandle].Selected = true; }
-        public void SelectAll() => Grid?.SelectAll();
         public object[] GetSelectedCells() => Grid == null ? new object[0] : Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
 
         public GridColumn FocusedColumn
@@ -528,14 +532,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void RefreshData() { Source?.ResetBindings(false); }
-        public void BeginUpdate() => Grid?.SuspendLayout();
-        public void EndUpdate() => Grid?.ResumeLayout();
         public void BeginSort() { }
         public void EndSort() { }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() => RefreshData();
-        public void ClearColumnsFilter() => ActiveFilterString = "";
 
         public void SaveLayoutToXml(string xmlFile)
         {

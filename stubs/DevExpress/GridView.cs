@@ -21,15 +21,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsView : GridOptions
     {
-        bool showFooter, rowAutoHeight, showColumnHeaders = true, showIndicator = true;
-        public bool ShowAutoFilterRow { get; set; }
+        bool showFooter, rowAutoHeight;
+        bool showAutoFilterRow;
+        public bool ShowAutoFilterRow { get => showAutoFilterRow; set => Set(ref showAutoFilterRow, value); }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowFooter { get => showFooter; set => Set(ref showFooter, value); }
         public bool RowAutoHeight { get => rowAutoHeight; set => Set(ref rowAutoHeight, value); }
-        public bool ShowColumnHeaders { get => showColumnHeaders; set => Set(ref showColumnHeaders, value); }
-        public bool ShowIndicator { get => showIndicator; set => Set(ref showIndicator, value); }
     }
 
     public class GridOptionsBehavior : GridOptions
@@ -55,22 +53,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ExpandAllDetails { get; set; }
         public bool PrintDetails { get; set; }
         public bool PrintVertLines { get; set; } = true;
-        public bool PrintHorzLines { get; set; } = true;
     }
 
     public class GridViewAppearances
     {
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
     }
 
     public class GridViewPrintAppearances
     {
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject Row { get; } = new AppearanceObject();
     }
 
     public class RowCellClickEventArgs : MouseEventArgs
@@ -79,7 +71,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; internal set; }
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
@@ -87,7 +78,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public bool Handled { get; set; }
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
@@ -121,16 +111,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
         public BorderStyles BorderStyle { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public int RowHeight { get => rowHeight; set { rowHeight = value; ApplyOptions(); } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellClickEventHandler RowCellClick;
         public event RowClickEventHandler RowClick;
         public event EventHandler DoubleClick;
-        public event EventHandler Click;
         public event KeyEventHandler KeyDown;
-        public event KeyPressEventHandler KeyPress;
         public event RowStyleEventHandler RowStyle;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event ValidateRowEventHandler ValidateRow;
@@ -141,17 +128,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void BestFitColumns() => Grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         public void ClearGrouping() { foreach (var c in Columns) c.GroupIndex = -1; }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ShowEditor() => Grid?.BeginEdit(true);
-        public void CloseEditor() => Grid?.EndEdit();
-        public bool PostEditor() => Grid?.EndEdit() ?? true;
-        public void UpdateCurrentRow() { Grid?.EndEdit(); Source?.EndEdit(); }
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = RowCount - 1;
-        public void ExportToXls(string filePath) => GridControl?.ExportToXls(filePath);
-        public void ExportToXlsx(string filePath) => GridControl?.ExportToXlsx(filePath);
-        public void ExportToPdf(string filePath) => GridControl?.ExportToPdf(filePath);
 
         internal override void OnGridControlChanged() => Hook();
 
@@ -168,8 +144,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid == null) return;
             grid.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             grid.MultiSelect = OptionsSelection.MultiSelect;
-            grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
-            grid.RowHeadersVisible = OptionsView.ShowIndicator;
+            GridControl.FindBox.Visible = OptionsView.ShowAutoFilterRow;
+            if (GridControl.FindBox.Text.Length > 0) ApplyFilter();
             grid.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             if (rowHeight > 0) grid.RowTemplate.Height = rowHeight;
             if (!Appearance.FocusedRow.BackColor.IsEmpty) grid.DefaultCellStyle.SelectionBackColor = Appearance.FocusedRow.BackColor;
@@ -180,6 +156,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var gc = GridControl;
             if (gc == null || gc.MainView != this) return;
+            if (!OptionsView.ShowFooter) { gc.Footer.Visible = false; return; }
             var parts = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex)
                 .SelectMany(c => c.Summary.Select(s => s.GetDisplayText(s.Compute(gc.DataSource == null ? null : Source.List)))).Where(t => t.Length > 0).ToList();
             gc.Footer.Visible = OptionsView.ShowFooter && parts.Count > 0;
@@ -238,13 +215,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (GridControl?.MainView != this || e.RowIndex < 0) return;
                 var col = ColumnAt(e.ColumnIndex);
-                RowCellClick?.Invoke(this, new RowCellClickEventArgs(e.RowIndex, col, e.Button, e.Clicks, e.X, e.Y) { CellValue = GetRowCellValue(e.RowIndex, col) });
+                RowCellClick?.Invoke(this, new RowCellClickEventArgs(e.RowIndex, col, e.Button, e.Clicks, e.X, e.Y));
                 RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex));
             };
             grid.DoubleClick += (s, e) => { if (GridControl?.MainView == this) DoubleClick?.Invoke(this, e); };
-            grid.Click += (s, e) => { if (GridControl?.MainView == this) Click?.Invoke(this, e); };
             grid.KeyDown += (s, e) => { if (GridControl?.MainView == this) KeyDown?.Invoke(this, e); };
-            grid.KeyPress += (s, e) => { if (GridControl?.MainView == this) KeyPress?.Invoke(this, e); };
             grid.CellValueChanged += (s, e) =>
             {
                 if (GridControl?.MainView != this || e.RowIndex < 0) return;

@@ -25,7 +25,6 @@ namespace DevExpress.XtraNavBar
         bool visible = true;
         internal NavBarControl Owner;
         public string Name { get; set; }
-        public object Tag { get; set; }
         public Image SmallImage { get; set; }
         public Image LargeImage { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; Owner?.Relayout(); } }
@@ -34,7 +33,6 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarItem : NavElement
     {
-        public bool Enabled { get; set; } = true;
         public event NavBarLinkEventHandler LinkClicked;
         internal void RaiseLinkClicked(NavBarItemLink link) => LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link));
     }
@@ -43,24 +41,19 @@ namespace DevExpress.XtraNavBar
     {
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
-        public string Caption => Item.Caption;
-        public NavBarGroup Group { get; internal set; }
-        public bool Visible => Item.Visible;
     }
 
     public class NavLinkCollection : Collection<NavBarItemLink>
     {
         internal NavBarGroup Group;
         public void AddRange(NavBarItemLink[] links) { foreach (var l in links) Add(l); }
-        public NavBarItemLink Add(NavBarItem item) { var l = new NavBarItemLink(item); Add(l); return l; }
-        protected override void InsertItem(int index, NavBarItemLink item) { item.Group = Group; base.InsertItem(index, item); Group?.Owner?.Relayout(); }
+        protected override void InsertItem(int index, NavBarItemLink item) { base.InsertItem(index, item); Group?.Owner?.Relayout(); }
     }
 
     public class NavBarGroup : NavElement
     {
         bool expanded;
         public NavBarGroup() { ItemLinks = new NavLinkCollection { Group = this }; }
-        public NavBarGroup(string caption) : this() { Caption = caption; }
         public NavLinkCollection ItemLinks { get; }
         public NavBarGroupStyle GroupStyle { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -84,8 +77,6 @@ namespace DevExpress.XtraNavBar
     public class NavBarAppearances
     {
         public AppearanceObject Background { get; } = new AppearanceObject();
-        public AppearanceObject GroupHeader { get; } = new AppearanceObject();
-        public AppearanceObject Item { get; } = new AppearanceObject();
     }
 
     public class OptionsNavPane
@@ -147,7 +138,7 @@ namespace DevExpress.XtraNavBar
                 foreach (var l in g.ItemLinks.Where(l => l.Item.Visible))
                 {
                     var link = l;
-                    var label = new LinkLabel { Text = l.Caption, Bounds = new Rectangle(12, y, w - 12, 20), Enabled = l.Item.Enabled, LinkBehavior = LinkBehavior.HoverUnderline, Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
+                    var label = new LinkLabel { Text = l.Item.Caption, Bounds = new Rectangle(12, y, w - 12, 20), LinkBehavior = LinkBehavior.HoverUnderline, Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
                     label.LinkClicked += (s, e) => link.Item.RaiseLinkClicked(link);
                     Controls.Add(label);
                     y += 21;

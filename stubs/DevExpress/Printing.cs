@@ -18,11 +18,7 @@ using DevExpress.XtraGrid;
 
 namespace DevExpress.XtraPrinting.BarCode
 {
-    public class EAN13Generator
-    {
-        public bool CalcCheckSum { get; set; } = true;
-        public float WideNarrowRatio { get; set; } = 3;
-    }
+    public class EAN13Generator { }
 }
 
 namespace DevExpress.XtraPrinting
@@ -34,7 +30,6 @@ namespace DevExpress.XtraPrinting
     public struct PaddingInfo
     {
         public PaddingInfo(int left, int right, int top, int bottom, float dpi) { Left = left; Right = right; Top = top; Bottom = bottom; Dpi = dpi; }
-        public PaddingInfo(int left, int right, int top, int bottom) : this(left, right, top, bottom, 100f) { }
         public int Left { get; set; }
         public int Right { get; set; }
         public int Top { get; set; }
@@ -73,10 +68,7 @@ namespace DevExpress.XtraPrinting
     public class BrickGraphics
     {
         internal readonly List<PageInfoBrick> Bricks = new List<PageInfoBrick>();
-        public Font Font { get; set; }
-        public Color BackColor { get; set; }
         public PageInfoBrick DrawBrick(PageInfoBrick brick) { Bricks.Add(brick); return brick; }
-        public PageInfoBrick DrawBrick(PageInfoBrick brick, RectangleF rect) { brick.Rect = rect; return DrawBrick(brick); }
     }
 
     public class CreateAreaEventArgs : EventArgs
@@ -100,20 +92,16 @@ namespace DevExpress.XtraPrinting
     {
         public PageHeaderArea Header { get; } = new PageHeaderArea();
         public PageFooterArea Footer { get; } = new PageFooterArea();
-        public bool IncreaseMarginsByContent { get; set; }
     }
 
     public class XtraPageSettingsBase
     {
         public bool Landscape { get; set; }
-        public PaperKind PaperKind { get; set; } = PaperKind.A4;
-        public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
     }
 
     public class Document
     {
         public int AutoFitToPagesWidth { get; set; }
-        public string Name { get; set; }
     }
 
     public class PageList : Collection<int> { }
@@ -165,15 +153,12 @@ namespace DevExpress.XtraPrinting
 
         public event CreateAreaEventHandler CreateReportHeaderArea;
         public event CreateAreaEventHandler CreateReportFooterArea;
-        public event CreateAreaEventHandler CreateMarginalHeaderArea;
         public event CreateAreaEventHandler CreateMarginalFooterArea;
 
         public void CreateDocument()
         {
             var ps = PrintingSystem;
             ps.PageSettings.Landscape = Landscape;
-            ps.PageSettings.PaperKind = PaperKind;
-            ps.PageSettings.Margins = Margins;
             var grid = Component as GridControl;
             (grid?.MainView as DevExpress.XtraGrid.Views.Grid.GridView)?.RaisePrintInitialize(ps);
             data = new ReportData { Title = grid?.FindForm()?.Text ?? "", Landscape = ps.PageSettings.Landscape, PaperKind = PaperKind, Margins = Margins };
@@ -186,7 +171,6 @@ namespace DevExpress.XtraPrinting
             }
             Collect(CreateReportHeaderArea, data.Header);
             Collect(CreateReportFooterArea, data.Footer);
-            Collect(CreateMarginalHeaderArea, data.Header);
             var marginal = new BrickGraphics();
             CreateMarginalFooterArea?.Invoke(this, new CreateAreaEventArgs(marginal));
             data.PageBricks.AddRange(marginal.Bricks);
@@ -207,12 +191,6 @@ namespace DevExpress.XtraPrinting
         public void ShowPreview() => Renderer.ShowPreview(Data(), false);
         public void ShowPreviewDialog() => Renderer.ShowPreview(Data(), true);
         public void ShowRibbonPreview(UserLookAndFeel lookAndFeel) => ShowPreview();
-        public void ShowRibbonPreviewDialog(UserLookAndFeel lookAndFeel) => ShowPreviewDialog();
-        public void Print(string printerName) => Renderer.Print(Data(), printerName);
-        public void PrintDlg() => Renderer.Print(Data(), null);
-        public void ExportToPdf(string filePath) { var d = Data(); Exporter.WritePdf(filePath, d.Title, d.Header, d.Columns, d.Rows, d.Landscape); }
-        public void ExportToXlsx(string filePath) { var d = Data(); Exporter.WriteXlsx(filePath, d.Columns, d.Rows); }
-        public void ExportToXls(string filePath) { var d = Data(); Exporter.WriteXls(filePath, d.Columns, d.Rows); }
     }
 
     internal class ReportData

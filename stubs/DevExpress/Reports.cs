@@ -21,10 +21,6 @@ namespace DevExpress.XtraReports.UI
     {
         public bool UseFont { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
-        public bool UseForeColor { get; set; } = true;
-        public bool UseBackColor { get; set; } = true;
-        public bool UseBorders { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
     }
 
     public class ReportPrintOptions
@@ -34,20 +30,16 @@ namespace DevExpress.XtraReports.UI
 
     public class XRBinding
     {
-        public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, "") { }
-        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
-        { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString; }
+        public XRBinding(string propertyName, object dataSource, string dataMember) { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; }
         public string PropertyName { get; }
         public object DataSource { get; }
         public string DataMember { get; }
-        public string FormatString { get; set; }
         internal string Field => DataMember == null ? "" : DataMember.Substring(DataMember.LastIndexOf('.') + 1);
     }
 
     public class XRBindingCollection : Collection<XRBinding>
     {
         public void AddRange(XRBinding[] bindings) { foreach (var b in bindings) Add(b); }
-        public XRBinding Add(string propertyName, object dataSource, string dataMember) { var b = new XRBinding(propertyName, dataSource, dataMember); Add(b); return b; }
     }
 
     public class XRControlCollection : Collection<XRControl>
@@ -61,19 +53,13 @@ namespace DevExpress.XtraReports.UI
         public virtual string Text { get; set; } = "";
         public float Dpi { get; set; } = 100f;
         public Font Font { get; set; }
-        public Color ForeColor { get; set; } = Color.Black;
-        public Color BackColor { get; set; } = Color.Transparent;
         public PointFloat LocationFloat { get; set; }
         public SizeF SizeF { get; set; } = new SizeF(100, 23);
         public float HeightF { get => SizeF.Height; set => SizeF = new SizeF(SizeF.Width, value); }
-        public float WidthF { get => SizeF.Width; set => SizeF = new SizeF(value, SizeF.Height); }
         public PaddingInfo Padding { get; set; }
         public DevExpress.XtraPrinting.TextAlignment TextAlignment { get; set; } = DevExpress.XtraPrinting.TextAlignment.TopLeft;
         public StylePriority StylePriority { get; } = new StylePriority();
         public bool Multiline { get; set; }
-        public bool WordWrap { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public object Tag { get; set; }
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
         public XRControlCollection Controls { get; } = new XRControlCollection();
         public event PrintEventHandler BeforePrint;
@@ -115,8 +101,6 @@ namespace DevExpress.XtraReports.UI
         public XRTableRowCollection Rows { get; } = new XRTableRowCollection();
         public void BeginInit() { }
         public void EndInit() { }
-        public void BeginInitInternal() { }
-        public void EndInitInternal() { }
         internal override IEnumerable<XRControl> All() => Rows.SelectMany(r => new XRControl[] { r }.Concat(r.All()));
     }
 
@@ -143,21 +127,16 @@ namespace DevExpress.XtraReports.UI
         public int PageWidth { get; set; } = 850;
         public int PageHeight { get; set; } = 1100;
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
-        public bool Landscape { get; set; }
         public Size PageSize { get => new Size(PageWidth, PageHeight); set { PageWidth = value.Width; PageHeight = value.Height; PaperKind = PaperKind.Custom; } }
         public ReportUnit ReportUnit { get; set; }
         public string Version { get; set; }
-        public string DisplayName { get; set; }
-        public string LayoutFile { get; private set; }
         public ReportPrintOptions ReportPrintOptions { get; } = new ReportPrintOptions();
-        public PrintingSystem PrintingSystem { get; } = new PrintingSystem();
+        string title;
 
         public void BeginInit() { }
         public void EndInit() { }
 
-        public void LoadLayout(string fileName) { LayoutFile = fileName; if (string.IsNullOrEmpty(DisplayName) && !string.IsNullOrEmpty(fileName)) DisplayName = Path.GetFileNameWithoutExtension(fileName.Replace('\\', '/')); }
-        public void LoadLayout(Stream stream) { }
-        public void SaveLayout(string fileName) { }
+        public void LoadLayout(string fileName) { if (!string.IsNullOrEmpty(fileName)) title = Path.GetFileNameWithoutExtension(fileName.Replace('\\', '/')); }
 
         float Scale => 100f / (Dpi <= 0 ? 100f : Dpi);
         bool HasLayout => Bands.Any(b => b.Controls.Count > 0);
@@ -168,7 +147,7 @@ namespace DevExpress.XtraReports.UI
             var list = Rows;
             var bound = Bands.OfType<DetailBand>().SelectMany(b => b.All()).SelectMany(c => c.DataBindings).Select(b => b.Field).Where(f => f.Length > 0).Distinct().ToList();
             var fields = bound.Count > 0 ? bound : ListAccessor.GetFields(list).ToList();
-            var data = new ReportData { Title = DisplayName ?? Name ?? "", Columns = fields.ToArray(), Landscape = Landscape };
+            var data = new ReportData { Title = title ?? Name ?? "", Columns = fields.ToArray() };
             data.Header.AddRange(Bands.Where(b => !(b is DetailBand)).SelectMany(b => b.All()).Where(c => c.DataBindings.Count == 0 && !string.IsNullOrWhiteSpace(c.Text)).Select(c => c.Text));
             if (list != null)
                 foreach (var item in list) data.Rows.Add(fields.Select(f => Convert.ToString(ListAccessor.GetValue(item, f))).ToArray());
@@ -209,13 +188,12 @@ namespace DevExpress.XtraReports.UI
 
         void DrawControl(Graphics g, XRControl c, RectangleF r, object item)
         {
-            if (!c.Visible) return;
             c.RaiseBeforePrint();
             float s = Scale;
             var rect = new RectangleF(r.X * s, r.Y * s, r.Width * s, r.Height * s);
             if (c is XRLine line)
             {
-                using (var pen = new Pen(c.ForeColor, Math.Max(1, line.LineWidth))) g.DrawLine(pen, rect.Left, rect.Top + rect.Height / 2, rect.Right, rect.Top + rect.Height / 2);
+                using (var pen = new Pen(Color.Black, Math.Max(1, line.LineWidth))) g.DrawLine(pen, rect.Left, rect.Top + rect.Height / 2, rect.Right, rect.Top + rect.Height / 2);
                 return;
             }
             if (c is XRTable table)
@@ -238,23 +216,22 @@ namespace DevExpress.XtraReports.UI
                 }
                 return;
             }
-            if (c.BackColor.A > 0) using (var b = new SolidBrush(c.BackColor)) g.FillRectangle(b, rect);
             string text = c.Text;
             var binding = c.DataBindings.FirstOrDefault(b => b.PropertyName == "Text");
             if (binding != null && item != null)
             {
                 var v = ListAccessor.GetValue(item, binding.Field);
-                text = string.IsNullOrEmpty(binding.FormatString) ? Convert.ToString(v) : string.Format(binding.FormatString, v);
+                text = Convert.ToString(v);
             }
             var a = c.TextAlignment.ToString();
             var sf = new StringFormat
             {
                 Alignment = a.EndsWith("Center") ? StringAlignment.Center : a.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Near,
                 LineAlignment = a.StartsWith("Middle") ? StringAlignment.Center : a.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Near,
-                FormatFlags = c.WordWrap || c.Multiline ? 0 : StringFormatFlags.NoWrap
+                FormatFlags = 0
             };
             var font = c.Font ?? Font ?? new Font("Times New Roman", 9.75f);
-            using (var brush = new SolidBrush(c.ForeColor)) g.DrawString(text ?? "", font, brush, RectangleF.Inflate(rect, -2, 0), sf);
+            g.DrawString(text ?? "", font, Brushes.Black, RectangleF.Inflate(rect, -2, 0), sf);
         }
 
         List<Bitmap> RenderPages()
@@ -282,31 +259,18 @@ namespace DevExpress.XtraReports.UI
             var pages = Plan(out var rows);
             object first = rows != null && rows.Count > 0 ? rows[0] : null;
             int index = 0;
-            var doc = new PrintDocument { DocumentName = DisplayName ?? Name ?? "Report", OriginAtMargins = false };
+            var doc = new PrintDocument { DocumentName = title ?? Name ?? "Report", OriginAtMargins = false };
             doc.DefaultPageSettings.PaperSize = new PaperSize("Report", (int)(PageWidth * Scale), (int)(PageHeight * Scale));
-            doc.DefaultPageSettings.Landscape = Landscape;
             doc.BeginPrint += (s, e) => index = 0;
             doc.PrintPage += (s, e) => { DrawPage(e.Graphics, pages[index], first); index++; e.HasMorePages = index < pages.Count; };
             return doc;
         }
 
-        public void CreateDocument()
+        public void ShowPreview()
         {
-            int n = HasLayout ? Plan(out _).Count : ToTable().CountPages();
-            PrintingSystem.Pages.Clear();
-            for (int i = 1; i <= n; i++) PrintingSystem.Pages.Add(i);
-        }
-
-        public void ShowPreview() => Preview(false);
-        public void ShowPreviewDialog() => Preview(true);
-        public void ShowRibbonPreview() => Preview(false);
-        public void ShowRibbonPreviewDialog() => Preview(true);
-
-        void Preview(bool modal)
-        {
-            if (!HasLayout) { Renderer.ShowPreview(ToTable(), modal); return; }
+            if (!HasLayout) { Renderer.ShowPreview(ToTable(), false); return; }
             var pages = RenderPages();
-            var form = new Form { Text = DisplayName ?? Name ?? "Preview", Size = new Size(Math.Min(1000, pages[0].Width + 60), 800), StartPosition = FormStartPosition.CenterScreen };
+            var form = new Form { Text = title ?? Name ?? "Preview", Size = new Size(Math.Min(1000, pages[0].Width + 60), 800), StartPosition = FormStartPosition.CenterScreen };
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.DarkGray };
             foreach (var p in pages) panel.Controls.Add(new PictureBox { Image = p, Size = p.Size, Margin = new Padding(10) });
             var tools = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
@@ -315,44 +279,20 @@ namespace DevExpress.XtraReports.UI
             form.Controls.Add(panel);
             form.Controls.Add(tools);
             form.FormClosed += (s, e) => pages.ForEach(p => p.Dispose());
-            if (modal) { using (form) form.ShowDialog(); } else form.Show();
+            form.Show();
         }
 
-        public void Print() => Print(null);
-        public void Print(string printerName)
+        public void Print()
         {
-            if (!HasLayout) { Renderer.Print(ToTable(), printerName); return; }
+            if (!HasLayout) { Renderer.Print(ToTable(), null); return; }
             try
             {
-                using (var doc = CreatePrintDocument())
-                {
-                    if (!string.IsNullOrEmpty(printerName)) doc.PrinterSettings.PrinterName = printerName;
-                    doc.Print();
-                }
+                using (var doc = CreatePrintDocument()) doc.Print();
             }
             catch (Exception e) when (e is InvalidPrinterException || e is Win32Exception || e is InvalidOperationException || e is NotSupportedException || e is DllNotFoundException || e is ArgumentException)
             {
                 MessageBox.Show(e.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
-
-        public DialogResult PrintDialog()
-        {
-            using (var dlg = new System.Windows.Forms.PrintDialog { UseEXDialog = true })
-            {
-                var result = dlg.ShowDialog();
-                if (result == DialogResult.OK) Print(dlg.PrinterSettings.PrinterName);
-                return result;
-            }
-        }
-
-        public void ExportToPdf(string path)
-        {
-            var t = ToTable();
-            Exporter.WritePdf(path, t.Title, t.Header, t.Columns, t.Rows, Landscape);
-        }
-
-        public void ExportToXlsx(string path) { var t = ToTable(); Exporter.WriteXlsx(path, t.Columns, t.Rows); }
-        public void ExportToXls(string path) { var t = ToTable(); Exporter.WriteXls(path, t.Columns, t.Rows); }
     }
 }

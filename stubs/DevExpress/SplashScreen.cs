@@ -9,6 +9,7 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : Form
     {
         readonly Label caption = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Text = "..." };
+
         public WaitForm()
         {
             FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -18,9 +19,6 @@ namespace DevExpress.XtraWaitForm
             Size = new Size(260, 80);
             Controls.Add(caption);
         }
-        public virtual void SetCaption(string text) => caption.Text = text;
-        public virtual void SetDescription(string text) => Text = text;
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }
 
@@ -36,7 +34,7 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreenManager(Form parentForm, Type waitFormType, bool useFadeIn, bool useFadeOut) { parent = parentForm; formType = waitFormType; }
 
         public int ClosingDelay { get; set; }
-        public bool IsSplashFormVisible => shown != null && shown.Visible;
+        internal bool IsSplashFormVisible => shown != null && shown.Visible;
 
         public void ShowWaitForm()
         {
@@ -59,8 +57,5 @@ namespace DevExpress.XtraSplashScreen
             if (shown.InvokeRequired) shown.Invoke((Action)CloseWaitForm);
             else { shown.Close(); shown.Dispose(); shown = null; }
         }
-
-        public void SetWaitFormCaption(string caption) => (shown as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption);
-        public void SetWaitFormDescription(string description) => (shown as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description);
     }
 }

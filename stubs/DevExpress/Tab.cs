@@ -24,14 +24,12 @@ namespace DevExpress.XtraTab
         bool pageVisible = true;
         internal XtraTabControl Owner;
         public bool PageVisible { get => pageVisible; set { if (pageVisible == value) return; pageVisible = value; Owner?.UpdateVisiblePages(); } }
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
     }
 
     public class XtraTabPageCollection : System.Collections.ObjectModel.Collection<XtraTabPage>
     {
         internal XtraTabControl Owner;
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) Add(p); }
-        public XtraTabPage Add(string text) { var p = new XtraTabPage { Text = text }; Add(p); return p; }
         protected override void InsertItem(int index, XtraTabPage item) { item.Owner = Owner; base.InsertItem(index, item); Owner.UpdateVisiblePages(); }
         protected override void RemoveItem(int index) { this[index].Owner = null; var p = this[index]; base.RemoveItem(index); Owner.TabPagesBase.Remove(p); }
         protected override void ClearItems() { base.ClearItems(); Owner.TabPagesBase.Clear(); }
@@ -48,8 +46,6 @@ namespace DevExpress.XtraTab
         internal TabPageCollection TabPagesBase => base.TabPages;
         public new XtraTabPageCollection TabPages { get; }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event EventHandler CloseButtonClick;
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
 
         public XtraTabPage SelectedTabPage
         {

@@ -31,7 +31,6 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 }
 
@@ -55,7 +54,6 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public WordWrap WordWrap { get; set; }
-        public HorzAlignment HAlignment { get; set; }
     }
 
     public class AppearanceObject
@@ -116,8 +114,6 @@ namespace DevExpress.Utils.Taskbar
 {
     public class TaskbarAssistant : Component
     {
-        public TaskbarAssistant() { }
-        public TaskbarAssistant(IContainer container) { container?.Add(this); }
         public Control ParentControl { get; set; }
     }
 }

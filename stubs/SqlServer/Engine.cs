@@ -90,6 +90,7 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
         public void Open(string db)
         {
             Pg = new NpgsqlConnection(PgConnStr); Pg.Open();
+            if (TimeZoneInfo.Local.Id.Contains('/')) NonQuery("SET TimeZone TO " + Tx.Lit(TimeZoneInfo.Local.Id));
             Use(db);
         }
         public NpgsqlConnection Conn => Pg;
@@ -125,6 +126,7 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
         // ---------- entry points ----------
         public void Batch(string sql)
         {
+            curSql = sql;
             try
             {
                 var sc = new Scope();
@@ -136,6 +138,7 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
 
         public void Rpc(string name, List<Param> ps)
         {
+            curSql = name;
             try
             {
                 if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
@@ -364,6 +367,17 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
             var sql = tx.Run(toks); hints = tx.Hints; return (sql, ps);
         }
 
+        NpgsqlDataReader Read(NpgsqlCommand cmd)
+        {
+            try { return cmd.ExecuteReader(); }
+            catch (PostgresException e) when (e.SqlState == "42P18")
+            {
+                if (Tr != null) { Tr.Rollback("ms_sp"); Tr.Save("ms_sp"); }
+                foreach (NpgsqlParameter p in cmd.Parameters) if (p.NpgsqlDbType == NpgsqlDbType.Unknown) p.NpgsqlDbType = NpgsqlDbType.Text;
+                return cmd.ExecuteReader();
+            }
+        }
+
         T Guard<T>(Func<T> f)
         {
             if (Tr == null) return f();
@@ -378,7 +392,8 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
             return Guard(() =>
             {
                 using var cmd = new NpgsqlCommand("SELECT " + sql, Pg, Tr); cmd.Parameters.AddRange(ps.ToArray());
-                return cmd.ExecuteScalar() ?? DBNull.Value;
+                using var rd = Read(cmd);
+                return rd.Read() ? rd.GetValue(0) : DBNull.Value;
             });
         }
 
@@ -440,7 +455,7 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
             Guard(() =>
             {
                 using var cmd = new NpgsqlCommand(sql, Pg, Tr); cmd.Parameters.AddRange(ps.ToArray());
-                using var rd = cmd.ExecuteReader();
+                using var rd = Read(cmd);
                 if (ident != null)
                 {
                     long n = 0; object last = null;
@@ -472,7 +487,7 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
             Guard(() =>
             {
                 using var cmd = new NpgsqlCommand(sql, Pg, Tr); cmd.Parameters.AddRange(ps.ToArray());
-                using var rd = cmd.ExecuteReader(); long n = 0;
+                using var rd = Read(cmd); long n = 0;
                 while (rd.Read())
                 {
                     n++;
@@ -614,9 +629,13 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
                 if (mapped == null)
                 {
                     string tmp = "tvp_" + d.Name.TrimStart('@').ToLowerInvariant() + "_" + (++tmpSeq);
-                    NonQuery($"CREATE TEMP TABLE {tmp} (LIKE {Tx.QId(Schema)}.{Tx.QId("tt_" + bt)})");
-                    temps.Add(tmp);
-                    if (ai >= 0 && args[ai].Value is TvpVal tv) FillTvp(tmp, tv);
+                    Guard(() =>
+                    {
+                        NonQuery($"CREATE TEMP TABLE {tmp} (LIKE {Tx.QId(Schema)}.{Tx.QId("tt_" + bt)})");
+                        temps.Add(tmp);
+                        if (ai >= 0 && args[ai].Value is TvpVal tv) FillTvp(tmp, tv);
+                        return 0;
+                    });
                     sc.V[d.Name] = new Var { Table = "pg_temp." + tmp, Type = "table" };
                     continue;
                 }
@@ -767,7 +786,7 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
                 var ty = new List<Tok>();
                 while (k < it.Count && (it[k].K == K.Word || it[k].K == K.Id || it[k].K == K.Dot) && (ty.Count == 0 || it[k].K == K.Dot || ty[ty.Count - 1].K == K.Dot)) ty.Add(it[k++]);
                 if (k < it.Count && it[k].K == K.LP) { int m = Parser.Match(it, k); ty.AddRange(it.GetRange(k, m - k + 1)); k = m + 1; }
-                string pgt = Tx.MapType(ty) ?? tx.Run(ty);
+                string pgt = Tx.MapType(ty, false, true) ?? tx.Run(ty);
                 var rest = new List<Tok>(); string extra = "";
                 for (; k < it.Count; k++)
                 {
@@ -872,11 +891,20 @@ WHERE a.attnum > 0 AND NOT a.attisdropped AND c.relkind IN ('r','v','m') AND n.n
 
         // ---------- building the database ----------
         public const string Prelude = @"
+CREATE EXTENSION IF NOT EXISTS citext SCHEMA public;
 DO $$ BEGIN
  IF NOT EXISTS (SELECT 1 FROM pg_type WHERE typname = 't_bit') THEN
   CREATE DOMAIN public.t_bit AS smallint; CREATE DOMAIN public.t_tinyint AS smallint;
   CREATE DOMAIN public.t_money AS numeric(19,4); CREATE DOMAIN public.t_smallmoney AS numeric(10,4);
   CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
+ END IF;
+END $$;
+CREATE OR REPLACE FUNCTION public.ms_ts_add(timestamp, int) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT $1 + $2 * interval '1 day' $$;
+CREATE OR REPLACE FUNCTION public.ms_ts_sub(timestamp, int) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT $1 - $2 * interval '1 day' $$;
+DO $$ BEGIN
+ IF NOT EXISTS (SELECT 1 FROM pg_operator WHERE oprname = '+' AND oprleft = 'timestamp'::regtype AND oprright = 'int4'::regtype) THEN
+  CREATE OPERATOR public.+ (LEFTARG = timestamp, RIGHTARG = int, FUNCTION = public.ms_ts_add);
+  CREATE OPERATOR public.- (LEFTARG = timestamp, RIGHTARG = int, FUNCTION = public.ms_ts_sub);
  END IF;
 END $$;
 CREATE TABLE IF NOT EXISTS public.mssql_proc (db text, name text, src text, PRIMARY KEY (db, name));

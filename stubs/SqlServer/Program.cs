@@ -24,6 +24,8 @@ namespace SqlServerStandIn
                 if (j.TryGetProperty("SchemaScript", out var s)) script = s.GetString();
                 if (j.TryGetProperty("Listen", out var l)) listen = l.GetString();
             }
+            bool rebuild = Array.IndexOf(args, "--rebuild") >= 0;
+            args = Array.FindAll(args, a => a != "--rebuild");
             for (int i = 0; i + 1 < args.Length; i += 2)
                 switch (args[i])
                 {
@@ -34,18 +36,19 @@ namespace SqlServerStandIn
                 }
             if (!Path.IsPathRooted(script)) script = Path.GetFullPath(Path.Combine(home ?? FindHome(dir), script));
             Engine.PgConnStr = pg;
-            EnsureDatabase(pg);
+            EnsureDatabase(pg, rebuild);
             using (var e = new Engine())
             {
                 e.Building = true; e.Open("dbCydaZo_2017");
                 var tables = (long)new NpgsqlCommand("SELECT count(*) FROM information_schema.tables WHERE table_schema NOT IN ('pg_catalog','information_schema','public')", e.Conn).ExecuteScalar();
                 if (tables == 0)
                 {
-                    e.NonQuery(Engine.Prelude);
+                    e.NonQuery(Engine.Prelude); e.Conn.ReloadTypes();
                     if (File.Exists(script)) { Console.WriteLine("building schema from " + script); e.Build(File.ReadAllText(script)); }
                     else Console.WriteLine("schema script not found: " + script);
                 }
                 else e.NonQuery(Engine.Prelude);
+                e.Conn.ReloadTypes();
                 Engine.M = Meta.Load(e.Conn);
             }
             var ln = new TcpListener(IPAddress.Parse(listen), port);
@@ -65,10 +68,11 @@ namespace SqlServerStandIn
             return Directory.GetCurrentDirectory();
         }
 
-        static void EnsureDatabase(string cs)
+        static void EnsureDatabase(string cs, bool rebuild)
         {
             var b = new NpgsqlConnectionStringBuilder(cs); string db = b.Database; b.Database = "postgres";
             using var c = new NpgsqlConnection(b.ConnectionString); c.Open();
+            if (rebuild) new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{db}\" WITH (FORCE)", c).ExecuteNonQuery();
             using var q = new NpgsqlCommand("SELECT count(*) FROM pg_database WHERE datname = $1", c);
             q.Parameters.Add(new NpgsqlParameter { Value = db });
             if ((long)q.ExecuteScalar() == 0) new NpgsqlCommand($"CREATE DATABASE \"{db}\" ENCODING 'UTF8' TEMPLATE template0", c).ExecuteNonQuery();

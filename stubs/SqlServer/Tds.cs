@@ -59,8 +59,9 @@ namespace SqlServerStandIn
             if (msg.Length > 4000) msg = msg.Substring(0, 4000);
             proc ??= "";
             Token(error ? 0xAA : 0xAB);
-            U16(4 + 1 + 1 + 2 + msg.Length * 2 + 1 + 12 * 2 + 1 + proc.Length * 2 + 4);
-            I32(number); U8(1); U8(cls); UsVar(msg); BVar("SQLSTANDIN"); BVar(proc); I32(line);
+            const string server = "SQLSTANDIN";
+            U16(4 + 1 + 1 + 2 + msg.Length * 2 + 1 + server.Length * 2 + 1 + proc.Length * 2 + 4);
+            I32(number); U8(1); U8(cls); UsVar(msg); BVar(server); BVar(proc); I32(line);
         }
         public void Clear() { M.SetLength(0); pendingDone = -1; }
     }
@@ -371,15 +372,23 @@ namespace SqlServerStandIn
                 {
                     var (type, data) = ReadMsg(); if (data == null) break;
                     var w = new Wr(); E.Out = w; if (reset) E.Reset();
-                    switch (type)
+                    try
                     {
-                        case 0x12: PreLogin(w); break;
-                        case 0x10: Login(data, w); break;
-                        case 0x01: { var r = new Rd(data); Skip(r); E.Batch(Encoding.Unicode.GetString(data, r.P, data.Length - r.P)); break; }
-                        case 0x03: Rpc(data); break;
-                        case 0x0E: Tm(data, w); break;
-                        case 0x06: w.Done(0xFD, 0x20, 0, 0); break;
-                        default: w.Message(true, 50000, 16, "Unsupported TDS message " + type, null, 1); w.Done(0xFD, 2, 0, 0); break;
+                        switch (type)
+                        {
+                            case 0x12: PreLogin(w); break;
+                            case 0x10: Login(data, w); break;
+                            case 0x01: { var r = new Rd(data); Skip(r); E.Batch(Encoding.Unicode.GetString(data, r.P, data.Length - r.P)); break; }
+                            case 0x03: Rpc(data); break;
+                            case 0x0E: Tm(data, w); break;
+                            case 0x06: w.Done(0xFD, 0x20, 0, 0); break;
+                            default: w.Message(true, 50000, 16, "Unsupported TDS message " + type, null, 1); w.Done(0xFD, 2, 0, 0); break;
+                        }
+                    }
+                    catch (Exception ex) when (!(ex is IOException))
+                    {
+                        Console.Error.WriteLine("request: " + ex);
+                        w.Clear(); w.Message(true, 50000, 16, ex.Message, null, 1); w.Done(0xFD, 2, 0, 0);
                     }
                     Send(0x04, w);
                 }
@@ -406,6 +415,7 @@ namespace SqlServerStandIn
             string F(int at) { int o = BitConverter.ToUInt16(d, at), n = BitConverter.ToUInt16(d, at + 2); return Encoding.Unicode.GetString(d, o, n * 2); }
             string db = F(68), user = F(40);
             if (string.IsNullOrEmpty(db)) db = E.DefaultDb;
+            if (Engine.Log) Console.Error.WriteLine($"login: tds 0x{BitConverter.ToUInt32(d, 4):X8} packet {ps} db {db} user {user} app {F(48)} featureext {(d[27] & 0x10) != 0}");
             if (ps >= 512 && ps <= 32767) packetSize = ps;
             try { E.Open(db); }
             catch (Exception ex)

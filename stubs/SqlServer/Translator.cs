@@ -286,7 +286,7 @@ namespace SqlServerStandIn
         public static string QId(string s) => "\"" + Lower(s).Replace("\"", "\"\"") + "\"";
         public static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
 
-        public static string MapType(List<Tok> ty, bool widen = false)
+        public static string MapType(List<Tok> ty, bool widen = false, bool ddl = false)
         {
             var ws = ty.Where(x => x.K == K.Word || x.K == K.Id).Select(x => x.T).ToList();
             if (ws.Count == 0) return null;
@@ -314,9 +314,9 @@ namespace SqlServerStandIn
                 case "date": return "date";
                 case "time": return "time";
                 case "datetimeoffset": return "timestamptz";
-                case "char": case "nchar": return max ? "text" : "char" + (a == "" ? "(1)" : a);
-                case "varchar": case "nvarchar": case "sysname": return max ? "text" : "varchar" + a;
-                case "text": case "ntext": case "sql_variant": return "text";
+                case "char": case "nchar": return ddl ? "citext" : max ? "text" : "char" + (a == "" ? "(1)" : a);
+                case "varchar": case "nvarchar": case "sysname": return ddl ? "citext" : max ? "text" : "varchar" + a;
+                case "text": case "ntext": case "sql_variant": return ddl ? "citext" : "text";
                 case "varbinary": case "binary": case "image": case "timestamp": case "rowversion": return "bytea";
                 case "uniqueidentifier": return "uuid";
                 case "xml": return "xml";
@@ -348,7 +348,7 @@ namespace SqlServerStandIn
                             string lv = k.T.ToLowerInvariant();
                             if ((lv == "true" || lv == "false") && (prev == "=" || prev == "<>" || prev == "!=" || (i > a && t[i - 1].Is("DEFAULT"))))
                                 Emit(o, lv == "true" ? "1" : "0");
-                            else if (i > a && t[i - 1].Is("AS")) Emit(o, "\"" + k.T.Replace("\"", "\"\"") + "\"");
+                            else if (i > a && (t[i - 1].Is("AS") || StrAlias(t, i, b))) Emit(o, (t[i - 1].Is("AS") ? "" : "AS ") + "\"" + k.T.Replace("\"", "\"\"") + "\"");
                             else Emit(o, Lit(Engine.FixDate(k.T)));
                             break;
                         }
@@ -372,6 +372,14 @@ namespace SqlServerStandIn
             }
             if (limit != null) o.Append(" LIMIT " + limit);
             return o.ToString();
+        }
+
+        static readonly HashSet<string> Kw = new HashSet<string> { "THEN", "ELSE", "WHEN", "LIKE", "IS", "AND", "OR", "NOT", "RETURN", "SELECT", "VALUES", "DEFAULT", "BETWEEN", "SET", "PRINT", "CASE", "IN", "ESCAPE", "BY", "ON", "WHERE", "TOP", "DISTINCT", "EXEC", "EXECUTE", "OUTPUT" };
+        static bool StrAlias(List<Tok> t, int i, int b)
+        {
+            var p = t[i - 1];
+            if (!(p.K == K.Id || p.K == K.RP || p.K == K.Num || p.K == K.Str || (p.K == K.Word && !Kw.Contains(p.U)))) return false;
+            return i + 1 >= b || t[i + 1].K == K.Comma || t[i + 1].Is("FROM") || t[i + 1].Is("INTO");
         }
 
         static void Emit(StringBuilder o, string s)
@@ -478,6 +486,7 @@ namespace SqlServerStandIn
                             if (style != null && Styles.TryGetValue(style, out var fmt))
                             {
                                 if (bt.Contains("char")) Emit(o, "CAST(to_char(CAST(" + v + " AS timestamp), '" + fmt + "') AS " + pg + ")");
+                                else if (v.StartsWith("'")) Emit(o, "CAST(" + v + " AS " + pg + ")");
                                 else Emit(o, "CAST(to_timestamp(" + v + ", '" + fmt + "') AS " + pg + ")");
                             }
                             else Emit(o, "CAST(" + v + " AS " + pg + ")");
@@ -521,14 +530,15 @@ namespace SqlServerStandIn
 
         public static Dictionary<string, string> Spellings(List<Tok> t)
         {
-            var d = new Dictionary<string, string>();
+            var d = new Dictionary<string, string>(); var alias = new HashSet<string>();
             for (int i = 0; i < t.Count; i++)
             {
-                var k = t[i];
-                if ((k.K == K.Word || k.K == K.Id) && !(i + 1 < t.Count && t[i + 1].K == K.LP) && k.T != k.T.ToUpperInvariant() || k.K == K.Id)
-                { var key = Lower(k.T); if (!d.ContainsKey(key)) d[key] = k.T; }
-                else if (k.K == K.Str && i > 0 && t[i - 1].Is("AS")) { if (!d.ContainsKey(k.T)) d[k.T] = k.T; }
-                else if (k.K == K.Word && !(i + 1 < t.Count && t[i + 1].K == K.LP) && i > 0 && t[i - 1].Is("AS")) { var key = Lower(k.T); if (!d.ContainsKey(key)) d[key] = k.T; }
+                var k = t[i]; bool call = i + 1 < t.Count && t[i + 1].K == K.LP;
+                if (k.K == K.Str) { if (i > 0 && (t[i - 1].Is("AS") || StrAlias(t, i, t.Count)) && alias.Add(k.T)) d[k.T] = k.T; continue; }
+                if (!(k.K == K.Word || k.K == K.Id) || call) continue;
+                string key = Lower(k.T);
+                if (i > 0 && t[i - 1].Is("AS") && (k.K == K.Id || !Kw.Contains(k.U))) { if (alias.Add(key)) d[key] = k.T; }
+                else if (!d.ContainsKey(key) && (k.K == K.Id || k.T != k.T.ToUpperInvariant())) d[key] = k.T;
             }
             return d;
         }

@@ -22,7 +22,7 @@ namespace System.Data.SQLite
         }
     }
 
-    public class SQLiteConnection : IDisposable
+    public class SQLiteConnection
     {
         internal readonly DbConnection Connection;
 
@@ -45,14 +45,9 @@ namespace System.Data.SQLite
         {
             Connection.Close();
         }
-
-        public void Dispose()
-        {
-            Connection.Dispose();
-        }
     }
 
-    public class SQLiteCommand : IDisposable
+    public class SQLiteCommand
     {
         internal readonly DbCommand Command = SQLiteProvider.Factory.CreateCommand();
         private SQLiteConnection connection;
@@ -72,14 +67,9 @@ namespace System.Data.SQLite
             get { return Command.CommandText; }
             set { Command.CommandText = value; }
         }
-
-        public void Dispose()
-        {
-            Command.Dispose();
-        }
     }
 
-    public class SQLiteDataAdapter : IDisposable
+    public class SQLiteDataAdapter
     {
         private readonly DbDataAdapter adapter = SQLiteProvider.Factory.CreateDataAdapter();
         private SQLiteCommand selectCommand;
@@ -97,11 +87,6 @@ namespace System.Data.SQLite
         public int Fill(DataTable dataTable)
         {
             return adapter.Fill(dataTable);
-        }
-
-        public void Dispose()
-        {
-            adapter.Dispose();
         }
     }
 }

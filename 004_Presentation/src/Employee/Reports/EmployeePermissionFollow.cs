@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Model.CommonTableModel;
-using Model.Employee;
 using Utility = Design.Utility;
 
 namespace Presentation.Employee.Reports

@@ -1,0 +1,26 @@
+// Namespaces the code imports with `using` but fills nowhere else: one marker class each.
+namespace Presentation.Account { internal static class NamespaceMarker { } }
+namespace Presentation.Account.CreditCard { internal static class NamespaceMarker { } }
+namespace Presentation.Accounting.Tahsilat { internal static class NamespaceMarker { } }
+namespace Presentation.Addition { internal static class NamespaceMarker { } }
+namespace Presentation.Addition.Reports { internal static class NamespaceMarker { } }
+namespace Presentation.BankAndCash { internal static class NamespaceMarker { } }
+namespace Presentation.Checks { internal static class NamespaceMarker { } }
+namespace Presentation.ColorPalette { internal static class NamespaceMarker { } }
+namespace Presentation.Operation { internal static class NamespaceMarker { } }
+namespace Presentation.Products { internal static class NamespaceMarker { } }
+namespace Presentation.Report { internal static class NamespaceMarker { } }
+namespace Presentation.Report.Map { internal static class NamespaceMarker { } }
+namespace Presentation.Report.Present { internal static class NamespaceMarker { } }
+namespace Presentation.Report.SEFatura { internal static class NamespaceMarker { } }
+namespace Presentation.Reports { internal static class NamespaceMarker { } }
+namespace Presentation.Reports.Accounts { internal static class NamespaceMarker { } }
+namespace Presentation.Reports.Branch { internal static class NamespaceMarker { } }
+namespace Presentation.Reports.Packages { internal static class NamespaceMarker { } }
+namespace Presentation.Reports.Products { internal static class NamespaceMarker { } }
+namespace Presentation.Stocks { internal static class NamespaceMarker { } }
+namespace Presentation.Tour { internal static class NamespaceMarker { } }
+namespace Business.BusinessProduct { internal static class NamespaceMarker { } }
+namespace Business.Concrete { internal static class NamespaceMarker { } }
+namespace Business.Employee { internal static class NamespaceMarker { } }
+namespace report { internal static class NamespaceMarker { } }
