@@ -6,6 +6,8 @@
 #   8742  HTTP files               stubs/UpdateServer, serves $ROOT/www (reports, dlls, images; put the exchange-rate file at kurlar/today.xml)
 #   2121  FTP image server         Debian python3-pyftpdlib, root $ROOT/ftp, user $FTP_USER / $FTP_PASSWORD
 #   2525  SMTP sink                Debian python3-aiosmtpd, messages printed to $ROOT/smtp.log
+#   9100  receipt/label printer    stubs/Printer (raw network printer; jobs saved in $ROOT/printer) behind the CUPS queue
+#         $PRINTER_NAME (default ERP_Printer, made the default printer); Debian cups, cupsd started here when not running
 # ROOT is $OUTSIDE_ROOT (default /tmp/erp-outside); pids also go to $ROOT/outside.pids. "start-outside.sh stop" ends them.
 set -u
 cd "$(dirname "$0")/.."
@@ -44,3 +46,8 @@ else echo "ftp skipped: apt-get install python3-pyftpdlib" >&2; fi
 if "$PY" -c "import aiosmtpd" 2>/dev/null; then
   start smtp 2525 "$PY" -u -m aiosmtpd -n -l 127.0.0.1:2525
 else echo "smtp skipped: apt-get install python3-aiosmtpd" >&2; fi
+if command -v cupsd >/dev/null && command -v lpadmin >/dev/null; then
+  start printer 9100 "$PY" -u stubs/Printer/sink.py 127.0.0.1 9100 "$ROOT/printer"
+  lpstat -r 2>/dev/null | grep -q "is running" || start cupsd 631 cupsd -f
+  lpadmin -p "${PRINTER_NAME:-ERP_Printer}" -E -v socket://127.0.0.1:9100 -m raw 2>/dev/null && lpadmin -d "${PRINTER_NAME:-ERP_Printer}"
+else echo "printer skipped: apt-get install cups" >&2; fi
