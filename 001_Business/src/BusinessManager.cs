@@ -634,6 +634,11 @@ namespace Business
             return Model.CheckAndVoucher.SetCheckAndVoucher(checkAndVoucher);
         }
 
+        public static int SetCheckAndVoucher(CheckAndVoucher checkAndVoucher, string accessKey)
+        {
+            return cydaZoSet.SetCheckAndVoucher(checkAndVoucher, accessKey);
+        }
+
         public static bool SetCheckAndVoucherTransaction(CheckAndVoucherTransaction checkAndVoucherTransaction, bool isAddedServer)
         {
             checkAndVoucherTransaction.IsAddedServer = isAddedServer;

@@ -287,7 +287,7 @@ namespace Design
 
 
         static SimpleButton sb;
-        static string imagePath = Application.StartupPath + @"\Images\";
+        static string imagePath = Path.Combine(Application.StartupPath, "Images") + Path.DirectorySeparatorChar;
         static string filePath;
         public static void SetGroupControl(GroupControl groupControl)
         {

@@ -13,6 +13,7 @@ using DataLibrary;
 using DataAccess.Functions;
 using Business.BusinessManager;
 using Design;
+using UtilityManager = Business.BusinessManager.UtilityManager;
 
 namespace Presentation
 {

@@ -7,6 +7,7 @@ using Business;
 using DevExpress.XtraReports.Extensions;
 using DevExpress.XtraReports.UI;
 using Business.BusinessManager;
+using BusinessManager = Business.BusinessManager;
 
 namespace Presentation
 {

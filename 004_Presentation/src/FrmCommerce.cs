@@ -20,6 +20,7 @@ using System.IO;
 using Business.EDMService;
 using System.Diagnostics;
 using Design;
+using UtilityManager = Business.BusinessManager.UtilityManager;
 
 namespace Presentation
 {
@@ -670,7 +671,7 @@ namespace Presentation
 
             double balance = 0;
             double prevBalance = 0;
-            Customer customer = new Customer();
+            Model.Customer customer = new Model.Customer();
 
             int commerceID =
                Utility.ToInt32(gridViewCommerce.GetFocusedRowCellValue(gridColumnCommerceID));
@@ -709,7 +710,7 @@ namespace Presentation
 
                 // A customer is loaded only for a positive CustomerID; otherwise the empty
                 // Customer built above is used.
-                customer = Customer.GetCustomer(customerID);
+                customer = Model.Customer.GetCustomer(customerID);
 
 
             }
@@ -723,7 +724,7 @@ namespace Presentation
             List<faturaYazdir.cT> cTs = new List<faturaYazdir.cT>();
             List<KeyValuePair<int, double>> kdvListesi = new List<KeyValuePair<int, double>>();
 
-            DataTable dtCommerceDetails = CommerceDetail.GetCommerceDetail(commerceID);
+            DataTable dtCommerceDetails = DataAccess.Commerce.CommerceDetail.GetCommerceDetail(commerceID);
 
             foreach (DataRow row in dtCommerceDetails.Rows)
             {

@@ -220,7 +220,7 @@ namespace Presentation
             if (customerID == 0 || customerID == -1)
                 return;
 
-            Customer customer = Customer.GetCustomer(customerID);
+            Model.Customer customer = Model.Customer.GetCustomer(customerID);
             txtCustomerCode.Text = customer.CustomerCode;
             txtName.Text = customer.CustomerName;
             txtSurName.Text = customer.SurName;
@@ -269,7 +269,7 @@ namespace Presentation
 
             // Deleting a customer sets the IsDeleted flag and saves it. The record itself is not
             // removed.
-            Customer customer = Customer.GetCustomer(Design.Utility.ToInt32(lookUpCustomer.EditValue));
+            Model.Customer customer = Model.Customer.GetCustomer(Design.Utility.ToInt32(lookUpCustomer.EditValue));
             customer.IsDeleted = true;
             if (Business.BusinessManager.UtilityManager.SetUtilityManager.SetCustomer(customer, false))
                 MessageBox.Show("Cari Silindi");
@@ -370,7 +370,7 @@ namespace Presentation
             dtCommerce = null;
             dtCommerceDetail = null;
             int customerID = Design.Utility.ToInt32(lookUpCustomer.EditValue);
-            Customer customer = Customer.GetCustomer(customerID);
+            Model.Customer customer = Model.Customer.GetCustomer(customerID);
             IEnumerable<Address> list = null;
             // Only addresses whose IsDeleted is explicitly false are shown. When the customer
             // cannot be loaded, the address grid keeps its old data source.

@@ -18,6 +18,7 @@ namespace Presentation
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
+    using BusinessManager = Business.BusinessManager;
     #endregion
     public partial class FrmCustomerReports : Form
     {
@@ -512,7 +513,7 @@ namespace Presentation
                 MessageBox.Show("Eklendi");
                 // After a successful save the address is also added to the customer's cached
                 // ListAddress. The grid itself is not rebound here.
-                var addressList = Customer.GetCustomer(Utility.ToInt32(lookUpCustomer.EditValue)).ListAddress;
+                var addressList = Model.Customer.GetCustomer(Utility.ToInt32(lookUpCustomer.EditValue)).ListAddress;
                 addressList.Add(address);
             }
             else

@@ -17,6 +17,7 @@ using DevExpress.XtraReports.UI;
 using Model;
 using XtraReports = DevExpress.XtraReports.UI.XtraReport;
 using Business;
+using BusinessManager = Business.BusinessManager;
 
 namespace Presentation
 {

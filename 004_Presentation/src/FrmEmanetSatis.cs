@@ -15,6 +15,7 @@ using System.Xml.Serialization;
 using Microsoft.VisualBasic;
 using DevExpress.XtraEditors.Controls;
 using dalnoRo;
+using BusinessManager = Business.BusinessManager;
 
 namespace Presentation
 {

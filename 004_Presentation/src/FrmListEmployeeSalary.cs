@@ -10,6 +10,7 @@ namespace Presentation
     using Business;
     using System.Linq;
     using DevExpress.XtraEditors.Controls;
+    using UtilityManager = Business.BusinessManager.UtilityManager;
 
     public partial class FrmListEmployeeSalary : Form
     {

@@ -656,7 +656,7 @@ namespace Presentation
                     var autoSalary1 = autoSalary;
                     var branchId1 = branchId;
                     var userId1 = userId;
-                    var em = new Employee(addressid, customerid, name, surname, taxoffice, taxnumber, tcno, email, tel,
+                    var em = new Model.Employee(addressid, customerid, name, surname, taxoffice, taxnumber, tcno, email, tel,
                         gsm, fax, licenceNo, address1, regionCode, address1Id, address2Id, address3, addressname,
                         addresstype, isdefaultaddress, ısDefaultShipmentAddress, countryLocationCode, zipcode, material,
                         mothername, fathername, brothersandsisters, clothingbody, shoesize, monthlysalary,
@@ -664,7 +664,7 @@ namespace Presentation
                     // This constructor call ends with null, and IsAddedServer is set on the object
                     // after construction.
                     em.IsAddedServer = true;
-                    Employee.SetEmployee(em);
+                    Model.Employee.SetEmployee(em);
                 }
                 var d24 = UtilityManager.GetUtilityManager.GetDataEmployeeDebit(Session.AccessKey);
                 var dtEmDebit = d24.Tables[0];
@@ -1865,6 +1865,8 @@ namespace Presentation
             object EnvironmentUrl = CompanyInformation.EInvoiceSetting.UrlAdresi;
             Win_Current_Login(CompanyInformation.EInvoiceSetting.UserName, CompanyInformation.EInvoiceSetting.Password, EnvironmentUrl);
         }
+
+        private static EDMServiceClient EDMServiceClient => Business.EDMFaturaManager.SEFatura.EDMServiceClient;
 
         /// <summary>
         /// Edm Kullanıcı Gİriş.

@@ -18,6 +18,8 @@ using Presentation.Stocks;
 using Presentation.Tour;
 using System;
 using System.Windows.Forms;
+using Design;
+using Definitions = Model.Definitions;
 
 namespace Presentation
 {
@@ -598,7 +600,7 @@ namespace Presentation
 
         private void navBarItemEmployeeTransaction_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            FrmEmployee a = new FrmEmployee(0) { MdiParent = this };
+            FrmEmployee2 a = new FrmEmployee2(0) { MdiParent = this };
             a.Show();
         }
 
@@ -748,7 +750,7 @@ namespace Presentation
 
         private void navBarItemAddStudent_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            FrmStudent form = new FrmStudent(0) { MdiParent = this };
+            FrmStudent2 form = new FrmStudent2(0) { MdiParent = this };
             form.Show();
         }
 

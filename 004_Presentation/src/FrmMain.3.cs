@@ -15,6 +15,7 @@ using Presentation.Customer;
 using DevExpress.XtraNavBar;
 using Presentation.InventoryReports;
 using DevExpress.XtraBars;
+using Definitions = Model.Definitions;
 
 namespace Presentation
 {
@@ -280,6 +281,8 @@ namespace Presentation
             btnReservation.Visible = Utility.ToBoolean(CompanyInformation.CompanyInfo.ReservationModule);
             btnSms.Visible = Utility.ToBoolean(CompanyInformation.CompanyInfo.SMSModule);
             btnRota.Visible = Utility.ToBoolean(CompanyInformation.CompanyInfo.RutModule);
+            if (Utility.ToBoolean(CompanyInformation.CompanyInfo.Customer)) Class.Alarm.kontrolMotorunuCalistir();
+            if (Utility.ToBoolean(CompanyInformation.CompanyInfo.Employee)) Class.EmployeeAlarm.kontrolMotorunuCalistir();
             if (!Utility.ToBoolean(CompanyInformation.CompanyInfo.IsDemo)) barStaticItemInfo.Caption = "Full Sürüm Paketi";
             else barStaticItemInfo.Caption = barStaticItemInfo.Caption + _remainingDay;
             barStaticItemBranch.Caption = "Şube: " + CompanyInformation.Branch.BranchName;

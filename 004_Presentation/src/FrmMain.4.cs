@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Security.Cryptography;
 using Model;
 using Business;
+using BusinessManager = Business.BusinessManager;
 using System.Drawing.Drawing2D;
 namespace Presentation
 {

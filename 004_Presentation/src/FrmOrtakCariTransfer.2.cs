@@ -27,7 +27,7 @@ namespace Presentation
 {
     public partial class FrmOrtakCariTransfer : Form
     {
-        private void AddInventoryToList(Model.Inventory inventory, IEnumerable<InventoryUnit> inventoryUnit)
+        private void AddInventoryToList(Model.Inventory inventory, IEnumerable<Model.InventoryUnit> inventoryUnit)
         {
             if (inventory == null)
                 return;
@@ -98,7 +98,7 @@ namespace Presentation
                     if (!barcode.Equals(""))
                         row["Coefficient"] = inventory.ListInventoryUnit.Where(u => u.Barcode == barcode).FirstOrDefault().Coofficient;
                     row["UnitID"] = inventory.ListInventoryUnit.Where(u =>u.InventoryID==inventory.InventoryID && u.Barcode==barcode).FirstOrDefault().UnitID;
-                    row["UnitDefinitionName"] = UnitDefinition.GetUnitDefinition(Utility.ToInt32(row["UnitID"])).UnitDefinitionName;
+                    row["UnitDefinitionName"] = Model.UnitDefinition.GetUnitDefinition(Utility.ToInt32(row["UnitID"])).UnitDefinitionName;
                 }
                 catch (Exception ex)
                 {
@@ -124,12 +124,12 @@ namespace Presentation
             var priceID = 1;
             priceID = gecerliFiyatid;
 
-            DataTable dtCustomerInventoryPrice = DataAccess.Customer.Customer.GetcustomerInventoryPrice(Session.AccessKey, Utility.ToInt32(lookUpCustomer.EditValue), inventory.InventoryID);
+            var dtCustomerInventoryPrice = DataAccess.Customer.Customer.GetcustomerInventoryPrice(Session.AccessKey, Utility.ToInt32(lookUpCustomer.EditValue), inventory.InventoryID);
             decimal customerPrice = 0;
             decimal customerPricePurchase = 0;
-            if (dtCustomerInventoryPrice.Rows.Count > 0)
+            if (dtCustomerInventoryPrice.Count > 0)
             {
-                customerPrice = Utility.ToDecimal(dtCustomerInventoryPrice.Rows[0]["Price"]);
+                customerPrice = dtCustomerInventoryPrice[0].Price;
             }
 
             var priceValue = Model.InventoryPrice.GetInventoryPrice().Where(u => u.PriceID == priceID && u.InventoryID == inventory.InventoryID).FirstOrDefault();
@@ -158,7 +158,7 @@ namespace Presentation
                 if (customerPrice > 0)
                     row["UnitPrice"] = customerPrice;
 
-                row["ExpirationDate"] = CommerceDetail.GetCommerceExpirationDate(inventory.InventoryID);
+                row["ExpirationDate"] = DataAccess.Commerce.CommerceDetail.GetCommerceExpirationDate(inventory.InventoryID);
 
             }
 
@@ -245,7 +245,7 @@ namespace Presentation
                 if (dtLiveStock == null || dtLiveStock.Rows.Count == 0)
                 {
                     dblLiveStock = 0;
-                    UnitDefinition unitDefinition = UnitDefinition.GetUnitDefinition(unitID);
+                    Model.UnitDefinition unitDefinition = Model.UnitDefinition.GetUnitDefinition(unitID);
                     unitDefinationName = unitDefinition.UnitDefinitionName;
                 }
                 else

@@ -14,6 +14,7 @@ using Business;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
+using BusinessManager = Business.BusinessManager;
 
 namespace Presentation
 {
@@ -289,17 +290,17 @@ namespace Presentation
                 // types give debt 100 and then receivable 100.
                 if (paymentEntity == EnumEntity.aciktan_satis)
                 {
-                    List<CustomerAccount> lcAc = new List<CustomerAccount>();
+                    List<Model.CustomerAccount> lcAc = new List<Model.CustomerAccount>();
                     if (!(_commerceTransactions != EnumCommerceTransactions.Perakende_Satis_Iade &&
                         _commerceTransactions != EnumCommerceTransactions.Toptan_Satis_Iade) ||
                         _commerceTransactions == EnumCommerceTransactions.Alinan_Siparis_Yetkili)
                     {
-                        lcAc.Add(this.AddCustomerAccount(cCustomerID, _commerceTransactions, Utility.ToDecimal(txtTotal.Text), 0, EnumEntity.aciktan_satis));
+                        lcAc.Add(this.AddCustomerAccount(cCustomerID, (EnumEntity)_commerceTransactions, Utility.ToDecimal(txtTotal.Text), 0, EnumEntity.aciktan_satis));
                         lcAc.Add(this.AddCustomerAccount(cCustomerID, EnumEntity.aciktan_satis_odeme, 0, Utility.ToDecimal(txtTotal.Text), EnumEntity.aciktan_satis));
                     }
                     else
                     {
-                        lcAc.Add(this.AddCustomerAccount(cCustomerID, _commerceTransactions, 0, Utility.ToDecimal(txtTotal.Text), EnumEntity.aciktan_satis));
+                        lcAc.Add(this.AddCustomerAccount(cCustomerID, (EnumEntity)_commerceTransactions, 0, Utility.ToDecimal(txtTotal.Text), EnumEntity.aciktan_satis));
                         lcAc.Add(this.AddCustomerAccount(cCustomerID, EnumEntity.aciktan_satis_iade_odeme,
                             Utility.ToDecimal(txtTotal.Text), 0, paymentEntity: EnumEntity.aciktan_satis));
                     }
@@ -312,15 +313,15 @@ namespace Presentation
             // Model.Definitions.Objects instead of building them here.
             if (paymentEntity == EnumEntity.caridetay_altindan_mahsuptan_odeme)
             {
-                List<CustomerAccount> lcAc = new List<CustomerAccount>();
+                List<Model.CustomerAccount> lcAc = new List<Model.CustomerAccount>();
 
-                lcAc.Add(this.AddCustomerAccount(cCustomerID, _commerceTransactions, 0, Utility.ToDecimal(txtTotal.Text), EnumEntity.caridetay_altindan_mahsuptan_odeme));
+                lcAc.Add(this.AddCustomerAccount(cCustomerID, (EnumEntity)_commerceTransactions, 0, Utility.ToDecimal(txtTotal.Text), EnumEntity.caridetay_altindan_mahsuptan_odeme));
                 // The second entry is the prepared shared account object, added as it is. Its
                 // branch and user are overwritten by the loop below.
                 lcAc.Add(Model.Definitions.Objects.CustomerAccount);//Altindan
                 c.ListCustomerAccount = lcAc;
 
-                foreach (CustomerAccount ca in c.ListCustomerAccount)
+                foreach (Model.CustomerAccount ca in c.ListCustomerAccount)
                 {
                     ca.BranchID = Utility.ToInt32(lookUpBranch.EditValue);
                     ca.UserID = Utility.ToInt32(lookUpUser.EditValue);
@@ -334,7 +335,7 @@ namespace Presentation
                 // The whole prepared list is used as it stands. Only the branch and user of each
                 // entry are replaced from this form.
                 c.ListCustomerAccount = Model.Definitions.Objects.ListCustomerAccounts;
-                foreach (CustomerAccount ca in c.ListCustomerAccount)
+                foreach (Model.CustomerAccount ca in c.ListCustomerAccount)
                 {
                     ca.BranchID = Utility.ToInt32(lookUpBranch.EditValue);
                     ca.UserID = Utility.ToInt32(lookUpUser.EditValue);
@@ -557,13 +558,13 @@ namespace Presentation
         /// <summary>
         /// Cariden Oluştan Hesap Bilgisi
         /// </summary>
-        private CustomerAccount AddCustomerAccount(int? customerID, EnumEntity transactionEntityID, decimal receivable, decimal debt, EnumEntity paymentEntity = EnumEntity.aciktan_satis)
+        private Model.CustomerAccount AddCustomerAccount(int? customerID, EnumEntity transactionEntityID, decimal receivable, decimal debt, EnumEntity paymentEntity = EnumEntity.aciktan_satis)
         {
             // Entries are always booked in Turkish lira with Currency fixed at 1.
             int currency = 1;
             // paymentEntity goes to Transaction1EntityID and the transaction type to
             // Transaction2EntityID. Note that receivable comes before debt in the parameter list.
-            CustomerAccount ca = new CustomerAccount
+            Model.CustomerAccount ca = new Model.CustomerAccount
             {
                 CommerceID = _CommerceID,
                 CustomerID = Utility.ToInt32(customerID),

@@ -435,7 +435,7 @@ namespace Presentation
         /// Returns true only when the service reports the invoice as sent. The customer must have
         /// at least one address, because the form's address and tax fields overwrite the first one.
         /// </summary>
-        private bool createAndSendInvoice(Customer customer, Model.Commerce commerce)
+        private bool createAndSendInvoice(Model.Customer customer, Model.Commerce commerce)
         {
 
             var isSend = false;

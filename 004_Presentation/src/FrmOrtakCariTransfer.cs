@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using UtilityManager = Business.BusinessManager.UtilityManager;
 
 namespace Presentation
 {
@@ -220,8 +221,8 @@ namespace Presentation
         bool start = true;
 
         public int CustomerID { get; set; }
-        public Customer Customer { get; set; }
-        Customer _Customer { get; set; }
+        public Model.Customer Customer { get; set; }
+        Model.Customer _Customer { get; set; }
         /// <summary>
         /// IDs of several transactions to load together. When it is non-null it overrides
         /// _CommerceID.

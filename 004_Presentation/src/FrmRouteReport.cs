@@ -115,7 +115,7 @@ namespace Presentation
             pageInfoBrick.Font = new Font(FontFamily.GenericSansSerif, 13);
             pageInfoBrick.BackColor = Color.Transparent;
             pageInfoBrick.BorderColor = Color.Transparent;
-            pageInfoBrick.Format = CompanyInfo.CompanyInfoName + " - RUT LİSTESİ";
+            pageInfoBrick.Format = Business.CompanyInformation.CompanyInfo.CompanyInfoName + " - RUT LİSTESİ";
             e.Graph.DrawBrick(pageInfoBrick);
         }
         private void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)

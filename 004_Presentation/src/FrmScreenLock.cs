@@ -22,6 +22,7 @@ using DevExpress.XtraMap;
 using DevExpress.XtraNavBar;
 using System.Windows.Forms.DataVisualization;
 using Business.BusinessManager;
+using UtilityManager = Business.BusinessManager.UtilityManager;
 namespace Presentation
 {
     /// <summary>
@@ -606,7 +607,7 @@ namespace Presentation
                 // Each customer takes a snapshot list of the addresses already loaded, matched on
                 // CustomerID. Addresses with a null CustomerID never match any customer.
                 List<Model.Address> Addresses = Model.Address.GetAddress().Where(u => u.CustomerID == customerID).ToList();
-                Model.Customer.SetCustomer(new Customer(customerID, identityID, customerCode, name, surName, City, email, password, taxOffice, taxNumber, tcNo, groupID, rfıdCardNo, limit, discount, rememberDay, detail, webSite, image, isShowOnWeb, isMember, isValidated, isBlocked, userID, branchID, companyID, createdDate, isDeleted, Addresses));
+                Model.Customer.SetCustomer(new Model.Customer(customerID, identityID, customerCode, name, surName, City, email, password, taxOffice, taxNumber, tcNo, groupID, rfıdCardNo, limit, discount, rememberDay, detail, webSite, image, isShowOnWeb, isMember, isValidated, isBlocked, userID, branchID, companyID, createdDate, isDeleted, Addresses));
             }
             #endregion
             #region CustomerGroup

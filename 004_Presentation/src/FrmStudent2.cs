@@ -241,7 +241,7 @@ namespace Presentation
                 Cursor.Current = Cursors.WaitCursor;
                 Model.Student Student = new Model.Student();
                 Model.Address Address = new Model.Address();
-                Model.Customer Customer= new Customer();
+                Model.Customer Customer= new Model.Customer();
 
                 // In update mode the record is reloaded by the ID of the row focused at the moment
                 // of saving. The focused row decides which student is overwritten.

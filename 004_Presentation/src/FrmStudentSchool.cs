@@ -14,6 +14,7 @@ namespace Presentation
         private int schollID;
         private Boolean save;
         private bool rowFocused = true;
+        public FrmStudentSchool() : this(0) { }
         /// <summary>
         /// When schollID is above zero, the editors are preloaded with that school. The grid fill
         /// afterwards keeps them, because focus events are muted during the fill.

@@ -7,6 +7,7 @@ using Business;
 using Model;
 using Business.BusinessManager;
 using DevExpress.XtraReports.UI;
+using BusinessManager = Business.BusinessManager;
 namespace Presentation
 {
     public partial class FrmTaksitTahsilEt : Form
@@ -438,7 +439,7 @@ namespace Presentation
             }
             DataRow row = gridViewInstallmentPayment.GetFocusedDataRow();
             FrmCutBillDetail frm = new FrmCutBillDetail(0);
-            frm.Customer = Customer.GetCustomer(Utility.ToInt32(lookUpCustomer.EditValue));
+            frm.Customer = Model.Customer.GetCustomer(Utility.ToInt32(lookUpCustomer.EditValue));
             frm.DataInstallmentRow = row;
             frm.ShowDialog();
             

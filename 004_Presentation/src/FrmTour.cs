@@ -6,6 +6,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using UtilityManager = Business.BusinessManager.UtilityManager;
 
 namespace Presentation
 {

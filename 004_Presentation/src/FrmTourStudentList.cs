@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
+using BusinessManager = Business.BusinessManager;
 
 namespace Presentation
 {

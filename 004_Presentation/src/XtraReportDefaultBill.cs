@@ -11,7 +11,7 @@ namespace Presentation
 {
     public partial class XtraReportDefaultBill : DevExpress.XtraReports.UI.XtraReport
     {
-        public Customer Customer { get; set; }
+        public Model.Customer Customer { get; set; }
         public DataTable DtCommerceDetail { get; set; }
         public string Totals { get; set; }
         public List<BankAccount> ListBankAccounts { get; set; }

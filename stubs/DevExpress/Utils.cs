@@ -127,6 +127,8 @@ namespace DevExpress.Data
             if (dataSource == null || dataSource is string) return null;
             if (dataSource is System.Data.DataSet ds && string.IsNullOrEmpty(dataMember))
                 return ds.Tables.Count > 0 ? ((System.ComponentModel.IListSource)ds.Tables[0]).GetList() : null;
+            if (dataSource is System.Collections.IEnumerable en && !(dataSource is System.Collections.IList) && !(dataSource is System.ComponentModel.IListSource))
+                return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<object>(en));
             try { return System.Windows.Forms.ListBindingHelper.GetList(dataSource, dataMember ?? "") as System.Collections.IList; }
             catch (ArgumentException) { return null; }
         }

@@ -154,9 +154,9 @@ namespace DataAccess.CheckAndVoucher
                 customerAccount.LocationEntityID = Utility.ToInt32(checkAndVoucher.LocationEntityID);
                 customerAccount.Description = checkAndVoucher.Detail;
 
-                // The method's result becomes the ledger call's result, not the voucher write's
-                // result.
-                return Customer.CustomerAccount.SetCustomerAccount(customerAccount,accessKey);
+                // The ledger entry is posted, and the voucher write's result is returned.
+                Customer.CustomerAccount.SetCustomerAccount(customerAccount,accessKey);
+                return res;
             }
         }
     }

@@ -47,5 +47,16 @@ namespace DataAccess.Company
                 return dbManager.RunCommand(query);
             }
         }
+
+        public static int SetUserAuthorityValue(int userAuthorityID, bool value, string accessKey)
+        {
+            using (DbManager dbManager = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                dbManager.DataCommand.Parameters.Add("@value", SqlDbType.Bit).Value = value;
+                dbManager.DataCommand.Parameters.Add("@userAuthorityID", SqlDbType.Int).Value = userAuthorityID;
+                dbManager.DataCommand.Parameters.Add("@companyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
+                return dbManager.RunCommand("update UserAuthority set Value=@value where UserAuthorityID=@userAuthorityID and CompanyID=@companyID");
+            }
+        }
     }
 }

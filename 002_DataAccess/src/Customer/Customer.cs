@@ -195,6 +195,15 @@ namespace DataAccess.Customer
 
             }
         }
+        public static DataTable GetAdvancePayment(string accessKey, int advancePaymentID)
+        {
+            using (DbManager dbm = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                dbm.DataCommand.Parameters.Add("@AdvancePaymentID", SqlDbType.Int).Value = advancePaymentID;
+                dbm.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
+                return dbm.GetDataTable("select * from CustomerAdvancePayment where AdvancePaymentID=@AdvancePaymentID and CompanyID=@CompanyID and IsDeleted=0");
+            }
+        }
         public static int GetcustomerInventoryAmount(string accessKey, int v1, int v2)
         {
             using (DbManager dbm = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))

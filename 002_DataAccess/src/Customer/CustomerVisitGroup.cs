@@ -69,6 +69,18 @@ namespace DataAccess.Customer
 
         }
 
+        public static int SetCustomerVisitGroupID(string accessKey, int customerID, int customerVisitGroupID)
+        {
+            using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                string query = "update Customer set CustomerVisitGroupID=@CustomerVisitGroupID where CustomerID=@CustomerID and CompanyID=@CompanyID";
+                dbManager.DataCommand.Parameters.Add("@CustomerVisitGroupID", SqlDbType.Int).Value = customerVisitGroupID > 0 ? (object)customerVisitGroupID : DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("@CustomerID", SqlDbType.Int).Value = customerID;
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Design.Utility.ToInt32(accessKey);
+                return dbManager.RunCommand(query);
+            }
+        }
+
         public static int DeleteCustomerVisitGroup(string accessKey,int CustomerVisitGroupID)
         {
             DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));

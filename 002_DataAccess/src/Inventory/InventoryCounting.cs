@@ -25,6 +25,19 @@ namespace DataAccess.Inventory
     }
 }
 
+        public static DataTable GetInventoryCounting(string accessKey, int branchID, DateTime date)
+        {
+            using (DbManager dbMng = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                string q = "Select ic.InventoryCountingID, ic.InventoryID, i.ProductName, ic.Amount, ic.BranchID, ic.UserID, ic.CreatedDate From InventoryCounting ic Inner Join Inventory i On i.InventoryID = ic.InventoryID Where ic.CompanyID=@CompanyID and ic.BranchID=@BranchID and ic.CreatedDate>=@Date1 and ic.CreatedDate<@Date2 Order By ic.InventoryCountingID";
+                dbMng.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Design.Utility.ToInt32(accessKey);
+                dbMng.DataCommand.Parameters.Add("@BranchID", SqlDbType.Int).Value = branchID;
+                dbMng.DataCommand.Parameters.Add("@Date1", SqlDbType.DateTime).Value = date.Date;
+                dbMng.DataCommand.Parameters.Add("@Date2", SqlDbType.DateTime).Value = date.Date.AddDays(1);
+                return dbMng.GetDataTable(q);
+            }
+        }
+
         public static int SetStockCounting(string accessKey, int _InventoryID, float _Amount, int _CompanyID, int _BranchID, int _UserID, DateTime _date)
         {
             using (DbManager dbMng = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))

@@ -18,6 +18,9 @@ using dalnoRo;
 using DataAccess.Commerce;
 using Presentation.Account.CreditCard;
 using DataAccess.Other;
+using Inventory = DataAccess.Inventory.Inventory;
+using CustomerAccount = DataAccess.Customer.CustomerAccount;
+using Commerce = DataAccess.Commerce.Commerce;
 
 #endregion
 

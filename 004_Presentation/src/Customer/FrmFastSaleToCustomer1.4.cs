@@ -18,6 +18,7 @@ using Design;
 using Business;
 using Model;
 using System.Threading;
+using BusinessManager = Business.BusinessManager;
 
 namespace Presentation.Customer
 {

@@ -19,6 +19,8 @@ using System.Threading;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.ServiceProcess;
+using CustomerDeposit = DataAccess.Customer.CustomerDeposit;
+using Commerce = DataAccess.Commerce.Commerce;
 
 namespace Presentation.Customer
 {

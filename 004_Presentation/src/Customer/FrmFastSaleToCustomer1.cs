@@ -28,6 +28,81 @@ namespace Presentation.Customer
 {
     public partial class FrmFastSaleToCustomer1 : Form
     {
+        int brancID, userID, alinan, emanet, pcSatis, _GeneralTotalID, _HAracTelimParasi, _kasaAcigiid, pcTransferDoluBosID, pcTransferIadeID;
+        static int _commerceID;
+        decimal total;
+        bool ekleme, kontroldenGelen;
+        DataTable dtStock;
+        Form frma => Application.OpenForms["FrmMain"];
+
+        public FrmFastSaleToCustomer1()
+        {
+            InitializeComponent();
+            getData();
+            CreateDataTable();
+        }
+
+        private void ClearGridView(GridView gridView) => Design.Utility.ClearGridView(gridView);
+
+        /// <summary>
+        /// Books the rows of gridView1 as one cash sale to the selected customer.
+        /// </summary>
+        private void SaveCommerce()
+        {
+            var details = new List<Model.CommerceDetail>();
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                int inventoryID = Design.Utility.ToInt32(gridView1.GetRowCellValue(i, gridColumnInventoryID));
+                var inventory = Model.Inventory.GetInventory(inventoryID);
+                if (inventory == null) continue;
+                details.Add(new Model.CommerceDetail
+                {
+                    Amount = Design.Utility.ToDouble(gridView1.GetRowCellValue(i, gridColumnAmount)),
+                    Barcode = inventory.ListInventoryUnit.Count > 0 ? inventory.ListInventoryUnit[0].Barcode : "",
+                    BranchID = brancID,
+                    CompanyID = CompanyInformation.CompanyInfo.CompanyID,
+                    Coefficient = 1,
+                    CommerceID = _commerceID,
+                    CurrencyTypeEntityID = Convert.ToInt32(EnumEntity.TypeCurrency_TL),
+                    CurrencyValue = 1,
+                    InventoryID = inventoryID,
+                    InventoryName = inventory.ProductName,
+                    IsActive = true,
+                    KDV = inventory.KDV,
+                    KDVKind = inventory.KDVKind,
+                    SerialNumber = "",
+                    UnitID = inventory.ListInventoryUnit.Count > 0 ? inventory.ListInventoryUnit[0].UnitID : 0,
+                    UnitPrice = Design.Utility.ToDecimal(gridView1.GetRowCellValue(i, gridColumnUnitPrice)),
+                    SubTotal = Design.Utility.ToDecimal(gridView1.GetRowCellValue(i, gridColumnSubTotal)),
+                    KDVTotal = Design.Utility.ToDecimal(gridView1.GetRowCellValue(i, gridColumnKDVTotal)),
+                    Total = Design.Utility.ToDecimal(gridView1.GetRowCellValue(i, gridColumnTotal)),
+                    UserID = userID
+                });
+            }
+            if (details.Count == 0) return;
+            var commerce = new Model.Commerce
+            {
+                BranchID = brancID,
+                CommerceID = _commerceID,
+                CustomerID = Design.Utility.ToInt32(lookUpCustomer.EditValue),
+                Description = "Hızlı Satış",
+                EnvironmentEntityID = Convert.ToInt32(EnumEntity.EnvironmentEntity_OutputCash),
+                IsActive = true,
+                IsValidated = true,
+                ListCommerceDetail = details,
+                PaymentEntityID = Convert.ToInt32(EnumEntity.PaymentEntity_CashKasasi),
+                SubTotal = details.Sum(d => d.SubTotal ?? 0),
+                KDVTotal = details.Sum(d => d.KDVTotal ?? 0),
+                Total = total,
+                TransactionDate = Design.Utility.ToDateTime(dateEditTransactionDate.EditValue),
+                TransactionEntityID = 33,
+                TransactionTime = DateTime.Now.ToShortTimeString(),
+                UserID = userID,
+                CompanyID = CompanyInformation.CompanyInfo.CompanyID
+            };
+            Model.Commerce.SetCommerce(commerce);
+        }
+
 
         void getHesapAndListControl()
         {
@@ -309,7 +384,7 @@ namespace Presentation.Customer
                 txtBarcode.Text = "";
             }
         }
-        private void AddInventoryToList(Model.Inventory inventory, IEnumerable<Model.InventoryUnit> inventoryUnit)
+        private void AddInventoryToList(Model.Inventory inventory, IEnumerable<Model.InventoryUnit> inventoryUnit = null)
         {
             // When the customer value is -1, no row is added.
             if (Design.Utility.ToInt32(lookUpCustomer.EditValue) == -1)
@@ -349,7 +424,7 @@ namespace Presentation.Customer
                     }
                 }
 
-                DataTable dtPrice = new DataTable();
+                var dtPrice = new List<Model.CustomerInventoryPrice>();
                 // For customer 37044 no per-customer price is looked up, so price starts at 0.
                 if (Design.Utility.ToInt32(lookUpCustomer.EditValue) != 37044)
                 {
@@ -359,13 +434,13 @@ namespace Presentation.Customer
 
                 decimal price = 0; 
                 
-                if (dtPrice.Rows.Count > 0) price = Design.Utility.ToDecimal(dtPrice.Rows[0]["Price"]);
+                if (dtPrice.Count > 0) price = dtPrice[0].Price;
 
                 // When no stored price exists, or the typed price differs from it, the typed price
                 // in txtPrice replaces any earlier value on the next steps.
                 if (price == 0 | Design.Utility.ToInt32(txtPrice.Text) != price)
                 {
-                    var customerInventory = InventoryPrice.GetInventoryPrice().FirstOrDefault(u => u.InventoryID == inventory.InventoryID);
+                    var customerInventory = Model.InventoryPrice.GetInventoryPrice().FirstOrDefault(u => u.InventoryID == inventory.InventoryID);
                     if (customerInventory != null)
                         if (inventory.ListInventoryPrice.Count > 0)
                             price = Design.Utility.ToDecimal(customerInventory.Price);

@@ -1,0 +1,41 @@
+using System;
+using System.Windows.Forms;
+using Design;
+
+namespace Presentation
+{
+    public partial class FrmRemainingMoney : Form
+    {
+        decimal _Total;
+
+        public FrmRemainingMoney(decimal total)
+        {
+            InitializeComponent();
+            MyControls.SetForm(this);
+            _Total = total;
+            txtTotal.Text = total.ToString("N2");
+            txtPaid.Text = total.ToString("N2");
+            Calculate();
+        }
+
+        public decimal Remaining { get; private set; }
+
+        void Calculate()
+        {
+            decimal paid = Utility.ToDecimal(txtPaid.Text);
+            Remaining = paid - _Total;
+            lblRemaining.Text = Remaining < 0 ? "Eksik: " + Math.Abs(Remaining).ToString("N2") : Remaining.ToString("N2");
+        }
+
+        void txtPaid_EditValueChanged(object sender, EventArgs e)
+        {
+            Calculate();
+        }
+
+        void FrmRemainingMoney_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape || e.KeyCode == Keys.Enter)
+                Close();
+        }
+    }
+}
