@@ -1,0 +1,265 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Business;
+using Business.BusinessManager.UtilityManager;
+using DevExpress.XtraEditors;
+using Presentation;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The employee forms, opened from their FrmMain menu entries: two records saved through each add form reach the
+    /// server through the engine and are listed by its list form; one harmless mistake is refused.
+    /// </summary>
+    [Collection("UI")]
+    public class EmployeeFormsTests
+    {
+        static Model.Employee ali, veli;
+
+        static FrmMain Start(string user)
+        {
+            FrmMain main = Ui.LogIn(user);
+            CompanyInformation.CompanyInfo.Employee = true;
+            ali = NewEmployee("Ali", "Kaya");
+            veli = NewEmployee("Veli", "Demir");
+            Send(() => ali.EmployeeID > 0 && veli.EmployeeID > 0);
+            return main;
+        }
+
+        static Model.Employee NewEmployee(string name, string surname)
+        {
+            Model.Employee employee = new Model.Employee { Name = name, SurName = surname, IsDeleted = false, CreatedDate = DateTime.Now, UserID = CompanyInformation.User.UserID, RelatedUserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            SetUtilityManager.SetEmployee(employee, false);
+            return employee;
+        }
+
+        /// <summary>
+        /// Runs the engine until done() holds; the service is not read while the engine sends.
+        /// </summary>
+        static void Send(Func<bool> done)
+        {
+            Engine.StartEngine();
+            try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
+            finally { Engine.StopEngine(); }
+            Assert.True(done());
+            Pump(3500);
+        }
+
+        static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
+        static T Menu<T>(Form owner, string handler) where T : Form
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static int Rows(Form form, string grid)
+        {
+            object source = Ui.Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
+            return source is DataTable ? ((DataTable)source).Rows.Count : ((IList)source).Count;
+        }
+
+        static void Employee(Form form, Model.Employee employee) { Ui.Get<LookUpEdit>(form, "lookUpEmployee").EditValue = employee.EmployeeID; }
+
+        [Fact]
+        public void DebitsAreListedEditedDeletedAndOneWithoutItemIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("zimmet1");
+                FrmAddEmployeeDebit add = Menu<FrmAddEmployeeDebit>(main, "navBarItemEmployeeDebit_LinkClicked");
+                Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Zimmet için ürün seçmeniz veya açıklama girmeniz gerekmektedir.", Ui.Messages);
+                Employee(add, ali); Ui.Get<MemoEdit>(add, "txtStatement").Text = "Laptop"; Ui.Click(add, "btnSave_Click");
+                Employee(add, veli); Ui.Get<MemoEdit>(add, "txtStatement").Text = "Telefon"; Ui.Click(add, "btnSave_Click");
+                Send(() => Model.EmployeeDebit.GetEmployeeDebit().Count(d => d.IsAddedServer && d.DebitID > 0) == 2);
+
+                FrmListEmployeeDebit list = Menu<FrmListEmployeeDebit>(main, "navBarItemListEmployeeDebit_LinkClicked");
+                Assert.Equal(2, Rows(list, "gridControlDebit"));
+                int id = Model.EmployeeDebit.GetEmployeeDebit().Single(d => d.Statement == "Laptop").DebitID;
+                FrmAddEmployeeDebit edit = new FrmAddEmployeeDebit(id);
+                Assert.Equal("Laptop", Ui.Get<MemoEdit>(edit, "txtStatement").Text);
+                Assert.Equal(ali.EmployeeID, Ui.Get<LookUpEdit>(edit, "lookUpEmployee").EditValue);
+                SetUtilityManager.DeleteEmployeeDebit(id, true, Session.AccessKey);
+                list.GetDataInformations();
+                Assert.Equal("Telefon", ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlDebit").DataSource).Rows.Cast<DataRow>().Single()["Statement"]);
+            });
+        }
+
+        [Fact]
+        public void MovementsAreListedByEmployeeAndABadTimeIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("hareket1");
+                FrmAddEmployeeMovement add = Menu<FrmAddEmployeeMovement>(main, "navBarItemEmployeeMovement_LinkClicked");
+                Employee(add, ali); Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "25:99"; Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Saat bilgisini SS:dd biçiminde giriniz.", Ui.Messages);
+                Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "08:30"; Ui.Click(add, "btnSave_Click");
+                Employee(add, veli); Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "17:45"; Ui.Click(add, "btnSave_Click");
+                Send(() => Model.EmployeeMovement.GetEmployeeMovement().Count(m => m.IsAddedServer && m.MovementID > 0) == 2);
+
+                FrmListEmployeeMovement list = Menu<FrmListEmployeeMovement>(main, "navBarItemListEmployeeMovement_LinkClicked");
+                Assert.Equal(2, Rows(list, "gridControlMovement"));
+                Employee(list, veli); list.GetDataInformations();
+                Assert.Equal(1, Rows(list, "gridControlMovement"));
+            });
+        }
+
+        [Fact]
+        public void OvertimesAreListedAndZeroMinutesAreRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("mesai1");
+                FrmAddEmployeeOverTime add = Menu<FrmAddEmployeeOverTime>(main, "navBarItemEmployeeOvertime_LinkClicked");
+                Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Mesai süresini giriniz.", Ui.Messages);
+                Employee(add, ali); Ui.Get<SpinEdit>(add, "spinMinute").Value = 90; Ui.Get<SpinEdit>(add, "spinTotal").Value = 150; Ui.Click(add, "btnSave_Click");
+                Employee(add, veli); Ui.Get<SpinEdit>(add, "spinMinute").Value = 60; Ui.Get<SpinEdit>(add, "spinTotal").Value = 100; Ui.Click(add, "btnSave_Click");
+                Send(() => Model.EmployeeOverTime.GetEmployeeOverTime().Count(o => o.IsAddedServer) == 2);
+
+                FrmListEmployeeOverTime list = Menu<FrmListEmployeeOverTime>(main, "navBarItemListEmployeeOvertime_LinkClicked");
+                Assert.Equal(2, Rows(list, "gridControlOverTime"));
+            });
+        }
+
+        [Fact]
+        public void PermitsAreListedAndAnEndBeforeTheStartIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("izin1");
+                FrmAddEmployeePermit add = Menu<FrmAddEmployeePermit>(main, "navBarItemEmployeePermit_LinkClicked");
+                Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(-2); Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Bitiş tarihi başlangıç tarihinden önce olamaz.", Ui.Messages);
+                Employee(add, ali); Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(2); Ui.Click(add, "btnSave_Click");
+                Employee(add, veli); Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(5); Ui.Click(add, "btnSave_Click");
+                Send(() => Model.EmployeePermit.GetEmployeePermit().Count(p => p.IsAddedServer && p.PermitID > 0) == 2);
+
+                FrmListEmployeePermit list = Menu<FrmListEmployeePermit>(main, "navBarItemListEmployeePermit_LinkClicked");
+                Assert.Equal(2, Rows(list, "gridControlPermit"));
+            });
+        }
+
+        [Fact]
+        public void SalariesReachTheSalaryListAndItsReportAndAnEntryWithoutAmountIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("maas1");
+                FrmAddEmployeeSalary add = Menu<FrmAddEmployeeSalary>(main, "navBarItemAddSalary_LinkClicked");
+                Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Alacak veya borç tutarı giriniz.", Ui.Messages);
+                Employee(add, ali); Ui.Get<SpinEdit>(add, "spinReceivable").Value = 5000; Ui.Click(add, "btnSave_Click");
+                Employee(add, ali); Ui.Get<SpinEdit>(add, "spinDebt").Value = 1500; Ui.Click(add, "btnSave_Click");
+                Send(() => Model.EmployeeSalary.GetEmployeeSalary().Count(s => s.IsAddedServer && s.SalaryID > 0) == 2);
+
+                FrmListEmployeeSalary list = Menu<FrmListEmployeeSalary>(main, "navBarItemListSalary_LinkClicked");
+                DataTable rows = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlEmployeeSalary").DataSource;
+                Assert.Equal(2, rows.Rows.Count);
+                XtraReportEmployeeSalary report = new XtraReportEmployeeSalary();
+                foreach (DataRow row in rows.Rows)
+                {
+                    DataRow line = report.dataSetReportTables1.EmployeeSalary.NewRow();
+                    foreach (DataColumn column in report.dataSetReportTables1.EmployeeSalary.Columns) line[column.ColumnName] = row[column.ColumnName];
+                    report.dataSetReportTables1.EmployeeSalary.Rows.Add(line);
+                }
+                Assert.Equal(new[] { "Kaya", "Kaya" }, report.dataSetReportTables1.EmployeeSalary.Rows.Cast<DataRow>().Select(r => r["SurName"]));
+            });
+        }
+
+        [Fact]
+        public void ShiftDefinitionsAndEmployeeShiftsAreListedAndAnEmptyShiftNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("vardiya1");
+                FrmAddShiftDefinition definition = Menu<FrmAddShiftDefinition>(main, "navBarItemAddShift_LinkClicked");
+                Ui.Click(definition, "btnSave_Click");
+                Assert.Contains("Vardiya adı boş olamaz.", Ui.Messages);
+                Ui.Get<TextEdit>(definition, "txtName").Text = "Sabah"; Ui.Click(definition, "btnSave_Click");
+                Ui.Get<TextEdit>(definition, "txtName").Text = "Akşam"; Ui.Get<TextEdit>(definition, "txtStartTime").Text = "16:00"; Ui.Get<TextEdit>(definition, "txtEndTime").Text = "23:30"; Ui.Click(definition, "btnSave_Click");
+                Send(() => Model.EmployeeShiftDefinition.GetEmployeeShiftDefinition().Count(s => s.ShiftID > 0) == 2);
+                Assert.Equal(2, Rows(Menu<FrmListEmployeeShift>(main, "navBarItemShiftList_LinkClicked"), "gridControlShift"));
+
+                FrmAddEmployeeShifts add = Menu<FrmAddEmployeeShifts>(main, "navBarItemEmployeeShift_LinkClicked");
+                Employee(add, ali); Ui.Click(add, "btnSave_Click");
+                Employee(add, veli); Ui.Click(add, "btnSave_Click");
+                Send(() => Model.EmployeeShift.GetEmployeeShift().Count(s => s.IsAddedServer && s.EmployeeShiftID > 0) == 2);
+                FrmListEmployeeShifts list = Menu<FrmListEmployeeShifts>(main, "navBarItemReportEmployeeShifts_LinkClicked");
+                Assert.Equal(2, Rows(list, "gridControlEmployeeShift"));
+            });
+        }
+
+        [Fact]
+        public void EmployeeListShowsTheEmployeesAndGroupsAndDepartmentsAreAddedFromTheEmployeeCard()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("personel1");
+                Assert.Equal(2, Rows(Menu<FrmListEmployee>(main, "navBarItemPersonelList_LinkClicked"), "gridControlEmployee"));
+                FrmEmployee2 card = Menu<FrmEmployee2>(main, "navBarItemEmployeeTransaction_LinkClicked");
+
+                FrmAddEmployeeGroup group = Menu<FrmAddEmployeeGroup>(card, "btnAddNewPersonelGroup_Click");
+                Ui.Click(group, "btnSave_Click");
+                Assert.Contains("Grup adı boş olamaz.", Ui.Messages);
+                Ui.Get<TextEdit>(group, "txtName").Text = "Şoförler"; Ui.Click(group, "btnSave_Click");
+                Ui.Get<TextEdit>(group, "txtName").Text = "Garsonlar"; Ui.Click(group, "btnSave_Click");
+                FrmAddEmployeeDepartment department = Menu<FrmAddEmployeeDepartment>(card, "btnAddNewDepartment_Click");
+                Ui.Get<TextEdit>(department, "txtName").Text = "Muhasebe"; Ui.Click(department, "btnSave_Click");
+                Ui.Get<TextEdit>(department, "txtName").Text = "Satış"; Ui.Click(department, "btnSave_Click");
+                Assert.Equal(2, Rows(group, "gridControl1"));
+                Assert.Equal(2, Rows(department, "gridControl1"));
+                Assert.Equal(2, ((IList)Ui.Get<LookUpEdit>(card, "lookUpEmloyeeGroup").Properties.DataSource).Count);
+                Send(() => Model.EmployeeGroup.GetEmployeeGroup().Count(g => g.EmployeeGroupID > 0) == 2 && Model.EmployeeDepartment.GetEmployeeDepartment().Count(d => d.EmployeeDepartmentID > 0) == 2);
+                Assert.Equal(2, GetUtilityManager.GetDataEmployeeGroup(Session.AccessKey).Tables[0].Rows.Count);
+                Assert.Equal(2, GetUtilityManager.GetDataEmployeeDepartment(Session.AccessKey).Tables[0].Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void LeaveTypesAreSavedListedAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("yillik1");
+                FrmIzınIslemleri form = Menu<FrmIzınIslemleri>(main, "navBarItem3_LinkClicked");
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("İzin adı boş olamaz.", Ui.Messages);
+                Ui.Get<TextEdit>(form, "txtPermission").Text = "Yıllık İzin"; Ui.Get<SpinEdit>(form, "spinDays").Value = 14; Ui.Click(form, "btnSave_Click");
+                Ui.Get<TextEdit>(form, "txtPermission").Text = "Mazeret İzni"; Ui.Get<SpinEdit>(form, "spinDays").Value = 3; Ui.Click(form, "btnSave_Click");
+                DataTable types = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridControlPermission").DataSource;
+                Assert.Equal(new[] { "Mazeret İzni", "Yıllık İzin" }, types.Rows.Cast<DataRow>().Select(r => r["Permission"].ToString()).OrderBy(n => n));
+            });
+        }
+
+        [Fact]
+        public void JobsAreSavedListedAndMarkedDoneAndAnEmptyJobIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("isler1");
+                FrmJobStartAndFinish form = Menu<FrmJobStartAndFinish>(main, "navBarItemJobStartAndFinish_LinkClicked");
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("İş tanımı boş olamaz.", Ui.Messages);
+                Employee(form, ali); Ui.Get<TextEdit>(form, "txtJob").Text = "Depo sayımı"; Ui.Click(form, "btnSave_Click");
+                Employee(form, veli); Ui.Get<TextEdit>(form, "txtJob").Text = "Araç bakımı"; Ui.Click(form, "btnSave_Click");
+                Assert.Equal(2, Rows(form, "gridControlJob"));
+                Ui.Click(form, "btnDone_Click");
+                DataTable jobs = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridControlJob").DataSource;
+                Assert.Equal(1, jobs.Rows.Cast<DataRow>().Count(r => Convert.ToBoolean(r["IsDid"])));
+            });
+        }
+    }
+}

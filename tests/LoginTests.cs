@@ -1,0 +1,35 @@
+using System.Linq;
+using System.Windows.Forms;
+using Business;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("UI")]
+    public class LoginTests
+    {
+        [Fact]
+        public void CompanyUserReachesTheMainWindowAndAWrongPasswordIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                int companyID = DataAccessTests.NewCompany("giris1", "sifre");
+                Presentation.FrmLogin login = new Presentation.FrmLogin();
+                Ui.Get<DevExpress.XtraEditors.ComboBoxEdit>(login, "cmbUserName").Text = "giris1";
+                DevExpress.XtraEditors.TextEdit password = Ui.Get<DevExpress.XtraEditors.TextEdit>(login, "txtUserPass");
+                password.Text = "yanlis";
+                login.Control();
+                Assert.Contains("Kullanıcı adı veya şifre hatalı.", Ui.Messages);
+                Assert.Empty(Application.OpenForms.OfType<Presentation.FrmMain>());
+
+                password.Text = "sifre";
+                login.Control();
+                Engine.StopEngine();
+                Assert.Single(Application.OpenForms.OfType<Presentation.FrmMain>());
+                Assert.Equal(companyID.ToString(), Session.AccessKey);
+                Assert.Equal("giris1", CompanyInformation.User.UserName);
+                Assert.Contains(Ui.Messages, m => m.Contains("gün kaldı"));
+            });
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    [CollectionDefinition("UI", DisableParallelization = true)]
+    public class UiCollection { }
+
+    /// <summary>
+    /// Runs form code on its own STA thread under Xvfb, answers the message boxes it shows with
+    /// their first button and keeps their texts, and reaches the forms' private controls.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) => AnswerMessageBoxes();
+                timer.Start();
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+                finally { timer.Dispose(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            Messages.Clear();
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        static void AnswerMessageBoxes()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+            {
+                Messages.Add((string)form.GetType().GetField("msgbox_text", Members).GetValue(form));
+                ((Button[])form.GetType().GetField("buttons", Members).GetValue(form)).First(b => b != null).PerformClick();
+            }
+        }
+
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Members).GetValue(form);
+        }
+
+        /// <summary>
+        /// Calls an event handler of the form, as its button or menu item would.
+        /// </summary>
+        public static void Click(object form, string handler, EventArgs args = null)
+        {
+            MethodInfo method = form.GetType().GetMethod(handler, Members);
+            method.Invoke(form, new object[] { null, args ?? EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Makes a company through the program's own new-company path and logs its user in
+        /// through FrmLogin, which fills the session and the model stores and opens FrmMain.
+        /// </summary>
+        public static Presentation.FrmMain LogIn(string userName)
+        {
+            DataAccessTests.NewCompany(userName, "sifre");
+            Presentation.FrmLogin login = new Presentation.FrmLogin();
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(login, "cmbUserName").Text = userName;
+            Get<DevExpress.XtraEditors.TextEdit>(login, "txtUserPass").Text = "sifre";
+            login.Control();
+            Business.Engine.StopEngine();
+            return Application.OpenForms.OfType<Presentation.FrmMain>().Last();
+        }
+    }
+}
