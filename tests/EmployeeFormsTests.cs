@@ -24,8 +24,11 @@ namespace Tests
 
         static FrmMain Start(string user)
         {
+            // Under Mono a UI-thread service call can wait forever while the engine thread sends (see /tmp/requests.md).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             FrmMain main = Ui.LogIn(user);
             CompanyInformation.CompanyInfo.Employee = true;
+            Pump(3500);
             ali = NewEmployee("Ali", "Kaya");
             veli = NewEmployee("Veli", "Demir");
             Send(() => ali.EmployeeID > 0 && veli.EmployeeID > 0);
@@ -76,7 +79,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("zimmet1");
+                FrmMain main = Start("pzimmet1");
                 FrmAddEmployeeDebit add = Menu<FrmAddEmployeeDebit>(main, "navBarItemEmployeeDebit_LinkClicked");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Zimmet için ürün seçmeniz veya açıklama girmeniz gerekmektedir.", Ui.Messages);
@@ -90,8 +93,9 @@ namespace Tests
                 FrmAddEmployeeDebit edit = new FrmAddEmployeeDebit(id);
                 Assert.Equal("Laptop", Ui.Get<MemoEdit>(edit, "txtStatement").Text);
                 Assert.Equal(ali.EmployeeID, Ui.Get<LookUpEdit>(edit, "lookUpEmployee").EditValue);
-                SetUtilityManager.DeleteEmployeeDebit(id, true, Session.AccessKey);
-                list.GetDataInformations();
+                DataTable shown = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlDebit").DataSource;
+                Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewDebit").FocusedRowHandle = shown.Rows.IndexOf(shown.Select("Statement='Laptop'")[0]);
+                Ui.Click(list, "btnDelete_Click");
                 Assert.Equal("Telefon", ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlDebit").DataSource).Rows.Cast<DataRow>().Single()["Statement"]);
             });
         }
@@ -101,7 +105,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("hareket1");
+                FrmMain main = Start("phareket1");
                 FrmAddEmployeeMovement add = Menu<FrmAddEmployeeMovement>(main, "navBarItemEmployeeMovement_LinkClicked");
                 Employee(add, ali); Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "25:99"; Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Saat bilgisini SS:dd biçiminde giriniz.", Ui.Messages);
@@ -121,7 +125,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("mesai1");
+                FrmMain main = Start("pmesai1");
                 FrmAddEmployeeOverTime add = Menu<FrmAddEmployeeOverTime>(main, "navBarItemEmployeeOvertime_LinkClicked");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Mesai süresini giriniz.", Ui.Messages);
@@ -139,7 +143,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("izin1");
+                FrmMain main = Start("pizin1");
                 FrmAddEmployeePermit add = Menu<FrmAddEmployeePermit>(main, "navBarItemEmployeePermit_LinkClicked");
                 Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(-2); Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Bitiş tarihi başlangıç tarihinden önce olamaz.", Ui.Messages);
@@ -157,7 +161,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("maas1");
+                FrmMain main = Start("pmaas1");
                 FrmAddEmployeeSalary add = Menu<FrmAddEmployeeSalary>(main, "navBarItemAddSalary_LinkClicked");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Alacak veya borç tutarı giriniz.", Ui.Messages);
@@ -184,7 +188,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("vardiya1");
+                FrmMain main = Start("pvardiya1");
                 FrmAddShiftDefinition definition = Menu<FrmAddShiftDefinition>(main, "navBarItemAddShift_LinkClicked");
                 Ui.Click(definition, "btnSave_Click");
                 Assert.Contains("Vardiya adı boş olamaz.", Ui.Messages);
@@ -207,7 +211,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("personel1");
+                FrmMain main = Start("ppersonel1");
                 Assert.Equal(2, Rows(Menu<FrmListEmployee>(main, "navBarItemPersonelList_LinkClicked"), "gridControlEmployee"));
                 FrmEmployee2 card = Menu<FrmEmployee2>(main, "navBarItemEmployeeTransaction_LinkClicked");
 
@@ -233,7 +237,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("yillik1");
+                FrmMain main = Start("pyillik1");
                 FrmIzınIslemleri form = Menu<FrmIzınIslemleri>(main, "navBarItem3_LinkClicked");
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("İzin adı boş olamaz.", Ui.Messages);
@@ -249,7 +253,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("isler1");
+                FrmMain main = Start("pisler1");
                 FrmJobStartAndFinish form = Menu<FrmJobStartAndFinish>(main, "navBarItemJobStartAndFinish_LinkClicked");
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("İş tanımı boş olamaz.", Ui.Messages);

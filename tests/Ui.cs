@@ -23,6 +23,7 @@ namespace Tests
         public static void Run(Action action)
         {
             Exception error = null;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Thread thread = new Thread(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };

@@ -18,8 +18,8 @@ namespace DataLibrary
     public class DbManager : IDisposable
     {
         [ThreadStatic] static List<DbManager> pending;
-        static readonly Regex insertText = new Regex(@"^\s*insert\b", RegexOptions.IgnoreCase);
-        static readonly Regex updateText = new Regex(@"^\s*update\b", RegexOptions.IgnoreCase);
+        static readonly Regex insertText = new Regex(@"^\s*insert\b", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
+        static readonly Regex updateText = new Regex(@"^\s*update\b", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
         readonly string connectionString;
         SqlConnection connection;
         SqlTransaction transaction;
@@ -207,7 +207,7 @@ namespace DataLibrary
             if (command.CommandType != CommandType.Text) return;
             foreach (KeyValuePair<string, SqlParameter> item in earlier)
                 if (!command.Parameters.Cast<SqlParameter>().Any(p => Key(p) == item.Key.ToLowerInvariant())
-                    && Regex.IsMatch(command.CommandText, "@" + Regex.Escape(item.Key) + @"\b", RegexOptions.IgnoreCase))
+                    && Regex.IsMatch(command.CommandText, "@" + Regex.Escape(item.Key) + @"\b", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant))
                     command.Parameters.Add(item.Value);
         }
 

@@ -62,6 +62,7 @@ namespace Presentation
             }
             category.AdditionPrinterName = cmbPrinter.Text.Trim();
             category.IsShowOnAddition = true;
+            InventoryCategory.GetInventoryCategory().Remove(category);
             if (SetUtilityManager.SetInventoryCategory(category, false))
             {
                 GetFillData();

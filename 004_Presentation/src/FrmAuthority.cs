@@ -71,7 +71,8 @@ namespace Presentation
             try
             {
                 foreach (DataRow row in changes.Rows)
-                    DataAccess.Company.UserAuthority.SetUserAuthorityValue(Utility.ToInt32(row["UserAuthorityID"]), Utility.ToBoolean(row["Value"]), Session.AccessKey);
+                    if (DataAccess.Company.UserAuthority.SetUserAuthorityValue(Utility.ToInt32(row["UserAuthorityID"]), Utility.ToBoolean(row["Value"]), Session.AccessKey) == -2)
+                        throw new InvalidOperationException();
                 if (Utility.ToInt32(lookUpUser.EditValue) == CompanyInformation.User.UserID)
                     UserAuthority.UpdateUserAuthority();
                 GetFillGrid();

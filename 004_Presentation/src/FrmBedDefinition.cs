@@ -93,6 +93,7 @@ namespace Presentation
             bed.RoomID = Utility.ToInt32(lookUpRoom.EditValue);
             bed.Name = txtName.Text.Trim();
             bed.Price = spinPrice.Value;
+            HotelBedDefinition.GetBedDefinition().Remove(bed);
             if (SetUtilityManager.SetHotelBedDefinition(bed, false))
             {
                 GetFillData();
@@ -111,6 +112,7 @@ namespace Presentation
             else if (MessageBox.Show("Seçili Yatağı Silmek İstediğinize Emin misiniz?", "Kayıt Siliniyor...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 bed.IsDeleted = true;
+                HotelBedDefinition.GetBedDefinition().Remove(bed);
                 SetUtilityManager.SetHotelBedDefinition(bed, false);
                 GetFillData();
                 btnNew_Click(sender, e);

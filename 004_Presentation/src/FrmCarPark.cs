@@ -104,7 +104,7 @@ namespace Presentation
             catch (Exception)
             {
             }
-            return CarParkTransaction.GetCarParkTransaction().FirstOrDefault(u => u.Plate == plate && string.IsNullOrEmpty(u.EndTime));
+            return CarParkTransaction.GetCarParkTransaction().FirstOrDefault(u => !u.IsAddedServer && u.Plate == plate && string.IsNullOrEmpty(u.EndTime));
         }
 
         private decimal TimePrice(CarParkTransaction t, DateTime now)
@@ -193,6 +193,7 @@ namespace Presentation
             }
             t.EndDate = now.Date;
             t.EndTime = now.ToString("HH:mm:ss");
+            CarParkTransaction.GetCarParkTransaction().Remove(t);
             if (SetUtilityManager.SetCarParkTransaction(t, false))
             {
                 pendingServices.Clear();
@@ -293,6 +294,7 @@ namespace Presentation
                 s.StartDate = Utility.ToDateTime(dateSubscriberStart.EditValue).Date;
                 s.EndDate = dateSubscriberEnd.EditValue == null ? (DateTime?)null : Utility.ToDateTime(dateSubscriberEnd.EditValue).Date;
                 s.MonthlyPrice = (float)spinMonthlyPrice.Value;
+                CarParkSubscriber.GetCarParkSubscriber().Remove(s);
                 if (SetUtilityManager.SetCarParkSubscriber(s, false))
                 {
                     FillSubscribers();

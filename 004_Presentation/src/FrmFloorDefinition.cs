@@ -57,6 +57,7 @@ namespace Presentation
             HotelFloorDefinition floor = (_FloorID >= 0 ? HotelFloorDefinition.GetFloorDefinition(_FloorID) : null)
                 ?? new HotelFloorDefinition(0, "", CompanyInformation.User.BranchID, false, false);
             floor.Name = txtName.Text.Trim();
+            HotelFloorDefinition.GetFloorDefinition().Remove(floor);
             if (SetUtilityManager.SetHotelFloorDefinition(floor, false))
             {
                 GetFillData();
@@ -75,6 +76,7 @@ namespace Presentation
             else if (MessageBox.Show("Seçili Katı Silmek İstediğinize Emin misiniz?", "Kayıt Siliniyor...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 floor.IsDeleted = true;
+                HotelFloorDefinition.GetFloorDefinition().Remove(floor);
                 SetUtilityManager.SetHotelFloorDefinition(floor, false);
                 GetFillData();
                 btnNew_Click(sender, e);

@@ -21,8 +21,7 @@ namespace Presentation
                 var rows = dt.AsEnumerable().Where(r => !Utility.ToBoolean(r["IsDeleted"]) && Utility.ToBoolean(r["IsExpence"])
                     && Utility.ToDateTime(r["TransactionDate"]).Date == date.Date);
                 gridControl1.DataSource = rows.Any() ? rows.CopyToDataTable() : dt.Clone();
-                object total = DataAccess.Commerce.ExpenceAndIncome.GetDataExpenceTotal(Session.AccessKey, userID, branchID, date);
-                lblTotal.Text = (total == null || total == DBNull.Value ? 0m : Utility.ToDecimal(total)).ToString("N2");
+                lblTotal.Text = rows.Sum(r => Utility.ToDecimal(r["Total"])).ToString("N2");
             }
             catch (Exception)
             {

@@ -49,10 +49,11 @@ namespace Presentation
             try
             {
                 int companyID = CompanyInformation.CompanyInfo.CompanyID, branchID = CompanyInformation.User.BranchID, userID = CompanyInformation.User.UserID;
-                if (readySMSID > 0)
-                    SMS.SetUpdateREadyMessage(readySMSID, Session.AccessKey, txtName.Text.Trim(), txtMessage.Text.Trim(), txtMessageTime.Text.Trim(), companyID, branchID, userID);
-                else
-                    SMS.SetAddReadMessage(Session.AccessKey, txtName.Text.Trim(), txtMessage.Text.Trim(), txtMessageTime.Text.Trim(), companyID, branchID, userID);
+                bool ok = readySMSID > 0
+                    ? SMS.SetUpdateREadyMessage(readySMSID, Session.AccessKey, txtName.Text.Trim(), txtMessage.Text.Trim(), txtMessageTime.Text.Trim(), companyID, branchID, userID)
+                    : SMS.SetAddReadMessage(Session.AccessKey, txtName.Text.Trim(), txtMessage.Text.Trim(), txtMessageTime.Text.Trim(), companyID, branchID, userID) != -2;
+                if (!ok)
+                    throw new InvalidOperationException();
                 Clear();
                 GetFillGrid();
                 MessageBox.Show("İşlem Gerçekleştirildi");

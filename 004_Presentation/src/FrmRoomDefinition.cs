@@ -77,6 +77,7 @@ namespace Presentation
                 ?? new HotelRoomDefinition(0, 0, "", CompanyInformation.User.BranchID, false, false);
             room.FloorID = Utility.ToInt32(lookUpFloor.EditValue);
             room.Name = txtName.Text.Trim();
+            HotelRoomDefinition.GetRoomDefinition().Remove(room);
             if (SetUtilityManager.SetHotelRoomDefinition(room, false))
             {
                 GetFillData();
@@ -95,6 +96,7 @@ namespace Presentation
             else if (MessageBox.Show("Seçili Odayı Silmek İstediğinize Emin misiniz?", "Kayıt Siliniyor...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 room.IsDeleted = true;
+                HotelRoomDefinition.GetRoomDefinition().Remove(room);
                 SetUtilityManager.SetHotelRoomDefinition(room, false);
                 GetFillData();
                 btnNew_Click(sender, e);

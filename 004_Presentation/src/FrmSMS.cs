@@ -30,7 +30,10 @@ namespace Presentation
 
         internal static string CustomerGsm(int customerID)
         {
-            Model.Address address = Model.Address.GetAddress().Where(a => a.CustomerID == customerID && a.IsDeleted != true && !string.IsNullOrWhiteSpace(a.Gsm)).FirstOrDefault();
+            Model.Customer customer = Model.Customer.GetCustomer(customerID);
+            Model.Address address = (customer != null && customer.ListAddress != null ? customer.ListAddress : Enumerable.Empty<Model.Address>())
+                .Concat(Model.Address.GetAddress().Where(a => a.CustomerID == customerID))
+                .FirstOrDefault(a => a.IsDeleted != true && !string.IsNullOrWhiteSpace(a.Gsm));
             return address == null ? "" : address.Gsm;
         }
 

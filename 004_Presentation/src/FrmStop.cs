@@ -66,8 +66,11 @@ namespace Presentation
             StopDefination stop = Focused();
             if (stop == null)
                 MessageBox.Show("Silmek istediğiniz kaydı tablodan seçmeniz gerekmektedir.");
+            else if (stop.StopID == 0)
+                MessageBox.Show("Kayıt henüz sunucuya aktarılmadı. Lütfen biraz sonra tekrar deneyiniz.");
             else if (MessageBox.Show("Seçili Satırı Silmek İstediğinize Emin misiniz?", "Kayıt Siliniyor...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
+                DataAccess.Transportation.StopDefinition.SetStopDefinitionDeleted(stop.StopID, true, Business.Session.AccessKey);
                 stop.IsDeleted = true;
                 Save(stop);
             }

@@ -104,6 +104,7 @@ namespace Presentation
             if (t == null || Utility.ToBoolean(t.IsOpen) == isOpen)
                 return;
             t.IsOpen = isOpen;
+            AdditionTable.GetAdditionTable().Remove(t);
             SetUtilityManager.SetAdditionTable(t, false);
         }
 

@@ -1,7 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Business.BusinessManager.UtilityManager;
+using Business;
 using Design;
 using Model;
 
@@ -18,12 +19,23 @@ namespace Presentation
             GetFillGrid();
         }
 
+        private DataTable drivers;
+
         private void GetFillGrid()
         {
-            var list = from d in VehicleDriver.GetVehicleDriver()
-                       join e in Model.Employee.GetEmployee() on d.DriverID equals e.EmployeeID
+            try
+            {
+                drivers = DataAccess.Transportation.VehicleDriver.GetVehicleDriver(Session.AccessKey).Tables[0];
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("İşlem sırasında hata meydana geldi");
+                return;
+            }
+            var list = from d in drivers.AsEnumerable()
+                       join e in Model.Employee.GetEmployee() on Utility.ToInt32(d["EmployeeID"]) equals e.EmployeeID
                        orderby e.Name
-                       select new { d.DriverID, EmployeeName = e.Name + " " + e.SurName };
+                       select new { DriverID = e.EmployeeID, EmployeeName = e.Name + " " + e.SurName };
             gridControlDriver.DataSource = list.ToList();
         }
 
@@ -35,20 +47,25 @@ namespace Presentation
                 MessageBox.Show("İşlemi gerçekleştirmek için personel seçmeniz gerekmektedir.");
                 return;
             }
-            if (VehicleDriver.GetVehicleDriver().Any(u => u.DriverID == employeeID))
+            if (drivers != null && drivers.AsEnumerable().Any(r => Utility.ToInt32(r["EmployeeID"]) == employeeID))
             {
                 MessageBox.Show("Seçtiğiniz personel zaten sürücü olarak tanımlı.");
                 return;
             }
-            if (SetUtilityManager.SetVehicleDriver(new VehicleDriver(employeeID, employeeID, false), false))
+            try
             {
+                if (DataAccess.Transportation.VehicleDriver.AddVehicleDriver(employeeID, Session.AccessKey) == -2)
+                    throw new InvalidOperationException();
+                Model.VehicleDriver.SetVehicleDriver(new Model.VehicleDriver(employeeID, employeeID, true));
                 GetFillGrid();
                 foreach (Form form in Application.OpenForms)
                     if (form is FrmTour tour) tour.GetDriver();
                 MessageBox.Show("İşlem Gerçekleştirildi");
             }
-            else
+            catch (Exception)
+            {
                 MessageBox.Show("İşlem gerçekleştirilirken hata ile karşılaşıldı");
+            }
         }
     }
 }

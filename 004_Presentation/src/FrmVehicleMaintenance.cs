@@ -74,7 +74,7 @@ namespace Presentation
         private bool Save(VehicleMaintenance maintenance)
         {
             maintenance.IsAddedServer = true;
-            return DataAccess.Transportation.VehicleMaintenance.SetVehicleMaintenance(maintenance, Session.AccessKey) >= 0;
+            return DataAccess.Transportation.VehicleMaintenance.SetVehicleMaintenance(maintenance, Session.AccessKey) != -2;
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -45,7 +45,8 @@ namespace Presentation
             }
             try
             {
-                DataAccess.Company.CompanyInfo.SetCompanyPayment(paymentID, companyID, datePaymentDate.DateTime.Date, total, txtDetail.Text);
+                if (DataAccess.Company.CompanyInfo.SetCompanyPayment(paymentID, companyID, datePaymentDate.DateTime.Date, total, txtDetail.Text) == -2)
+                    throw new InvalidOperationException();
                 MessageBox.Show("İşlem Gerçekleştirildi");
                 DialogResult = DialogResult.OK;
                 Close();

@@ -10,6 +10,9 @@ namespace Presentation
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Service calls made on the UI thread while the sync engine sends must not wait on
+            // the UI thread's context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new FrmLogin());
         }
     }

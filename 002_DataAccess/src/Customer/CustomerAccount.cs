@@ -223,6 +223,8 @@ namespace DataAccess.Customer
                 //If the customer is tied to the Bank Transactions Delete the transfer.
                 if (Utility.ToInt32(customerAccount.CustomerID) <= 0)
                 {
+                    if (customerAccount.BankTransaction == null)
+                        return -1;
                     customerAccount.BankTransaction.CustomerID = null;
                     BankCollection.BankTransaction.SetBankTransaction(customerAccount.BankTransaction,accessKey);
                     return -1;

@@ -51,5 +51,16 @@ namespace DataAccess.Transportation
                 return dbManager.RunCommand(sql);
             }
         }
+
+        public static int SetStopDefinitionDeleted(int stopID, bool isDeleted, string accessKey)
+        {
+            using (DbManager dbManager = new DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                dbManager.DataCommand.Parameters.Add("@StopID", SqlDbType.Int).Value = stopID;
+                dbManager.DataCommand.Parameters.Add("@IsDeleted", SqlDbType.Bit).Value = isDeleted;
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
+                return dbManager.RunCommand("update StopDefination set IsDeleted=@IsDeleted where StopID=@StopID and CompanyID=@CompanyID");
+            }
+        }
     }
 }

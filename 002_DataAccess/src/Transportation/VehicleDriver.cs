@@ -51,5 +51,15 @@ namespace DataAccess.Transportation
                 return Db.RunCommand(strSql);
             }
         }
+
+        public static int AddVehicleDriver(int employeeID, string accessKey)
+        {
+            using (DataLibrary.DbManager Db = new DataLibrary.DbManager(Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                Db.DataCommand.Parameters.Add("@EmployeeID", SqlDbType.Int).Value = employeeID;
+                Db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
+                return Db.RunCommand("Insert Into VehicleDriver (DriverID,EmployeeID,CompanyID) values(@EmployeeID,@EmployeeID,@CompanyID)");
+            }
+        }
     }
 }

@@ -64,6 +64,7 @@ namespace Presentation.Addition
             if (category == null)
                 category = new AdditionCategory(0, "", CompanyInformation.User.UserID, CompanyInformation.User.BranchID, DateTime.Now, false);
             category.AdditionCategoryName = txtCategoryName.Text.Trim();
+            AdditionCategory.GetAdditionCategory().Remove(category);
             if (SetUtilityManager.SetAdditionCategory(category, false))
             {
                 GetFillData();
@@ -85,6 +86,7 @@ namespace Presentation.Addition
             if (MessageBox.Show("Seçili Kategoriyi Silmek İstediğinize Emin misiniz?", "Kayıt Siliniyor...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             category.IsDeleted = true;
+            AdditionCategory.GetAdditionCategory().Remove(category);
             SetUtilityManager.SetAdditionCategory(category, false);
             GetFillData();
             New();

@@ -92,6 +92,7 @@ namespace Presentation.Addition
             t.AdditionTableName = txtTableName.Text.Trim();
             t.Capasity = (int)spinCapasity.Value;
             t.Line = (int)spinLine.Value;
+            AdditionTable.GetAdditionTable().Remove(t);
             if (SetUtilityManager.SetAdditionTable(t, false))
             {
                 GetFillData();
@@ -113,6 +114,7 @@ namespace Presentation.Addition
             if (MessageBox.Show("Seçili Masayı Silmek İstediğinize Emin misiniz?", "Kayıt Siliniyor...", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
             t.IsDeleted = true;
+            AdditionTable.GetAdditionTable().Remove(t);
             SetUtilityManager.SetAdditionTable(t, false);
             GetFillData();
             New();

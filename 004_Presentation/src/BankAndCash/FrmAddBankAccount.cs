@@ -61,6 +61,7 @@ namespace Presentation.BankAndCash
             bankAccount.AccountNo = txtAccountNo.Text;
             bankAccount.IBAN = txtIBAN.Text;
             bankAccount.Detail = txtDetail.Text;
+            BankAccount.GetBankAccount().Remove(bankAccount);
 
             if (!SetUtilityManager.SetBankAccount(bankAccount, false))
                 return "Hata";

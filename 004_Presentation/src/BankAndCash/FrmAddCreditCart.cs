@@ -45,6 +45,7 @@ namespace Presentation.BankAndCash
             card.BankAccountID = Utility.ToInt32(lookUpBankAccount.EditValue);
             card.CardLimit = spinCardLimit.Value;
             card.LastPaymentDay = (byte)spinLastPaymentDay.Value;
+            BankCreditCard.GetBankCreditCard().Remove(card);
             if (SetUtilityManager.SetBankCreditCard(card, false))
             {
                 if (FrmBankCreditCards != null)

@@ -77,7 +77,7 @@ namespace Presentation.Customer
             int result = DataAccess.Customer.Customer.SetCustomerAddInventoryPrice(Session.AccessKey, existing == null ? 0 : existing.Id,
                 customerID, inventoryID, Utility.ToDecimal(txtPrice.Text), Utility.ToDecimal(txtPurchasePrice.Text),
                 CompanyInformation.User.UserID, CompanyInformation.User.BranchID, CompanyInformation.CompanyInfo.CompanyID);
-            if (result > 0)
+            if (result > 0 || (existing != null && result == -1))
             {
                 MessageBox.Show("Fiyat kaydedildi.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtPrice.Text = txtPurchasePrice.Text = "";

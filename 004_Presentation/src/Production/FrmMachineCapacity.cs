@@ -52,7 +52,8 @@ namespace Presentation.Production
             }
             try
             {
-                DataAccess.Production.Machine.SetMachineCapacity(Session.AccessKey, machineID, txtName.Text.Trim(), capacity);
+                if (DataAccess.Production.Machine.SetMachineCapacity(Session.AccessKey, machineID, txtName.Text.Trim(), capacity) == -2)
+                    throw new InvalidOperationException();
                 Clear();
                 GetFillGrid();
                 MessageBox.Show("İşlem Gerçekleştirildi");

@@ -1,0 +1,414 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Business;
+using Business.BusinessManager.UtilityManager;
+using DevExpress.XtraEditors;
+using Model;
+using Presentation;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The customer (cari), route and sales-rep forms, opened from their FrmMain menu entries on a company made
+    /// through the program: records saved through each form are stored and listed, reports show data made
+    /// through the program, and one harmless mistake per form is refused.
+    /// </summary>
+    [Collection("UI")]
+    public class CustomerFormTests
+    {
+        static Model.Customer ali, veli;
+
+        static FrmMain LogIn(string user)
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            FrmMain main = Ui.LogIn(user);
+            Pump(3500);
+            return main;
+        }
+
+        static FrmMain Start(string user)
+        {
+            FrmMain main = LogIn(user);
+            int group = DataAccess.Customer.CustomerGroup.SetCustomerGroup(new Model.CustomerGroup { Name = "Bayiler", UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID }, Session.AccessKey);
+            ali = NewCustomer("Ali", "Kaya", "Kuzey", group);
+            veli = NewCustomer("Veli", "Demir", "Güney", group);
+            return main;
+        }
+
+        static Model.Customer NewCustomer(string name, string surname, string route, int group)
+        {
+            Model.Customer customer = new Model.Customer { CustomerName = name, SurName = surname, RutName = route, GroupID = group, PlasiyerID = CompanyInformation.User.UserID, IsDeleted = false, CreatedDate = DateTime.Now, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            customer.ListAddress = new System.Collections.Generic.List<Address> { new Address { AddressName = "Adres", Name = name, SurName = surname, Address1 = name + " Sokak", IsDefaultAddress = true, IsDeleted = false, CreatedDate = DateTime.Now, UserID = customer.UserID, BranchID = customer.BranchID } };
+            customer.CustomerID = SetUtilityManager.SetCustomer(customer, Session.AccessKey);
+            Assert.True(customer.CustomerID > 0);
+            SetUtilityManager.SetCustomer(customer, true);
+            return customer;
+        }
+
+        static int Post(Model.Customer customer, decimal receivable, decimal debt, EnumEntity kind, EnumEntity side)
+        {
+            Model.CustomerAccount account = new Model.CustomerAccount { CustomerID = customer.CustomerID, Receivable = receivable, Debt = debt, Transaction1EntityID = (int)kind, Transaction2EntityID = (int)side, CurrencyEntityID = (int)EnumEntity.TL, Currency = 1, RecordDate = DateTime.Now, PaymentDate = DateTime.Now, PromiseDate = DateTime.Now, LocationEntityID = (int)EnumEntity.Ofis, IsActive = true, IsDeleted = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            int id = DataAccess.Customer.CustomerAccount.SetCustomerAccount(account, Session.AccessKey);
+            Assert.True(id > 0);
+            return id;
+        }
+
+        static void Send(Func<bool> done)
+        {
+            Engine.StartEngine();
+            try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
+            finally { Engine.StopEngine(); }
+            Assert.True(done());
+            Pump(3500);
+        }
+
+        static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
+        static T Menu<T>(Form owner, string handler) where T : Form
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static T Get<T>(Form form, string name)
+        {
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null) return (T)field.GetValue(form);
+            }
+        }
+
+        static DataTable Grid(Form form, string grid)
+        {
+            return (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
+        }
+
+        static void Press(Form form, string handler)
+        {
+            Type type = form.GetType();
+            while (type.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly) == null) type = type.BaseType;
+            type.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static void Set(Form form, string editor, object value)
+        {
+            object control = Get<object>(form, editor);
+            control.GetType().GetProperty("EditValue").SetValue(control, value, null);
+        }
+
+        [Fact]
+        public void CustomerCardsAreSavedAndReopenedAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = LogIn("cari1");
+                FrmAddCustomer add = Menu<FrmAddCustomer>(main, "navBarItemAddCurrentCard_LinkClicked");
+                Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Cari adı boş bırakılamaz.", Ui.Messages);
+                Assert.Empty(DataAccess.Customer.Customer.GetCustomer(Session.AccessKey).Tables[0].Rows);
+                Set(add, "txtName", "Ayşe"); Set(add, "txtSurName", "Yılmaz"); Set(add, "txtTel", "5551112233"); Set(add, "txtAddress", "İstanbul"); Ui.Click(add, "btnSave_Click");
+                Ui.Click(add, "btnNew_Click");
+                Set(add, "txtName", "Fatma"); Set(add, "txtSurName", "Şahin"); Ui.Click(add, "btnSave_Click");
+
+                DataTable stored = DataAccess.Customer.Customer.GetCustomer(Session.AccessKey).Tables[0];
+                Assert.Equal(new[] { "Ayşe", "Fatma" }, stored.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
+                int id = Convert.ToInt32(stored.Select("Name='Ayşe'")[0]["CustomerID"]);
+                FrmAddCustomer edit = new FrmAddCustomer(id, main, false);
+                Assert.Equal("Yılmaz", Get<TextEdit>(edit, "txtSurName").Text);
+                Assert.Equal("5551112233", Get<TextEdit>(edit, "txtTel").Text);
+            });
+        }
+
+        [Fact]
+        public void CarryOversAreListedPerCustomerAndAZeroAmountIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("devir1");
+                FrmCustomerAlacaklandirBorclandir form = Menu<FrmCustomerAlacaklandirBorclandir>(main, "navBarItemDevirIslemleri_LinkClicked");
+                Set(form, "lookUpCustomer", ali.CustomerID);
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
+                Set(form, "txtTotal", "150"); Ui.Click(form, "btnSave_Click");
+                Set(form, "txtTotal", "20"); Get<RadioGroup>(form, "radioGroupTransactionType").SelectedIndex = 1; Ui.Click(form, "btnSave_Click");
+                DataTable rows = Grid(form, "gridControlTransfer");
+                Assert.Equal(new[] { 150m, 0m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Receivable"])).OrderByDescending(v => v));
+                Assert.Equal(20m, rows.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Debt"])));
+                Set(form, "lookUpCustomer", veli.CustomerID);
+                Assert.Empty(Grid(form, "gridControlTransfer").Rows);
+            });
+        }
+
+        [Fact]
+        public void CashCollectionsAndPaymentsReachTheServerAndTheCollectionReportAndAZeroAmountIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("nakit1");
+                FrmCustomerNakitTahsilat form = Menu<FrmCustomerNakitTahsilat>(main, "navBarItemNakitTahsilat_LinkClicked");
+                Set(form, "lookUpCustomer", ali.CustomerID); Ui.Click(form, "btnSave_Click");
+                Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
+                Assert.Empty(Model.CustomerAccount.GetCustomerAccount().Where(a => a.CustomerID == ali.CustomerID));
+                Set(form, "txtTotal", "40"); Ui.Click(form, "btnSave_Click");
+                Set(form, "lookUpCustomer", veli.CustomerID); Set(form, "txtTotal", "10"); Get<RadioGroup>(form, "radioGroupTransactionType").SelectedIndex = 1; Ui.Click(form, "btnSave_Click");
+                Send(() => Model.CustomerAccount.GetCustomerAccount().Count(a => (a.CustomerID == ali.CustomerID || a.CustomerID == veli.CustomerID) && a.IsAddedServer && a.CustomerAccountID > 0) == 2);
+
+                FrmCustomerTahsilatOdemeReport report = Menu<FrmCustomerTahsilatOdemeReport>(main, "navBarItemCustomerCollection_LinkClicked");
+                Ui.Click(report, "btnList_Click");
+                DataTable rows = Grid(report, "gridControlCollection");
+                Assert.Equal(40m, rows.Select("CustomerID=" + ali.CustomerID).Sum(r => Convert.ToDecimal(r["Receivable"])));
+                Assert.Equal(10m, rows.Select("CustomerID=" + veli.CustomerID).Sum(r => Convert.ToDecimal(r["Debt"])));
+                Assert.Equal(2, rows.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void ExtractReportListsTheMovementsOfTheChosenCustomerAndRefusesAStartAfterTheEnd()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("ekstre1");
+                Post(ali, 150, 0, EnumEntity.Devir, EnumEntity.Alacak);
+                Post(ali, 0, 60, EnumEntity.NakitTahsilat, EnumEntity.Odeme);
+                Post(veli, 0, 30, EnumEntity.Devir, EnumEntity.Borc);
+                FrmCustomerExtractReport report = Menu<FrmCustomerExtractReport>(main, "navBarItemCustomerExtractReport_LinkClicked");
+                Get<RadioGroup>(report, "radioGroupDateType").SelectedIndex = 1;
+                Set(report, "dateStart", DateTime.Today.AddDays(1)); Set(report, "dateFinish", DateTime.Today.AddDays(-1));
+                Ui.Click(report, "btnList_Click");
+                Assert.Contains("Başlangıç tarihi bitiş tarihinden büyük olamaz.", Ui.Messages);
+                Assert.Null(Get<DevExpress.XtraGrid.GridControl>(report, "gridControlExtract").DataSource);
+
+                Set(report, "dateStart", DateTime.Today.AddDays(-1)); Set(report, "dateFinish", DateTime.Today.AddDays(1));
+                Ui.Click(report, "btnList_Click");
+                Assert.Equal(3, Grid(report, "gridControlExtract").Rows.Count);
+                Get<CheckEdit>(report, "checkAllCustomers").Checked = false;
+                Set(report, "lookUpCustomer", ali.CustomerID); Ui.Click(report, "btnList_Click");
+                DataTable rows = Grid(report, "gridControlExtract");
+                Assert.Equal(90m, rows.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Balance"])));
+                Assert.Contains("Bakiye: " + Design.Utility.ToFormatMoney(90m), Get<Control>(report, "lblBalance").Text);
+            });
+        }
+
+        [Fact]
+        public void ReceivableDebtReportShowsEachCustomersBalanceFiltersDebtorsAndPrints()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("bakiye1");
+                Post(ali, 150, 0, EnumEntity.Devir, EnumEntity.Alacak);
+                Post(ali, 0, 60, EnumEntity.Devir, EnumEntity.Borc);
+                Post(veli, 0, 30, EnumEntity.Devir, EnumEntity.Borc);
+                FrmCustomerReceivableDebtReport report = Menu<FrmCustomerReceivableDebtReport>(main, "navBarItemCustomerReceivableDebtReports_LinkClicked");
+                Ui.Click(report, "btnPrint_Click");
+                Assert.Contains("Herhangi bir kayıt olmadığından rapor görüntülenemiyor.", Ui.Messages);
+                Ui.Click(report, "btnList_Click");
+                DataTable rows = Grid(report, "gridControlReceivableDebt");
+                Assert.Equal(90m, rows.Select("CustomerID=" + ali.CustomerID).Single()["Balance"]);
+                Assert.Equal(-30m, rows.Select("CustomerID=" + veli.CustomerID).Single()["Balance"]);
+                Get<RadioGroup>(report, "radioGroupState").SelectedIndex = 2; Ui.Click(report, "btnList_Click");
+                Assert.Equal(new object[] { ali.CustomerID }, Grid(report, "gridControlReceivableDebt").Rows.Cast<DataRow>().Select(r => r["CustomerID"]).ToArray());
+
+                Ui.Click(report, "btnPrint_Click");
+                DataGridView preview = Application.OpenForms.Cast<Form>().Last().Controls.OfType<DataGridView>().Single();
+                Assert.Equal(1, preview.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void InstallmentPlansAreSplitSavedAndSentAndAZeroTotalIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("taksit1");
+                FrmAddInstallment form = Menu<FrmAddInstallment>(main, "navBarItemPayment_LinkClicked");
+                Set(form, "lookUpCustomer", veli.CustomerID);
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
+                Set(form, "txtTotal", "300"); Set(form, "txtCount", "3"); Ui.Click(form, "btnPreview_Click");
+                DataTable plan = Grid(form, "gridControlInstallment");
+                Assert.Equal(new[] { 100m, 100m, 100m }, plan.Rows.Cast<DataRow>().Select(r => (decimal)r["Amount"]));
+                Assert.Equal(DateTime.Today.AddMonths(2), ((DateTime)plan.Rows[2]["PromiseDate"]).Date);
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("3 adet taksit kaydedildi.", Ui.Messages);
+                Send(() => Model.CustomerAccount.GetCustomerAccount().Count(a => a.CustomerID == veli.CustomerID && a.IsAddedServer && a.CustomerAccountID > 0) == 3);
+                DataTable stored = GetUtilityManager.GetDataCustomerAccount(veli.CustomerID, (int)EnumEntity.Installment, Session.AccessKey).Tables[0];
+                Assert.Equal(300m, stored.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Debt"])));
+            });
+        }
+
+        [Fact]
+        public void DepositsAreListedMarkedReturnedAndOneWithoutCustomerIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("emanet1");
+                Presentation.Customer.FrmCustomerDeposit form = Menu<Presentation.Customer.FrmCustomerDeposit>(main, "navBarItem10_LinkClicked");
+                Set(form, "txtEmanet", "5"); Ui.Click(form, "btnSave_Click");
+                Assert.Contains("Lütfen cari seçiniz.", Ui.Messages);
+                Set(form, "lookUpCustomer", ali.CustomerID); Set(form, "txtEmanet", "5"); Ui.Click(form, "btnSave_Click");
+                Set(form, "lookUpCustomer", veli.CustomerID); Set(form, "txtEmanet", "3"); Set(form, "txtAlinan", "1"); Ui.Click(form, "btnSave_Click");
+                DataTable rows = Grid(form, "gridControlCustomerDeposit");
+                Assert.Equal(new[] { ali.CustomerID, veli.CustomerID }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CustomerID"])).OrderBy(i => i));
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewCustomerDeposit").FocusedRowHandle = rows.Rows.IndexOf(rows.Select("CustomerID=" + ali.CustomerID)[0]);
+                Ui.Click(form, "btnCame_Click");
+                Assert.Equal(veli.CustomerID, Convert.ToInt32(Grid(form, "gridControlCustomerDeposit").Rows.Cast<DataRow>().Single()["CustomerID"]));
+            });
+        }
+
+        [Fact]
+        public void VisitGroupsAreListedWithTheirCustomersAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("ziyaret1");
+                FrmCariZiyaretGrubuListesi form = Menu<FrmCariZiyaretGrubuListesi>(main, "navBarItemCariZiyaretGrubu_LinkClicked");
+                Ui.Click(form, "btnAdd_Click");
+                Assert.Contains("Grup adı boş bırakılamaz.", Ui.Messages);
+                Set(form, "txtGroupName", "Pazartesi"); Ui.Click(form, "btnAdd_Click");
+                Set(form, "txtGroupName", "Salı"); Ui.Click(form, "btnAdd_Click");
+                DataTable groups = Grid(form, "gridControlGroup");
+                Assert.Equal(new[] { "Pazartesi", "Salı" }, groups.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGroup").FocusedRowHandle = groups.Rows.IndexOf(groups.Select("Name='Salı'")[0]);
+                Set(form, "lookUpCustomer", veli.CustomerID); Ui.Click(form, "btnAddCustomer_Click");
+                Assert.Equal(veli.CustomerID, Convert.ToInt32(Grid(form, "gridControlMember").Rows.Cast<DataRow>().Single()["CustomerID"]));
+            });
+        }
+
+        [Fact]
+        public void SalesRepListShowsTheRepsCustomersByRouteWithDepositAndBalance()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("plasiyer1");
+                Post(ali, 0, 75, EnumEntity.Devir, EnumEntity.Borc);
+                Assert.True(DataAccess.Customer.CustomerDeposit.AddCustomerDeposit(Session.AccessKey, new Model.CustomerDeposit { CustomerID = ali.CustomerID, Deposit = "5~2", DateTransactionDate = DateTime.Now, DateTransactionDateDelivery = DateTime.Now, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID }));
+                FrmCustomerPlasiyerList form = Menu<FrmCustomerPlasiyerList>(main, "navBarItem18_LinkClicked");
+                Set(form, "lookUpUser", null); Ui.Click(form, "btnList_Click");
+                Assert.Contains("Lütfen plasiyer seçiniz.", Ui.Messages);
+                Set(form, "lookUpUser", CompanyInformation.User.UserID); Ui.Click(form, "btnList_Click");
+                Assert.Equal(2, Grid(form, "gridControlPlasiyer").Rows.Count);
+                Get<ComboBoxEdit>(form, "cmbRutName").Text = "Kuzey"; Ui.Click(form, "btnList_Click");
+                DataRow row = Grid(form, "gridControlPlasiyer").Rows.Cast<DataRow>().Single();
+                Assert.Equal("Ali Kaya", row["Cari"]);
+                Assert.Equal(3, Convert.ToInt32(row["Kalan"]));
+                Assert.Equal(-75m, Convert.ToDecimal(row["Bakiye"]));
+            });
+        }
+
+        [Fact]
+        public void SalesTargetsAreListedAndAZeroTargetIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("hedef1");
+                FrmTargetPlasiyer form = Menu<FrmTargetPlasiyer>(main, "navBarItem2_LinkClicked");
+                Set(form, "lookUpUser", CompanyInformation.User.UserID); Ui.Click(form, "btnAdd_Click");
+                Assert.Contains("Hedef tutarı sıfırdan büyük olmalıdır.", Ui.Messages);
+                Set(form, "txtAmount", "1000"); Ui.Click(form, "btnAdd_Click");
+                Set(form, "dateFirst", DateTime.Today.AddMonths(1)); Set(form, "dateEnd", DateTime.Today.AddMonths(2)); Set(form, "txtAmount", "2500"); Ui.Click(form, "btnAdd_Click");
+                DataTable rows = Grid(form, "gridControlTarget");
+                Assert.Equal(new[] { 1000m, 2500m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])).OrderBy(a => a));
+                Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal(CompanyInformation.User.UserID, r["UserID"]));
+            });
+        }
+
+        [Fact]
+        public void RoutesCollectTheirCustomersAndAnEmptyRouteNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("rut1");
+                FrmRotaEkle form = Menu<FrmRotaEkle>(main, "navBarItemRotaEkle_LinkClicked");
+                Set(form, "lookUpCustomer", ali.CustomerID); Ui.Click(form, "btnAddCustomer_Click");
+                Assert.Contains("Rut adı boş bırakılamaz.", Ui.Messages);
+                Assert.Empty(Grid(form, "gridControlRoute").Rows);
+                Set(form, "txtName", "Kuzey Hattı"); Ui.Click(form, "btnAddCustomer_Click");
+                Set(form, "lookUpCustomer", veli.CustomerID); Ui.Click(form, "btnAddCustomer_Click");
+                DataTable rows = Grid(form, "gridControlRoute");
+                Assert.Equal(new[] { ali.CustomerID, veli.CustomerID }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CustomerID"])).OrderBy(i => i));
+                Assert.Single(rows.Rows.Cast<DataRow>().Select(r => r["ID"]).Distinct());
+            });
+        }
+
+        [Fact]
+        public void RouteMapShowsTheVisitPointsOfTheRep()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("harita1");
+                FrmHarita form = Menu<FrmHarita>(main, "navBarItemRotaIzle_LinkClicked");
+                Ui.Click(form, "btnList_Click");
+                Assert.Contains("Seçilen tarihlerde konum kaydı bulunamadı.", Ui.Messages);
+                Assert.Equal(1, DataAccess.GoogleMaps.GoogleMaps.SetGoogleMaps("41.01", "28.97", ali.CustomerID, CompanyInformation.CompanyInfo.CompanyID, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, Session.AccessKey));
+                using (DataLibrary.DbManager db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(Session.AccessKey)))
+                {
+                    db.DataCommand.Parameters.Add("@CustomerID", SqlDbType.Int).Value = ali.CustomerID;
+                    db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = CompanyInformation.CompanyInfo.CompanyID;
+                    db.DataCommand.Parameters.Add("@UserID", SqlDbType.Int).Value = CompanyInformation.User.UserID;
+                    db.RunCommand("Insert Into Commerce(CompanyID, CustomerID, TransactionDate, TransactionTime, Total, UserID) Values(@CompanyID, @CustomerID, CAST(GETDATE() AS date), '10:30', 250, @UserID)");
+                }
+                Ui.Click(form, "btnList_Click");
+                DataRow point = Grid(form, "gridControlPoints").Rows.Cast<DataRow>().Single();
+                Assert.Equal("41.01", point["Latitude"]);
+                Assert.Equal("Ali", point["Name"]);
+            });
+        }
+
+        [Fact]
+        public void CustomerPricesAreSavedPerProductAndAMissingProductIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("fiyat1");
+                Presentation.Customer.CustomerAddInventoryPrice form = Menu<Presentation.Customer.CustomerAddInventoryPrice>(main, "navBarItem9_LinkClicked");
+                Set(form, "lookUpCustomer", ali.CustomerID); Set(form, "txtPrice", "10"); Press(form, "btnSave_Click");
+                Assert.Contains("Lütfen cari ve ürün seçiniz.", Ui.Messages);
+                Set(form, "lookUpInventory", 7); Set(form, "txtPrice", "12"); Press(form, "btnSave_Click");
+                Set(form, "lookUpInventory", 8); Set(form, "txtPrice", "30"); Press(form, "btnSave_Click");
+                Set(form, "lookUpInventory", 7); Set(form, "txtPrice", "14"); Press(form, "btnSave_Click");
+                Assert.DoesNotContain("Hata Oluştu!", Ui.Messages);
+                DataTable rows = Grid(form, "gridControlPrice");
+                Assert.Equal(new[] { 14m, 30m }, rows.Rows.Cast<DataRow>().Select(r => (decimal)r["Price"]).OrderBy(p => p));
+                Assert.Equal(2, DataAccess.Customer.Customer.GetcustomerInventoryPrice(Session.AccessKey, ali.CustomerID, 0).Count);
+                Presentation.Customer.FrmCustomerPrice own = new Presentation.Customer.FrmCustomerPrice(veli.CustomerID);
+                Assert.Empty(Grid(own, "gridControlPrice").Rows);
+            });
+        }
+
+        [Fact]
+        public void BillsCutForInstallmentsAreListedAndDeletedAsIssuedDocumentsAndAnEmptyBillNoIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("fatura1");
+                int accountID = Post(ali, 200, 0, EnumEntity.Installment, EnumEntity.Alacak);
+                DataRow installment = DataAccess.Customer.CustomerAccount.GetCustomerAccount(ali.CustomerID, Session.AccessKey).Tables[0].Select("CustomerAccountID=" + accountID)[0];
+                FrmCutBillDetail cut = new FrmCutBillDetail(0) { Customer = Model.Customer.GetCustomer(ali.CustomerID), DataInstallmentRow = installment };
+                cut.Show();
+                Assert.Equal("200.00", Get<TextEdit>(cut, "txtTotal").Text.Replace(',', '.'));
+                Set(cut, "txtBillNo", ""); Ui.Click(cut, "btnSave_Click");
+                Assert.Contains("Fatura numarası boş bırakılamaz.", Ui.Messages);
+                Set(cut, "txtBillNo", "A1001"); Ui.Click(cut, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, cut.DialogResult);
+
+                FrmCustomerDocument list = Menu<FrmCustomerDocument>(main, "navBarItemStudentDocument_LinkClicked");
+                DataRow document = Grid(list, "gridControlDocument").Rows.Cast<DataRow>().Single();
+                Assert.Equal("A1001", document["DocumentNo"]);
+                Assert.Equal(accountID, Convert.ToInt32(document["CustomerAccountID"]));
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewDocument").FocusedRowHandle = 0;
+                Ui.Click(list, "btnDelete_Click");
+                Assert.Empty(Grid(list, "gridControlDocument").Rows);
+            });
+        }
+    }
+}
