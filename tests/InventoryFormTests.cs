@@ -1,0 +1,464 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Business;
+using Business.BusinessManager.UtilityManager;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Model;
+using Presentation;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The stock forms, opened from their FrmMain menu entries (or built as their callers build them): cards made through
+    /// the stock card form, a purchase and a transfer made through the commerce store and sent by the engine.
+    /// </summary>
+    [Collection("UI")]
+    public class InventoryFormTests
+    {
+        static int fruitID, vegetableID;
+        static Inventory apple, pear;
+
+        static FrmMain Start(string user)
+        {
+            // Under Mono a UI-thread service call can wait forever while the engine thread sends (see /tmp/requests.md).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            // The stores live as long as the process, as for one program run: each test starts from a fresh one.
+            Inventory.GetInventory().Clear(); InventoryUnit.GetInventoryUnit().Clear(); InventoryPrice.GetInventoryPrice().Clear(); InventoryWeb.GetInventoryWeb().Clear();
+            InventoryCategory.GetInventoryCategory().Clear(); InventoryShelf.GetInventoryShelf().Clear(); InventoryTradeMark.GetInventoryTradeMark().Clear();
+            Commerce.GetCommerce().Clear(); Branch.GetBranch().Clear(); UnitDefinition.GetUnitDefinition().Clear();
+            FrmMain main = Ui.LogIn(user);
+            CompanyInformation.CompanyInfo.Inventory = true;
+            Pump(3500);
+            return main;
+        }
+
+        /// <summary>
+        /// Two categories, two cards saved through FrmAddInventoryCard, and with commerce: a purchase of 10 apples
+        /// (expiring in 10 days) and 4 pears, and a transfer of one pear out.
+        /// </summary>
+        static FrmMain Stock(string user, bool commerce = true)
+        {
+            return Fill(Start(user), commerce);
+        }
+
+        static FrmMain Fill(FrmMain main, bool commerce)
+        {
+            InventoryCategory fruit = NewCategory("Meyve"), vegetable = NewCategory("Sebze");
+            Send(() => fruit.CategoryID > 0 && vegetable.CategoryID > 0);
+            fruitID = fruit.CategoryID; vegetableID = vegetable.CategoryID;
+            apple = Card(main, "Elma", "8690000000011", "2", "5", fruitID);
+            pear = Card(main, "Armut", "8690000000028", "3", "6", vegetableID);
+            Send(() => apple.IsAddedServer && apple.InventoryID > 0 && pear.IsAddedServer && pear.InventoryID > 0);
+            if (!commerce) return main;
+            Commerce purchase = NewCommerce(EnumEntity.FaturaliAlis, Line(apple, 10, 2, DateTime.Today.AddDays(10)), Line(pear, 4, 3, null));
+            Commerce transfer = NewCommerce(EnumEntity.GidenTransfer, Line(pear, -1, 3, null));
+            SetUtilityManager.SetCommerce(purchase, false);
+            SetUtilityManager.SetCommerce(transfer, false);
+            Send(() => purchase.IsAddedServer && purchase.CommerceID > 0 && transfer.IsAddedServer && transfer.CommerceID > 0);
+            return main;
+        }
+
+        static InventoryCategory NewCategory(string name)
+        {
+            InventoryCategory category = new InventoryCategory(0, 0, name, name, "", false, false, CompanyInformation.User.UserID, CompanyInformation.User.BranchID, DateTime.Now, false, false);
+            SetUtilityManager.SetInventoryCategory(category, false);
+            return category;
+        }
+
+        static Inventory Card(FrmMain main, string name, string barcode, string purchasePrice, string price, int categoryID)
+        {
+            FrmAddInventoryCard card = Menu<FrmAddInventoryCard>(main, "navBarItemAddInventoryCard_LinkClicked");
+            Ui.Get<MemoEdit>(card, "txtProductName").Text = name;
+            Ui.Get<TextEdit>(card, "txtBarcode").Text = barcode;
+            Ui.Get<TextEdit>(card, "txtPurchasePrice").Text = purchasePrice;
+            Ui.Get<TextEdit>(card, "txtPrice").Text = price;
+            card.lookUpCategory.EditValue = categoryID;
+            Ui.Get<LookUpEdit>(card, "lookUpUnit").EditValue = UnitDefinition.GetUnitDefinition().First().UnitID;
+            Ui.Click(card, "btnSetInventory_Click");
+            card.Close();
+            return Inventory.GetInventory().Single(i => i.ProductName == name);
+        }
+
+        static CommerceDetail Line(Inventory inventory, double amount, decimal unitPrice, DateTime? expiration)
+        {
+            InventoryUnit unit = inventory.ListInventoryUnit[0];
+            return new CommerceDetail
+            {
+                Amount = amount, Barcode = unit.Barcode, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID, Coefficient = 1,
+                CurrencyTypeEntityID = Convert.ToInt32(EnumEntity.TypeCurrency_TL), CurrencyValue = 1, InventoryID = inventory.InventoryID, InventoryName = inventory.ProductName,
+                IsActive = true, KDV = 0, KDVKind = true, SerialNumber = "", UnitID = unit.UnitID, UnitPrice = unitPrice, SubTotal = unitPrice * (decimal)Math.Abs(amount),
+                KDVTotal = 0, Total = unitPrice * (decimal)Math.Abs(amount), ExpirationDate = expiration, UserID = CompanyInformation.User.UserID
+            };
+        }
+
+        static Commerce NewCommerce(EnumEntity transaction, params CommerceDetail[] details)
+        {
+            decimal total = details.Sum(d => d.Total ?? 0);
+            return new Commerce
+            {
+                BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID, CashDiscount = 0, Description = "", IsActive = true, IsDeleted = false,
+                IsValidated = true, KDVTotal = 0, ListCommerceDetail = details.ToList(), PercentDiscount = 0, SubTotal = total, Total = total, TransactionDate = DateTime.Now,
+                TransactionEntityID = Convert.ToInt32(transaction), TransactionTime = DateTime.Now.ToShortTimeString(), Transportation = 0, UserID = CompanyInformation.User.UserID, WorkmanShip = 0,
+                EnvironmentEntityID = Convert.ToInt32(EnumEntity.EnvironmentEntity_OutputCash)
+            };
+        }
+
+        static void Send(Func<bool> done)
+        {
+            Engine.StartEngine();
+            try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
+            finally { Engine.StopEngine(); }
+            Assert.True(done());
+            Pump(3500);
+        }
+
+        static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
+        static T Menu<T>(Form owner, string handler) where T : Form
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static T Shown<T>(T form) where T : Form
+        {
+            form.Show();
+            return form;
+        }
+
+        static DataRow[] Grid(Form form, string grid)
+        {
+            object source = Ui.Get<GridControl>(form, grid).DataSource;
+            return source == null ? new DataRow[0] : (source as DataTable ?? ((DataSet)source).Tables[0]).Rows.Cast<DataRow>().ToArray();
+        }
+
+        static object[] Column(Form form, string grid, string column)
+        {
+            return Grid(form, grid).Select(r => r[column]).OrderBy(v => v.ToString()).ToArray();
+        }
+
+        static void Focus(Form form, string view, Func<DataRow, bool> row)
+        {
+            DataRow[] rows = Grid(form, "gridControl" + view.Substring("gridView".Length));
+            Ui.Get<GridView>(form, view).FocusedRowHandle = Array.IndexOf(rows, rows.First(row));
+        }
+
+        static void Query(Form form, bool byDate = false)
+        {
+            Ui.Get<CheckEdit>(form, "chkDate").Checked = byDate;
+            Ui.Click(form, "btnQuery_Click");
+        }
+
+        [Fact]
+        public void ShelvesAreSavedListedAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Start("raf1");
+                FrmInventoryShelf form = Shown(new FrmInventoryShelf());
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("İşlemi gerçekleştirmek için raf adını girmeniz gerekmektedir.", Ui.Messages);
+                Assert.Empty(InventoryShelf.GetInventoryShelf());
+                Ui.Get<TextEdit>(form, "txtName").Text = "Raf A"; Ui.Click(form, "btnSave_Click");
+                Ui.Get<TextEdit>(form, "txtName").Text = "Raf B"; Ui.Click(form, "btnSave_Click");
+                Assert.Equal(2, ((IList)Ui.Get<GridControl>(form, "gridControlShelf").DataSource).Count);
+                Send(() => InventoryShelf.GetInventoryShelf().Count(s => s.ShelfID > 0) == 2);
+                Assert.Equal(new[] { "Raf A", "Raf B" }, GetUtilityManager.GetDataInventoryShelf(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
+            });
+        }
+
+        [Fact]
+        public void TradeMarksAreSavedListedAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Start("marka1");
+                FrmInventoryTradeMarkList form = Shown(new FrmInventoryTradeMarkList());
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("İşlemi gerçekleştirmek için marka adını girmeniz gerekmektedir.", Ui.Messages);
+                Assert.Empty(InventoryTradeMark.GetInventoryTradeMark());
+                Ui.Get<TextEdit>(form, "txtName").Text = "Marka A"; Ui.Click(form, "btnSave_Click");
+                Ui.Get<TextEdit>(form, "txtName").Text = "Marka B"; Ui.Click(form, "btnSave_Click");
+                Assert.Equal(2, ((IList)Ui.Get<GridControl>(form, "gridControlTradeMark").DataSource).Count);
+                Send(() => InventoryTradeMark.GetInventoryTradeMark().Count(s => s.TradeMarkID > 0) == 2);
+                Assert.Equal(new[] { "Marka A", "Marka B" }, GetUtilityManager.GetDataInventoryTradeMark(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
+            });
+        }
+
+        [Fact]
+        public void CategoriesAreSavedListedAndChosenForTheStockCardAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("kategori1");
+                FrmAddInventoryCard card = Menu<FrmAddInventoryCard>(main, "navBarItemAddInventoryCard_LinkClicked");
+                FrmInventoryCategoryList form = Shown(new FrmInventoryCategoryList(card));
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("İşlemi gerçekleştirmek için kategori adını girmeniz gerekmektedir.", Ui.Messages);
+                Assert.Empty(InventoryCategory.GetInventoryCategory());
+                Ui.Get<TextEdit>(form, "txtName").Text = "Meyve"; Ui.Click(form, "btnSave_Click");
+                Ui.Get<TextEdit>(form, "txtName").Text = "Sebze"; Ui.Click(form, "btnSave_Click");
+                Send(() => InventoryCategory.GetInventoryCategory().Count(c => c.CategoryID > 0) == 2);
+                Assert.Equal(new[] { "Meyve", "Sebze" }, GetUtilityManager.GetDataInventoryCategory(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
+                List<InventoryCategory> shown = (List<InventoryCategory>)Ui.Get<GridControl>(form, "gridControlCategory").DataSource;
+                Ui.Get<GridView>(form, "gridViewCategory").FocusedRowHandle = shown.FindIndex(c => c.InventoryCategoryName == "Sebze");
+                Ui.Click(form, "btnSelect_Click");
+                Assert.Equal(shown.Single(c => c.InventoryCategoryName == "Sebze").CategoryID, card.lookUpCategory.EditValue);
+            });
+        }
+
+        [Fact]
+        public void StockCardListShowsTheCardsAndDeletesOneAndADeleteWithoutSelectionIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("stoklist1");
+                FrmInventoryList list = Menu<FrmInventoryList>(main, "navBarItemInventoryList_LinkClicked");
+                Ui.Click(list, "btnDelete_Click");
+                Assert.Contains("İşlem yapmak istediğiniz stok kartını tablodan seçmeniz gerekmektedir.", Ui.Messages);
+                Fill(main, false);
+                Assert.Same(list, Menu<FrmInventoryList>(main, "navBarItemInventoryList_LinkClicked"));
+                Ui.Click(list, "btnRefresh_Click");
+                Assert.Equal(new object[] { "Armut", "Elma" }, Column(list, "gridControlInventory", "ProductName"));
+                Focus(list, "gridViewInventory", r => (string)r["ProductName"] == "Elma");
+                Ui.Click(list, "btnDelete_Click");
+                Assert.Equal(new object[] { "Armut" }, Column(list, "gridControlInventory", "ProductName"));
+                Assert.True((bool)GetUtilityManager.GetDataInventory(Session.AccessKey).Tables[0].Select("InventoryID=" + apple.InventoryID).Single()["IsDeleted"]);
+            });
+        }
+
+        [Fact]
+        public void IncomingStockReportShowsThePurchasedLinesAndAReversedDateRangeIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmStokIn form = Menu<FrmStokIn>(Stock("stokgiris1"), "navBarItem13_LinkClicked");
+                Ui.Get<DateEdit>(form, "dateStart").DateTime = DateTime.Today.AddDays(1);
+                Ui.Get<DateEdit>(form, "dateFinish").DateTime = DateTime.Today;
+                Query(form, true);
+                Assert.Contains("Başlangıç tarihi bitiş tarihinden büyük olamaz.", Ui.Messages);
+                Assert.Empty(Grid(form, "gridControlStokIn"));
+                Ui.Get<DateEdit>(form, "dateStart").DateTime = DateTime.Today;
+                Query(form, true);
+                Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlStokIn", "InventoryName"));
+                Assert.Equal(20m, Convert.ToDecimal(Grid(form, "gridControlStokIn").Single(r => (string)r["InventoryName"] == "Elma")["Total"]));
+            });
+        }
+
+        [Fact]
+        public void PurchasePriceReportShowsEveryLineWithItsPrices()
+        {
+            Ui.Run(() =>
+            {
+                FrmInventoryPrice form = Menu<FrmInventoryPrice>(Stock("alisfiyat1"), "navBarItem14_LinkClicked");
+                Query(form);
+                Assert.Equal(new object[] { "Armut", "Armut", "Elma" }, Column(form, "gridControlInventoryPrice", "InventoryName"));
+                DataRow row = Grid(form, "gridControlInventoryPrice").Single(r => (string)r["InventoryName"] == "Elma");
+                Assert.Equal(2m, Convert.ToDecimal(row["PurchasePrice"]));
+                Assert.Equal(10d, Convert.ToDouble(row["Amount"]));
+            });
+        }
+
+        [Fact]
+        public void CategoryReportShowsTheLinesOfTheChosenCategoryAndAQueryWithoutCategoryIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmCategory form = Menu<FrmCategory>(Stock("katrapor1"), "navBarItem24_LinkClicked");
+                Query(form);
+                Assert.Equal(new object[] { "Armut", "Armut", "Elma" }, Column(form, "gridControlCategory", "InventoryName"));
+                Ui.Get<CheckEdit>(form, "chkAllCategories").Checked = false;
+                Ui.Get<LookUpEdit>(form, "lookUpCategory").EditValue = null;
+                Query(form);
+                Assert.Contains("Kategori seçmeniz gerekmektedir.", Ui.Messages);
+                Ui.Get<LookUpEdit>(form, "lookUpCategory").EditValue = fruitID;
+                Query(form);
+                Assert.Equal(new object[] { "Elma" }, Column(form, "gridControlCategory", "InventoryName"));
+            });
+        }
+
+        [Fact]
+        public void ExpirationReportShowsThePurchasesWithTheDaysLeft()
+        {
+            Ui.Run(() =>
+            {
+                FrmExpirationDate form = Menu<FrmExpirationDate>(Stock("skt1"), "navBarItem21_LinkClicked");
+                Ui.Click(form, "btnQuery_Click");
+                DataRow[] rows = Grid(form, "gridControlExpiration");
+                Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlExpiration", "InventoryName"));
+                Assert.Equal(10, rows.Single(r => (string)r["InventoryName"] == "Elma")["DaysLeft"]);
+                Assert.Equal(DBNull.Value, rows.Single(r => (string)r["InventoryName"] == "Armut")["DaysLeft"]);
+            });
+        }
+
+        [Fact]
+        public void PurchaseDatesReportShowsThePurchasesOfTheChosenProductAndAQueryWithoutProductIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmGiveDate form = Menu<FrmGiveDate>(Stock("alistarih1"), "navBarItem15_LinkClicked");
+                Ui.Click(form, "btnQuery_Click");
+                Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlGiveDate", "InventoryName"));
+                Ui.Get<CheckEdit>(form, "chkAllInventory").Checked = false;
+                Ui.Click(form, "btnQuery_Click");
+                Assert.Contains("Ürün seçmeniz gerekmektedir.", Ui.Messages);
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = pear.InventoryID;
+                Ui.Click(form, "btnQuery_Click");
+                Assert.Equal(new object[] { "Armut" }, Column(form, "gridControlGiveDate", "InventoryName"));
+            });
+        }
+
+        [Fact]
+        public void NotProcessedReportRunsOverTheCompanyLines()
+        {
+            Ui.Run(() =>
+            {
+                FrmInventoryNotProcess form = Menu<FrmInventoryNotProcess>(Stock("islemsiz1"), "navBarItem20_LinkClicked");
+                Query(form, true);
+                DataTable shown = Ui.Get<GridControl>(form, "gridControlNotProcess").DataSource as DataTable;
+                Assert.NotNull(shown);
+                Assert.True(shown.Columns.Contains("InventoryName") && shown.Columns.Contains("Total"));
+                Assert.All(shown.Rows.Cast<DataRow>(), r => Assert.Contains((string)r["InventoryName"], new[] { "Elma", "Armut" }));
+            });
+        }
+
+        [Fact]
+        public void TransferReportShowsTheTransferAndItsLines()
+        {
+            Ui.Run(() =>
+            {
+                FrmTransferReport form = Menu<FrmTransferReport>(Stock("transferrapor1"), "navBarItem19_LinkClicked");
+                Ui.Click(form, "btnQuery_Click");
+                Assert.Equal(new object[] { (int)EnumEntity.GidenTransfer }, Column(form, "gridControlTransfer", "TransactionEntityID").Select(Convert.ToInt32).Cast<object>().ToArray());
+                Assert.Equal(new object[] { "Armut" }, Column(form, "gridControlTransferDetail", "InventoryName"));
+            });
+        }
+
+        [Fact]
+        public void LiveStockShowsPurchasesLessTransfersAndFiltersByBarcode()
+        {
+            Ui.Run(() =>
+            {
+                FrmLiveStock form = Menu<FrmLiveStock>(Stock("canli1"), "navBarItemCanliStok_LinkClicked");
+                Ui.Click(form, "btnQuery_Click");
+                DataRow[] rows = Grid(form, "gridControlLiveStock");
+                Assert.Equal(10d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Elma")["StockState"]));
+                Assert.Equal(3d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Armut")["StockState"]));
+                Ui.Get<TextEdit>(form, "txtBarcode").Text = "8690000000028";
+                Ui.Click(form, "btnQuery_Click");
+                Assert.Equal(new object[] { "Armut" }, Column(form, "gridControlLiveStock", "ProductName"));
+            });
+        }
+
+        [Fact]
+        public void BranchLiveStockShowsPurchasesLessTransfersPerProduct()
+        {
+            Ui.Run(() =>
+            {
+                Stock("hcanli1");
+                FrmHLiveStock form = Shown(new FrmHLiveStock());
+                Ui.Click(form, "btnQuery_Click");
+                DataRow[] rows = Grid(form, "gridControlHLiveStock");
+                Assert.Equal(10d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Elma")["LiveStock"]));
+                Assert.Equal(3d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Armut")["LiveStock"]));
+                Ui.Get<CheckEdit>(form, "chkAllInventory").Checked = false;
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
+                Ui.Click(form, "btnQuery_Click");
+                Assert.Equal(new object[] { "Elma" }, Column(form, "gridControlHLiveStock", "ProductName"));
+            });
+        }
+
+        [Fact]
+        public void StockCountsAreFoundByBarcodeSavedListedAndACountWithoutProductIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmStokSayimi form = Menu<FrmStokSayimi>(Stock("sayim1", false), "navBarItemStokSayimi_LinkClicked");
+                Ui.Click(form, "btnSave_Click");
+                Assert.Contains("Sayım kaydı için ürün seçmeniz gerekmektedir.", Ui.Messages);
+                Assert.Empty(Grid(form, "gridControlCounting"));
+                Ui.Get<TextEdit>(form, "txtBarcode").Text = "8690000000028";
+                form.GetType().GetMethod("txtBarcode_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Enter) });
+                Assert.Equal(pear.InventoryID, Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue);
+                Ui.Get<SpinEdit>(form, "spinAmount").Value = 7; Ui.Click(form, "btnSave_Click");
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
+                Ui.Get<SpinEdit>(form, "spinAmount").Value = 12; Ui.Click(form, "btnSave_Click");
+                Assert.Equal(new[] { "Armut 7", "Elma 12" }, Grid(form, "gridControlCounting").Select(r => r["ProductName"] + " " + Convert.ToDouble(r["Amount"])).OrderBy(s => s));
+            });
+        }
+
+        [Fact]
+        public void GoodsRequestsAreListedAndApprovedAndARequestWithoutProductIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMalTalep form = Menu<FrmMalTalep>(Stock("maltalep1", false), "navBarItemMalTalep_LinkClicked");
+                Ui.Click(form, "btnAdd_Click");
+                Assert.Contains("Talep için ürün seçip miktar girmeniz gerekmektedir.", Ui.Messages);
+                Assert.Empty(Grid(form, "gridControlMalTalep"));
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID; Ui.Get<SpinEdit>(form, "spinAmount").Value = 4; Ui.Click(form, "btnAdd_Click");
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = pear.InventoryID; Ui.Get<SpinEdit>(form, "spinAmount").Value = 5; Ui.Click(form, "btnAdd_Click");
+                Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlMalTalep", "UrunAdi"));
+                Focus(form, "gridViewMalTalep", r => (string)r["UrunAdi"] == "Elma");
+                Ui.Click(form, "btnApprove_Click");
+                Assert.True(Convert.ToBoolean(Grid(form, "gridControlMalTalep").Single(r => (string)r["UrunAdi"] == "Elma")["Durumu"]));
+                Assert.Equal(new object[] { "Armut" }, DataAccess.Inventory.MalTalep.GetMalTalepKontrol(Session.AccessKey).Rows.Cast<DataRow>().Select(r => r["UrunAdi"]).ToArray());
+            });
+        }
+
+        [Fact]
+        public void FastTransfersAreSavedListedDeletedAndASameBranchTransferIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Stock("hizli1", false);
+                Branch depot = new Branch { BranchName = "Depo", IsDeleted = false };
+                SetUtilityManager.SetBranch(depot, false);
+                Send(() => depot.BranchID > 0);
+                FrmIventoryTransfer form = Menu<FrmIventoryTransfer>(main, "navBarItemFastTransfer_LinkClicked");
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
+                Ui.Get<LookUpEdit>(form, "lookUpSendBranch").EditValue = CompanyInformation.User.BranchID;
+                Ui.Get<SpinEdit>(form, "spinAlDolu").Value = 3; Ui.Click(form, "btnSave_Click");
+                Assert.Contains("Gönderen ve alan şube aynı olamaz.", Ui.Messages);
+                Assert.Empty(Grid(form, "gridControlTransfer"));
+                Ui.Get<LookUpEdit>(form, "lookUpSendBranch").EditValue = depot.BranchID; Ui.Click(form, "btnSave_Click");
+                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = pear.InventoryID;
+                Ui.Get<SpinEdit>(form, "spinVerBos").Value = 2; Ui.Click(form, "btnSave_Click");
+                Assert.Equal(new[] { apple.InventoryID, pear.InventoryID }.OrderBy(i => i), Grid(form, "gridControlTransfer").Select(r => Convert.ToInt32(r["InventoryID"])).OrderBy(i => i));
+                Focus(form, "gridViewTransfer", r => Convert.ToInt32(r["InventoryID"]) == apple.InventoryID);
+                Ui.Click(form, "btnDelete_Click");
+                Assert.Equal(2, Convert.ToInt32(Grid(form, "gridControlTransfer").Single()["Verbos"]));
+            });
+        }
+
+        [Fact]
+        public void LabelsArePreparedForTheChosenProductsAndNoChoiceIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmPrintLabel form = Menu<FrmPrintLabel>(Stock("etiket1", false), "barButtonItemPrintLabel_ItemClick");
+                Ui.Click(form, "btnPrint_Click");
+                Assert.Contains("Etiket yazdırmak için en az bir ürün seçip adet girmeniz gerekmektedir.", Ui.Messages);
+                DataRow[] rows = Grid(form, "gridControlLabel");
+                Assert.Equal(new object[] { "8690000000011", "8690000000028" }, Column(form, "gridControlLabel", "Barcode"));
+                DataRow pearRow = rows.Single(r => (string)r["Barcode"] == "8690000000028");
+                pearRow["Sec"] = true; pearRow["Adet"] = 3;
+                DataTable labels = (DataTable)form.CreateReport().DataSource;
+                Assert.Equal(new object[] { "8690000000028", "8690000000028", "8690000000028" }, labels.Rows.Cast<DataRow>().Select(r => r["Barcode"]).ToArray());
+            });
+        }
+    }
+}
