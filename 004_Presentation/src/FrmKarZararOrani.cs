@@ -30,7 +30,7 @@ namespace Presentation
             try
             {
                 gridControl1.DataSource = DataAccess.Customer.Customer.GetDataKarZarar(searchID,
-                    Utility.ToDateTime(dateStart.EditValue).ToString("yyyy-MM-dd"), Utility.ToDateTime(dateFinish.EditValue).ToString("yyyy-MM-dd"),
+                    Utility.ToDateTime(dateStart.EditValue).ToString("yyyy-MM-dd"), Utility.ToDateTime(dateFinish.EditValue).AddDays(1).ToString("yyyy-MM-dd"),
                     Utility.ToInt32(lookUpInventory.EditValue), Session.AccessKey);
             }
             catch (Exception)

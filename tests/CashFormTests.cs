@@ -1,0 +1,209 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Business;
+using Business.BusinessManager.UtilityManager;
+using DevExpress.XtraEditors;
+using Presentation;
+using Xunit;
+using static Tests.Shop;
+
+namespace Tests
+{
+    /// <summary>
+    /// The cash, expense and cheque forms, opened from their FrmMain menu entries (or as their callers open them), on data entered through the program.
+    /// </summary>
+    [Collection("UI")]
+    public class CashFormTests
+    {
+        static int NewCard(string name)
+        {
+            Model.ExpenceAndIncomeCard card = new Model.ExpenceAndIncomeCard { ExpenceAndIncomeCardName = name, IsExpence = true, IsDeleted = false, CreatedDate = DateTime.Now, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            SetUtilityManager.SetExpenceAndIncomeCard(card, false);
+            Send(() => card.ExpenceAndIncomeCardID > 0);
+            return card.ExpenceAndIncomeCardID;
+        }
+
+        static void Expense(FrmMain main, int cardID, string total)
+        {
+            FrmGiderlerMasraflar form = Menu<FrmGiderlerMasraflar>(main, "navBarItemGiderlerMasraflar_LinkClicked");
+            Ui.Get<LookUpEdit>(form, "lookUpExpenseCard").EditValue = cardID;
+            Ui.Get<TextEdit>(form, "txtTotal").Text = total;
+            Ui.Click(form, "btnSave_Click");
+        }
+
+        static void Expenses(FrmMain main, params string[] totals)
+        {
+            int cardID = NewCard("Kira");
+            var added = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => { foreach (string total in totals) Expense(main, cardID, total); });
+            Assert.Equal(totals.Length, added.Count);
+            Send(() => added.All(x => x.IsAddedServer && x.ExpenseAndIncomeID > 0));
+        }
+
+        [Fact]
+        public void ExpenseCardsAreAddedFromTheExpenseFormAndChosenThereAndAnEmptyNameIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("masrafkart1");
+                FrmGiderlerMasraflar expense = Menu<FrmGiderlerMasraflar>(main, "navBarItemGiderlerMasraflar_LinkClicked");
+                Ui.Click(expense, "btnBrowseExpenseCard_Click");
+                FrmExpenseCardList cards = Application.OpenForms.OfType<FrmExpenseCardList>().Last();
+                Ui.Click(cards, "btnSave_Click");
+                Assert.Contains("İşlemi gerçekleştirmek için kart adını girmeniz gerekmektedir.", Ui.Messages);
+                var added = Added(Model.ExpenceAndIncomeCard.GetExpenceAndIncomeCard, () =>
+                {
+                    Ui.Get<TextEdit>(cards, "txtCardName").Text = "Kira"; Ui.Click(cards, "btnSave_Click");
+                    Ui.Get<TextEdit>(cards, "txtCardName").Text = "Elektrik"; Ui.Click(cards, "btnSave_Click");
+                });
+                Assert.Equal(2, Rows(cards));
+                Send(() => added.All(c => c.IsAddedServer && c.ExpenceAndIncomeCardID > 0));
+                DataTable stored = DataAccess.Commerce.ExpenceAndIncomeCard.GetDataExpenceAndIncomeCard(Session.AccessKey).Tables[0];
+                Assert.Equal(new[] { "Elektrik", "Kira" }, stored.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
+
+                cards.Close();
+                Ui.Click(expense, "btnBrowseExpenseCard_Click");
+                cards = Application.OpenForms.OfType<FrmExpenseCardList>().Last();
+                Focus(cards, r => r["ExpenceAndIncomeCardName"].ToString() == "Kira");
+                Ui.Click(cards, "btnSelect_Click");
+                Assert.Equal(added.Single(c => c.ExpenceAndIncomeCardName == "Kira").ExpenceAndIncomeCardID, expense.lookUpExpenseCard.EditValue);
+            });
+        }
+
+        [Fact]
+        public void ExpensesAreReportedByPeriodAndByDayAndADeletedOneDropsOut()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("masrafrapor1");
+                Expenses(main, "100", "50");
+                FrmExpenseAndIncomeReports report = Menu<FrmExpenseAndIncomeReports>(main, "navBarItemExpenseAndIncomeReports_LinkClicked");
+                LookUpEdit user = Ui.Get<LookUpEdit>(report, "lookUpUser");
+                user.EditValue = null; Ui.Click(report, "btnQuery_Click");
+                Assert.Contains("Rapor için şube ve kullanıcı seçmeniz gerekmektedir.", Ui.Messages);
+                user.EditValue = CompanyInformation.User.UserID; Ui.Click(report, "btnQuery_Click");
+                Assert.Equal(new[] { 50m, 100m }, Table(report).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Total"])).OrderBy(t => t));
+                Focus(report, r => Convert.ToDecimal(r["Total"]) == 100m);
+                Ui.Click(report, "btnDelete_Click");
+                Assert.Equal(50m, Convert.ToDecimal(Table(report).Rows.Cast<DataRow>().Single()["Total"]));
+
+                FrmGetExpenceAndIncome day = new FrmGetExpenceAndIncome(CompanyInformation.User.UserID, CompanyInformation.User.BranchID, DateTime.Today);
+                Assert.Equal(1, Rows(day));
+                Assert.Equal(50m.ToString("N2"), Ui.Get<LabelControl>(day, "lblTotal").Text);
+            });
+        }
+
+        [Fact]
+        public void MoneySentToAnotherBranchIsListedOutHereAndInThereAndTheSameBranchIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("subetransfer1");
+                Model.Branch branch = new Model.Branch { BranchName = "Şube 2" };
+                branch.BranchID = DataAccess.Company.Branch.SetBranch(branch, Session.AccessKey);
+                branch.IsDeleted = false; branch.IsAddedServer = true;
+                Model.Branch.SetBranch(branch);
+                Presentation.BankAndCash.FrmSubelerArasiParaTransferi transfer = Menu<Presentation.BankAndCash.FrmSubelerArasiParaTransferi>(main, "navBarItemSubelerArasiParaTransferi_LinkClicked");
+                LookUpEdit to = Ui.Get<LookUpEdit>(transfer, "lookUpToBranch");
+                TextEdit total = Ui.Get<TextEdit>(transfer, "txtTotal");
+                to.EditValue = CompanyInformation.User.BranchID; total.Text = "10"; Ui.Click(transfer, "btnSave_Click");
+                Assert.Contains("Gönderen ve alan şube aynı olamaz.", Ui.Messages);
+                Assert.Equal(0, Rows(transfer));
+                to.EditValue = branch.BranchID; total.Text = "300"; Ui.Click(transfer, "btnSave_Click");
+                to.EditValue = branch.BranchID; total.Text = "120"; Ui.Click(transfer, "btnSave_Click");
+                Assert.Equal(new[] { 120m, 300m }, Table(transfer).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Total"])).OrderBy(t => t));
+                Assert.All(Table(transfer).Rows.Cast<DataRow>(), r => Assert.True(Convert.ToBoolean(r["IsExpence"])));
+                Ui.Get<LookUpEdit>(transfer, "lookUpFromBranch").EditValue = branch.BranchID;
+                Assert.Equal(2, Rows(transfer));
+                Assert.All(Table(transfer).Rows.Cast<DataRow>(), r => Assert.False(Convert.ToBoolean(r["IsExpence"])));
+            });
+        }
+
+        [Fact]
+        public void DailySafeShowsTheDaysCompanyExpenses()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("gunlukkasa1");
+                Expenses(main, "100", "50");
+                FrmDailySafe safe = Menu<FrmDailySafe>(main, "navBarItemDailySafe_LinkClicked");
+                DataRow expenses = Table(safe, "gridControlSummary").Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "Firma Giderleri");
+                Assert.Equal(150m, Convert.ToDecimal(expenses["Total"]));
+            });
+        }
+
+        [Fact]
+        public void TrialBalanceTotalsTheExpensesAndAStartAfterTheFinishIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("mizan1");
+                Expenses(main, "100", "50");
+                FrmTrailBalanceReport report = Menu<FrmTrailBalanceReport>(main, "navBarItemMizanRaporu_LinkClicked");
+                Ui.Get<DateEdit>(report, "dateStart").EditValue = DateTime.Today.AddDays(1);
+                Ui.Click(report, "btnQuery_Click");
+                Assert.Contains("Başlangıç tarihi bitiş tarihinden büyük olamaz.", Ui.Messages);
+                Ui.Get<DateEdit>(report, "dateStart").EditValue = DateTime.Today.AddDays(-1);
+                Ui.Click(report, "btnQuery_Click");
+                Assert.Equal(150m, Convert.ToDecimal(Table(report).Rows.Cast<DataRow>().Single(r => r["Account"].ToString() == "Gider Toplamı")["Total"]));
+            });
+        }
+
+        [Fact]
+        public void ProfitAnalysisListsTheSoldProductAndAProductSearchWithoutProductIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("karzarar1");
+                Model.Inventory apple = NewInventory("Elma", 11.8m, 18);
+                Send(() => apple.InventoryID > 0 && apple.ListInventoryUnit[0].InventoryUnitID > 0);
+                FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
+                var added = Added(Model.Commerce.GetCommerce, () => { Scan(sale, apple); Scan(sale, apple); Ui.Click(sale, "btnCash_Click"); });
+                Send(() => added.All(c => c.IsAddedServer && c.CommerceID > 0));
+
+                FrmKarZararOrani report = Menu<FrmKarZararOrani>(main, "navBarItemKarZararAnalizi_LinkClicked");
+                Ui.Click(report, "btnQuery_Click");
+                DataRow row = Table(report).Rows.Cast<DataRow>().Single();
+                Assert.Equal(apple.InventoryID, Convert.ToInt32(row["UrunID"]));
+                Assert.Equal(23.6m - 2 * 5.9m, Convert.ToDecimal(row["KarZarar"]));
+                Ui.Get<RadioGroup>(report, "radioGroupSearch").SelectedIndex = 1;
+                Ui.Click(report, "btnQuery_Click");
+                Assert.Contains("Ürüne göre arama için ürün seçmeniz gerekmektedir.", Ui.Messages);
+                Ui.Get<LookUpEdit>(report, "lookUpInventory").EditValue = apple.InventoryID;
+                Ui.Click(report, "btnQuery_Click");
+                Assert.Equal(apple.InventoryID, Convert.ToInt32(Table(report).Rows.Cast<DataRow>().Single()["UrunID"]));
+            });
+        }
+
+        [Fact]
+        public void CustomerChequesAreAddedListedByKindAndDeletedAndAZeroTotalIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("cek1");
+                int customerID = NewCustomer("Ayşe", "Yılmaz");
+                FrmAddCheck add = Menu<FrmAddCheck>(main, "navBarItemMyCheck_LinkClicked");
+                Ui.Get<LookUpEdit>(add, "lookUpCustomer").EditValue = customerID;
+                Ui.Get<TextEdit>(add, "txtSerialNo").Text = "A-1";
+                Ui.Click(add, "btnSave_Click");
+                Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
+                var added = Added(Model.CheckAndVoucherTransaction.GetCheckAndVoucher, () =>
+                {
+                    Ui.Get<TextEdit>(add, "txtTotal").Text = "250"; Ui.Click(add, "btnSave_Click");
+                    Ui.Get<LookUpEdit>(add, "lookUpCustomer").EditValue = customerID;
+                    Ui.Get<TextEdit>(add, "txtSerialNo").Text = "A-2"; Ui.Get<TextEdit>(add, "txtTotal").Text = "150"; Ui.Click(add, "btnSave_Click");
+                });
+                Assert.Equal(2, added.Count);
+                Send(() => added.All(t => t.IsAddedServer && t.CheckAndVoucherTransactionID > 0));
+
+                FrmCheckAndVoucherReports list = Menu<FrmCheckAndVoucherReports>(main, "navBarItemCustomerCheck_LinkClicked");
+                Assert.Equal(new[] { "A-1", "A-2" }, Table(list).Rows.Cast<DataRow>().Select(r => r["SerialNo"].ToString()).OrderBy(s => s));
+                Assert.Equal(0, Rows(Menu<FrmCheckAndVoucherReports>(main, "navBarItemCustomerVoucher_LinkClicked")));
+                Focus(list, r => r["SerialNo"].ToString() == "A-1");
+                Ui.Click(list, "btnDelete_Click");
+                Assert.Equal("A-2", Table(list).Rows.Cast<DataRow>().Single()["SerialNo"]);
+            });
+        }
+    }
+}

@@ -1,0 +1,374 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Business;
+using Business.BusinessManager.UtilityManager;
+using DevExpress.XtraEditors;
+using Presentation;
+using Xunit;
+using static Tests.Shop;
+
+namespace Tests
+{
+    /// <summary>
+    /// A logged-in company with the modules the sale and cash forms use, its customers and products, and the engine that sends them.
+    /// </summary>
+    internal static class Shop
+    {
+        public static FrmMain Start(string user)
+        {
+            FrmMain main = Ui.LogIn(user);
+            CompanyInformation.CompanyInfo.Safe = true;
+            CompanyInformation.CompanyInfo.Inventory = true;
+            CompanyInformation.CompanyInfo.Customer = true;
+            CompanyInformation.CompanyInfo.VoucherAndDeed = true;
+            Pump(3500);
+            return main;
+        }
+
+        public static int NewCustomer(string name, string surName)
+        {
+            Model.Customer customer = new Model.Customer { CustomerName = name, SurName = surName, CustomerCode = name, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, ListAddress = new List<Model.Address>() };
+            int id = SetUtilityManager.SetCustomer(customer, Session.AccessKey);
+            Assert.True(id > 0);
+            customer.CustomerID = id;
+            customer.IsDeleted = false;
+            SetUtilityManager.SetCustomer(customer, true);
+            return id;
+        }
+
+        static int barcodes = (int)(DateTime.Now.Ticks % 100000) * 100;
+
+        /// <summary>
+        /// A product with a barcode of its own: the model stores outlive a login, so an earlier test's barcode would still be found.
+        /// </summary>
+        public static Model.Inventory NewInventory(string name, decimal price, int kdv)
+        {
+            string barcode = "869" + (++barcodes).ToString("D9");
+            int userID = CompanyInformation.User.UserID, branchID = CompanyInformation.User.BranchID, companyID = CompanyInformation.CompanyInfo.CompanyID;
+            Model.UnitDefinition unit = Model.UnitDefinition.GetUnitDefinition().FirstOrDefault();
+            Model.Inventory inventory = new Model.Inventory
+            {
+                ProductName = name, Code = barcode, PurchasePrice = price / 2, KDV = kdv, KDVKind = false, CategoryID = 0, WarrantyPeriod = 24, RetailSaleLineNumber = 0,
+                IsShowOnWeb = false, IsShowOnAddition = false, IsActive = true, IsDeleted = false, UserID = userID, BranchID = branchID, CompanyID = companyID,
+                ListInventoryUnit = new List<Model.InventoryUnit> { new Model.InventoryUnit { Barcode = barcode, UnitID = unit == null ? 1 : unit.UnitID, Coofficient = 1, IsDeleted = false, UserID = userID, BranchID = branchID, CompanyID = companyID } },
+                ListInventoryPrice = new List<Model.InventoryPrice> { new Model.InventoryPrice { PriceID = 1, Price = price, Discount = 0, CurrencyEntityID = (int)Model.EnumEntity.TL, IsDeleted = false, UserID = userID, BranchID = branchID, CompanyID = companyID } },
+                ListInventoryImage = new List<Model.InventoryImage>(),
+                InventoryWeb = new Model.InventoryWeb()
+            };
+            SetUtilityManager.SetInventory(inventory, false);
+            return inventory;
+        }
+
+        /// <summary>
+        /// Runs the engine until done() holds; the service is not read while the engine sends.
+        /// </summary>
+        public static void Send(Func<bool> done)
+        {
+            Engine.StartEngine();
+            try { for (int i = 0; i < 160 && !done(); i++) Pump(250); }
+            finally { Engine.StopEngine(); }
+            Assert.True(done());
+            Pump(3500);
+        }
+
+        /// <summary>
+        /// The items that act adds to a process-wide model store (the stores outlive a login).
+        /// </summary>
+        public static List<T> Added<T>(Func<List<T>> store, Action act)
+        {
+            HashSet<T> before = new HashSet<T>(store());
+            act();
+            return store().Where(x => !before.Contains(x)).ToList();
+        }
+
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
+        public static T Menu<T>(Form owner, string handler) where T : Form
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        public static DataTable Table(Form form, string grid = "gridControl1")
+        {
+            object source = Ui.Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
+            return source as DataTable ?? (source as DataView)?.Table;
+        }
+
+        public static int Rows(Form form, string grid = "gridControl1")
+        {
+            object source = Ui.Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
+            return source is DataTable ? ((DataTable)source).Rows.Count : ((IList)source).Count;
+        }
+
+        public static void Focus(Form form, Func<DataRow, bool> which, string grid = "gridControl1", string view = "gridView1")
+        {
+            DataTable table = Table(form, grid);
+            Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, view).FocusedRowHandle = table.Rows.IndexOf(table.Rows.Cast<DataRow>().First(which));
+        }
+
+        public static void Scan(Form form, Model.Inventory product)
+        {
+            Scan(form, product.ListInventoryUnit[0].Barcode);
+        }
+
+        public static void Scan(Form form, string barcode)
+        {
+            TextEdit box = Ui.Get<TextEdit>(form, "txtBarcode");
+            box.Text = barcode;
+            form.GetType().GetMethod("txtBarcode_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { box, new KeyEventArgs(Keys.Enter) });
+        }
+    }
+
+    [Collection("UI")]
+    public class SalesFormTests
+    {
+        static Model.Inventory Product(string name, decimal price, int kdv)
+        {
+            Model.Inventory inventory = NewInventory(name, price, kdv);
+            Send(() => inventory.InventoryID > 0 && inventory.ListInventoryUnit[0].InventoryUnitID > 0);
+            return inventory;
+        }
+
+        static Model.Commerce CashSale(FrmMain main, params Model.Inventory[] products)
+        {
+            FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
+            foreach (Model.Inventory product in products) Scan(sale, product);
+            Model.Commerce commerce = Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")).Single();
+            sale.Close();
+            return commerce;
+        }
+
+        static void SendSales(params Model.Commerce[] sales)
+        {
+            Send(() => sales.All(c => c.IsAddedServer && c.CommerceID > 0));
+        }
+
+        static decimal Sum(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r[column]));
+        }
+
+        [Fact]
+        public void CashSaleAddsScannedProductsGivesChangeAndIsStoredAndAnUnknownBarcodeOrEmptySaleIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("pesin1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
+                FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
+                Scan(sale, "0000");
+                Assert.Contains("Aranılan Barkod Bulunamadı.", Ui.Messages);
+                Assert.Empty(Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")));
+                Assert.Contains("Satış için en az bir ürün eklemeniz gerekmektedir.", Ui.Messages);
+                Scan(sale, apple); Scan(sale, apple);
+                Assert.Equal(2m, Convert.ToDecimal(Table(sale).Rows.Cast<DataRow>().Single()["Amount"]));
+                Assert.Equal(23.6m.ToString("N2"), Ui.Get<LabelControl>(sale, "lblTotal").Text);
+                FrmRemainingMoney change = new FrmRemainingMoney(23.6m);
+                Ui.Get<TextEdit>(change, "txtPaid").EditValue = "50";
+                Assert.Equal(26.4m, change.Remaining);
+                Model.Commerce saved = Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")).Single();
+                Assert.Contains("Satış Kaydedildi. Toplam: " + 23.6m.ToString("N2"), Ui.Messages);
+                Assert.Equal(0, Rows(sale));
+                SendSales(saved);
+                DataTable lines = DataAccess.Commerce.CommerceDetail.GetCommerceDetail(saved.CommerceID);
+                Assert.Equal(2d, Convert.ToDouble(lines.Rows.Cast<DataRow>().Single()["Amount"]));
+            });
+        }
+
+        [Fact]
+        public void FastSaleToACustomerIsPostedToTheCustomerAccountAndASaleWithoutCustomerIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("carisatis1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
+                int customerID = NewCustomer("Ayşe", "Yılmaz");
+                FrmFastSaleToCustomer sale = Menu<FrmFastSaleToCustomer>(main, "navBarItemFastSaleToCustomer_LinkClicked");
+                Scan(sale, apple);
+                Assert.Empty(Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnOpenAccount_Click")));
+                Assert.Contains("İşlemi gerçekleştirmek için cari seçmeniz gerekmektedir.", Ui.Messages);
+                Ui.Get<LookUpEdit>(sale, "lookUpCustomer").EditValue = customerID;
+                Model.Commerce saved = Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnOpenAccount_Click")).Single();
+                SendSales(saved);
+                Assert.Equal(customerID, saved.CustomerID);
+                DataRow account = DataAccess.Customer.CustomerAccount.GetCustomerAccount(customerID, Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(11.8m, Convert.ToDecimal(account["Debt"]));
+            });
+        }
+
+        [Fact]
+        public void SoldProductsReportListsTheDaysLinesAndDeletesOneAndAStartAfterTheFinishIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("satilan1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 8);
+                SendSales(CashSale(main, apple), CashSale(main, pear, pear));
+                FrmCommerceDetail report = Menu<FrmCommerceDetail>(main, "navBarItemSaleProductReports_LinkClicked");
+                Assert.Equal(new[] { "Armut", "Elma" }, Table(report).Rows.Cast<DataRow>().Select(r => r["InventoryName"].ToString()).OrderBy(n => n));
+                Ui.Get<DateEdit>(report, "dateStart").EditValue = DateTime.Today.AddDays(1);
+                Ui.Click(report, "btnQuery_Click");
+                Assert.Contains("Başlangıç tarihi bitiş tarihinden büyük olamaz.", Ui.Messages);
+                Ui.Get<DateEdit>(report, "dateStart").EditValue = DateTime.Today;
+                Focus(report, r => r["InventoryName"].ToString() == "Elma");
+                Ui.Click(report, "btnDelete_Click");
+                Assert.Equal("Armut", Table(report).Rows.Cast<DataRow>().Single()["InventoryName"]);
+                Assert.Equal(0, Rows(Menu<FrmCommerceDetail>(main, "navBarItemStokAlisRaporu_LinkClicked")));
+            });
+        }
+
+        [Fact]
+        public void KdvReportTotalsTheSalesByRate()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("kdv1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18), bread = Product("Ekmek", 10.8m, 8);
+                SendSales(CashSale(main, apple, apple, bread));
+                FrmKDVReport report = Menu<FrmKDVReport>(main, "navBarItemKDVReport_LinkClicked");
+                Ui.Click(report, "btnQuery_Click");
+                DataRow[] rows = Table(report).Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(3.6m, Convert.ToDecimal(rows.Single(r => Convert.ToInt32(r["KDV"]) == 18)["KDVTotal"]));
+                Assert.Equal(0.8m, Convert.ToDecimal(rows.Single(r => Convert.ToInt32(r["KDV"]) == 8)["KDVTotal"]));
+            });
+        }
+
+        [Fact]
+        public void ProfitAndLossReportListsTheSoldProductsProfit()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("karlilik1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
+                SendSales(CashSale(main, apple, apple));
+                FrmProfitAndLoss report = Menu<FrmProfitAndLoss>(main, "navBarKarZararOrani_LinkClicked");
+                Ui.Click(report, "btnQuery_Click");
+                DataRow row = Table(report).Rows.Cast<DataRow>().Single();
+                Assert.Equal(apple.InventoryID, Convert.ToInt32(row["InventoryID"]));
+                Assert.Equal(23.6m - 2 * 5.9m, Convert.ToDecimal(row["ProfitLoss"]));
+            });
+        }
+
+        [Fact]
+        public void ConsignmentSaleReportsListOnlyConsignmentSalesByDocumentAndByProduct()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("emanet1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
+                int customerID = NewCustomer("Ayşe", "Yılmaz");
+                Model.Commerce cash = CashSale(main, apple);
+                Model.Commerce consignment = new Model.Commerce
+                {
+                    CustomerID = customerID, CommerceCustomer = Model.Customer.GetCustomer(customerID), PaymentEntityID = (int)Model.EnumEntity.AcikHesap,
+                    TransactionEntityID = (int)Model.EnumEntity.EmanetSatis, EnvironmentEntityID = (int)Model.EnumEntity.Magaza, TransactionDate = DateTime.Now, TransactionTime = "10:00",
+                    Description = "Emanet", SubTotal = 10m, KDVTotal = 1.8m, Total = 11.8m, IsActive = true, IsValidated = true, IsDeleted = false,
+                    UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID,
+                    ListCommerceDetail = new List<Model.CommerceDetail> { new Model.CommerceDetail { InventoryID = apple.InventoryID, Barcode = apple.ListInventoryUnit[0].Barcode, InventoryName = "Elma", Amount = 1, UnitID = apple.ListInventoryUnit[0].UnitID, Coefficient = 1,
+                        UnitPrice = 11.8m, KDV = 18, KDVKind = false, CurrencyTypeEntityID = (int)Model.EnumEntity.TL, CurrencyValue = 1, SubTotal = 10m, KDVTotal = 1.8m, Total = 11.8m, SerialNumber = "", IsActive = true, IsDeleted = false,
+                        UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID } }
+                };
+                SetUtilityManager.SetCommerce(consignment, false);
+                SendSales(cash, consignment);
+                FrmEmanetSatisRaporu documents = Menu<FrmEmanetSatisRaporu>(main, "navBarItem25_LinkClicked");
+                Ui.Click(documents, "btnQuery_Click");
+                Assert.Equal(consignment.CommerceID, Convert.ToInt32(Table(documents).Rows.Cast<DataRow>().Single()["Fiş No"]));
+                FrmEmanetSatisRaporu products = Menu<FrmEmanetSatisRaporu>(main, "navBarItem26_LinkClicked");
+                Ui.Click(products, "btnQuery_Click");
+                Assert.Equal("Elma", Table(products).Rows.Cast<DataRow>().Single()["Ürün"]);
+            });
+        }
+
+        [Fact]
+        public void AdvancePaymentsAreReportedWithTheAmountLeftAndOneWithoutCustomerIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("onodeme1");
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
+                int customerID = NewCustomer("Ayşe", "Yılmaz");
+                Presentation.Customer.FrmCustomerAdvancePayment add = Menu<Presentation.Customer.FrmCustomerAdvancePayment>(main, "navBarItem16_LinkClicked");
+                Ui.Get<LookUpEdit>(add, "lookUpInventory").EditValue = apple.InventoryID;
+                Ui.Get<TextEdit>(add, "txtAmount").Text = "5";
+                Ui.Click(add, "btnSave_Click");
+                Assert.Contains("İşlemi gerçekleştirmek için cari seçmeniz gerekmektedir.", Ui.Messages);
+                Ui.Get<LookUpEdit>(add, "lookUpCustomer").EditValue = customerID;
+                Ui.Get<TextEdit>(add, "txtAmount").Text = "5"; Ui.Click(add, "btnSave_Click");
+                Ui.Get<TextEdit>(add, "txtAmount").Text = "3"; Ui.Click(add, "btnSave_Click");
+                Assert.Equal("8", Ui.Get<LabelControl>(add, "lblRemaining").Text);
+
+                FrmCustomerAdvancePaymentReport report = Menu<FrmCustomerAdvancePaymentReport>(main, "navBarItem17_LinkClicked");
+                Ui.Get<LookUpEdit>(report, "lookUpCustomer").EditValue = customerID;
+                Ui.Get<LookUpEdit>(report, "lookUpInventory").EditValue = apple.InventoryID;
+                Ui.Click(report, "btnQuery_Click");
+                DataTable rows = Table(report);
+                Assert.Equal(8m, Sum(rows, "Amount"));
+            });
+        }
+
+        [Fact]
+        public void SaleScreenSettingsAreSavedAndShownAgainAndAMissingPriceIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Start("ayar1");
+                FrmOrtakCariTransferAyarlar settings = new FrmOrtakCariTransferAyarlar { StartPosition = FormStartPosition.CenterScreen };
+                settings.Show();
+                LookUpEdit price = Ui.Get<LookUpEdit>(settings, "lookUpSalePrice");
+                int wholesale = Model.PriceDefinition.GetPriceDefinition().Max(p => p.PriceID);
+                Model.DefaultSettings saved = Model.DefaultSettings.GetDefaultSettings(CompanyInformation.User.BranchID, CompanyInformation.User.UserID);
+                int before = saved.SalePriceTypeEntityID;
+                Assert.NotEqual(wholesale, before);
+                price.EditValue = null;
+                Ui.Click(settings, "btnSave_Click");
+                Assert.Contains("Lütfen satış fiyatı seçiniz.", Ui.Messages);
+                Assert.Equal(before, saved.SalePriceTypeEntityID);
+                price.EditValue = wholesale;
+                Ui.Get<RadioGroup>(settings, "radioGroupStockControl").SelectedIndex = 2;
+                Ui.Get<TextEdit>(settings, "txtDescription").Text = "Teşekkürler";
+                Ui.Click(settings, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, settings.DialogResult);
+                Assert.Equal(wholesale, saved.SalePriceTypeEntityID);
+                Send(() => saved.IsAddedServer);
+                DataRow stored = DataAccess.App_Process.DefaultSettings.GetDefaultSettings(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["DefaultSettingsID"]) == saved.DefaultSettingsID);
+                Assert.Equal("Teşekkürler", stored["Description"]);
+
+                FrmOrtakCariTransferAyarlar again = new FrmOrtakCariTransferAyarlar();
+                Assert.Equal(wholesale, Ui.Get<LookUpEdit>(again, "lookUpSalePrice").EditValue);
+                Assert.Equal(2, Ui.Get<RadioGroup>(again, "radioGroupStockControl").SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void EInvoiceSerialGivesTheNumberAfterTheLastOneAndAShortSerialIsRefused()
+        {
+            Ui.Run(() =>
+            {
+                Start("efatura1");
+                string year = DateTime.Now.Year.ToString();
+                DataAccess.Company.EInvoiceSetting.SetInvoiceNumber("ABC" + year + "000000041", DateTime.Now, CompanyInformation.CompanyInfo.CompanyID);
+                FrmEInvoiceSerilaNumberSelected serial = new FrmEInvoiceSerilaNumberSelected();
+                ComboBoxEdit combo = Ui.Get<ComboBoxEdit>(serial, "cmbSerial");
+                Assert.Equal("ABC", combo.EditValue);
+                combo.EditValue = "AB";
+                Ui.Click(serial, "btnOK_Click");
+                Assert.Contains("Fatura serisi 3 karakter olmalıdır.", Ui.Messages);
+                combo.EditValue = "abc";
+                Ui.Click(serial, "btnOK_Click");
+                Assert.Equal(DialogResult.OK, serial.DialogResult);
+                Assert.Equal("ABC" + year + "000000042", CompanyInformation.EInvoiceSetting.EInvoiceNumber);
+            });
+        }
+    }
+}
