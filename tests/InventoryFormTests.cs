@@ -116,7 +116,7 @@ namespace Tests
         {
             Engine.StartEngine();
             try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
-            finally { Engine.StopEngine(); }
+            finally { Ui.StopEngine(); }
             Assert.True(done());
             Pump(3500);
         }

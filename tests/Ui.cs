@@ -29,15 +29,25 @@ namespace Tests
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => AnswerMessageBoxes();
                 timer.Start();
-                try { action(); }
+                try { StopEngine(); action(); }
                 catch (Exception ex) { error = ex; }
-                finally { timer.Dispose(); }
+                finally { StopEngine(); timer.Dispose(); }
             });
             thread.SetApartmentState(ApartmentState.STA);
             Messages.Clear();
             thread.Start();
             thread.Join();
             if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>
+        /// Stops the sync engine and waits for its loop to end, so that a later StartEngine does
+        /// not run a second loop beside it.
+        /// </summary>
+        public static void StopEngine()
+        {
+            Business.Engine.StopEngine();
+            ((Thread)typeof(Business.Engine).GetField("ThreadEngine", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))?.Join(30000);
         }
 
         static void AnswerMessageBoxes()
@@ -74,7 +84,7 @@ namespace Tests
             Get<DevExpress.XtraEditors.ComboBoxEdit>(login, "cmbUserName").Text = userName;
             Get<DevExpress.XtraEditors.TextEdit>(login, "txtUserPass").Text = "sifre";
             login.Control();
-            Business.Engine.StopEngine();
+            StopEngine();
             return Application.OpenForms.OfType<Presentation.FrmMain>().Last();
         }
     }

@@ -347,7 +347,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public abstract class ColumnView : BaseView
     {
-        string activeFilterString = "";
+        string activeFilterString = "", sourceFilter = "";
         bool autoColumns, binding;
 
         protected ColumnView() { Columns = new GridColumnCollection { View = this }; }
@@ -370,6 +370,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (Source == null) return;
             var parts = new List<string>();
+            if (sourceFilter.Length > 0) parts.Add("(" + sourceFilter + ")");
             if (activeFilterString.Length > 0) parts.Add("(" + activeFilterString + ")");
             string find = (this as GridView)?.OptionsView.ShowAutoFilterRow == true ? GridControl.FindBox.Text.Trim() : "";
             if (find.Length > 0 && Source.List is DataView dv)
@@ -393,6 +394,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 gc.Grid.DataSource = null;
+                sourceFilter = (gc.DataSource as DataView)?.RowFilter ?? "";
                 gc.Binding.DataSource = gc.DataSource is string ? null : gc.DataSource;
                 ApplyFilter();
                 var fields = ListAccessor.GetFields(gc.Binding.List).ToList();
