@@ -18,19 +18,16 @@ namespace Tests
     {
         public static FrmMain Start(string user, Action<Model.CompanyInfo> enable, Action<string> before = null)
         {
-            int id = DataAccessTests.NewCompany(user, "sifre");
-            DataRow row = DataAccess.Company.CompanyInfo.GetCompanyInfo(id.ToString()).Tables[0].Rows[0];
-            Model.CompanyInfo company = new Model.CompanyInfo { CompanyID = id, CompanyInfoName = row["Name"].ToString(), SurName = row["SurName"].ToString(), Gsm = row["Gsm"].ToString(), Email = row["Email"].ToString(), IsDemo = (bool)row["IsDemo"], IsBlocked = false, IsDeleted = false, Customer = true, Inventory = true, Safe = true, Employee = true };
-            enable(company);
-            DataAccess.Company.CompanyInfo.SetCompanyInfo(company, id.ToString());
-            before?.Invoke(id.ToString());
-            FrmLogin login = new FrmLogin();
-            Ui.Get<ComboBoxEdit>(login, "cmbUserName").Text = user;
-            Ui.Get<TextEdit>(login, "txtUserPass").Text = "sifre";
-            login.Control();
-            Engine.StopEngine();
+            FrmMain main = Ui.LogIn(user, id =>
+            {
+                DataRow row = DataAccess.Company.CompanyInfo.GetCompanyInfo(id.ToString()).Tables[0].Rows[0];
+                Model.CompanyInfo company = new Model.CompanyInfo { CompanyID = id, CompanyInfoName = row["Name"].ToString(), SurName = row["SurName"].ToString(), Gsm = row["Gsm"].ToString(), Email = row["Email"].ToString(), IsDemo = (bool)row["IsDemo"], IsBlocked = false, IsDeleted = false, Customer = true, Inventory = true, Safe = true, Employee = true };
+                enable(company);
+                DataAccess.Company.CompanyInfo.SetCompanyInfo(company, id.ToString());
+                before?.Invoke(id.ToString());
+            });
             Pump(3500);
-            return Application.OpenForms.OfType<FrmMain>().Last();
+            return main;
         }
     }
 

@@ -407,6 +407,12 @@ namespace Tests
                 FrmLogs form = Menu<FrmLogs>(main, "barButtonItem10_ItemClick");
                 Assert.Equal(new[] { "Fiyat değişti", "Satış silindi" }, Modules.Column(form, "gridControlLog", "İşlem"));
                 Assert.All(Table(form, "gridControlLog").Rows.Cast<DataRow>(), r => Assert.Equal("log1", r["Kullanıcı"]));
+                Ui.Get<LookUpEdit>(form, "lookUpUser").EditValue = "log1";
+                Ui.Click(form, "btnFilter_Click");
+                Assert.Equal(2, Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewLog").RowCount);
+                Ui.Get<DateEdit>(form, "dateStart").DateTime = DateTime.Today.AddDays(1);
+                Ui.Click(form, "btnFilter_Click");
+                Assert.Equal(0, Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewLog").RowCount);
             });
         }
 

@@ -21,27 +21,24 @@ namespace Tests
         /// </summary>
         public static FrmMain Start(string user)
         {
-            int companyID = DataAccessTests.NewCompany(user, "sifre");
-            DataRow row = DataAccess.Company.CompanyInfo.GetCompanyInfo(companyID.ToString()).Tables[0].Rows[0];
-            Model.CompanyInfo company = new Model.CompanyInfo();
-            foreach (PropertyInfo p in typeof(Model.CompanyInfo).GetProperties().Where(p => p.CanWrite && row.Table.Columns.Contains(p.Name) && row[p.Name] != DBNull.Value))
-                p.SetValue(company, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
-            company.CompanyInfoName = row["Name"].ToString();
-            company.Inventory = company.Customer = company.Employee = company.Sale = company.Safe = company.ProductionModule = company.StudentServiceModule = true;
-            DataAccess.Company.CompanyInfo.SetCompanyInfo(company, "");
-            using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey("")))
+            FrmMain main = Ui.LogIn(user, companyID =>
             {
-                db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = companyID;
-                db.RunCommand("update CompanyInfo set SMSModule=1, SMSAmount=10 where CompanyID=@CompanyID");
-            }
-            FrmLogin login = new FrmLogin();
-            Ui.Get<ComboBoxEdit>(login, "cmbUserName").Text = user;
-            Ui.Get<TextEdit>(login, "txtUserPass").Text = "sifre";
-            login.Control();
-            Engine.StopEngine();
+                DataRow row = DataAccess.Company.CompanyInfo.GetCompanyInfo(companyID.ToString()).Tables[0].Rows[0];
+                Model.CompanyInfo company = new Model.CompanyInfo();
+                foreach (PropertyInfo p in typeof(Model.CompanyInfo).GetProperties().Where(p => p.CanWrite && row.Table.Columns.Contains(p.Name) && row[p.Name] != DBNull.Value))
+                    p.SetValue(company, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+                company.CompanyInfoName = row["Name"].ToString();
+                company.Inventory = company.Customer = company.Employee = company.Sale = company.Safe = company.ProductionModule = company.StudentServiceModule = true;
+                DataAccess.Company.CompanyInfo.SetCompanyInfo(company, "");
+                using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey("")))
+                {
+                    db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = companyID;
+                    db.RunCommand("update CompanyInfo set SMSModule=1, SMSAmount=10 where CompanyID=@CompanyID");
+                }
+            });
             Assert.True(CompanyInformation.CompanyInfo.StudentServiceModule == true && CompanyInformation.CompanyInfo.ProductionModule == true && CompanyInformation.CompanyInfo.SMSModule == true);
             Pump(3500);
-            return Application.OpenForms.OfType<FrmMain>().Last();
+            return main;
         }
 
         public static IEnumerable<T> Items<T>(Form form, string grid)

@@ -26,12 +26,13 @@ namespace Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             Thread thread = new Thread(() =>
             {
+                HashSet<Form> seen = new HashSet<Form>();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (s, e) => AnswerMessageBoxes();
+                timer.Tick += (s, e) => { seen.UnionWith(Application.OpenForms.Cast<Form>()); AnswerMessageBoxes(); };
                 timer.Start();
                 try { StopEngine(); action(); }
                 catch (Exception ex) { error = ex; }
-                finally { StopEngine(); timer.Dispose(); }
+                finally { StopEngine(); timer.Dispose(); DisposeForms(seen); }
             });
             thread.SetApartmentState(ApartmentState.STA);
             Messages.Clear();
@@ -48,6 +49,17 @@ namespace Tests
         {
             Business.Engine.StopEngine();
             ((Thread)typeof(Business.Engine).GetField("ThreadEngine", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))?.Join(30000);
+        }
+
+        /// <summary>
+        /// Disposes the forms the test opened on its own thread; a closed dialog left to the finalizer
+        /// detaches from its owner there, and under Mono that layout blocks the finalizer thread.
+        /// </summary>
+        static void DisposeForms(HashSet<Form> seen)
+        {
+            seen.UnionWith(Application.OpenForms.Cast<Form>());
+            foreach (Form form in seen.Where(f => !f.IsDisposed && !f.InvokeRequired).Reverse().ToArray())
+                form.Dispose();
         }
 
         static void AnswerMessageBoxes()
@@ -75,11 +87,13 @@ namespace Tests
 
         /// <summary>
         /// Makes a company through the program's own new-company path and logs its user in
-        /// through FrmLogin, which fills the session and the model stores and opens FrmMain.
+        /// through FrmLogin, which fills the session and the model stores and opens FrmMain;
+        /// before, given the new company's id, changes its records first.
         /// </summary>
-        public static Presentation.FrmMain LogIn(string userName)
+        public static Presentation.FrmMain LogIn(string userName, Action<int> before = null)
         {
-            DataAccessTests.NewCompany(userName, "sifre");
+            int companyID = DataAccessTests.NewCompany(userName, "sifre");
+            before?.Invoke(companyID);
             Presentation.FrmLogin login = new Presentation.FrmLogin();
             Get<DevExpress.XtraEditors.ComboBoxEdit>(login, "cmbUserName").Text = userName;
             Get<DevExpress.XtraEditors.TextEdit>(login, "txtUserPass").Text = "sifre";
