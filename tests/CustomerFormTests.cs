@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using Model;
 using Presentation;
 using Xunit;
+using static Tests.Shop;
 
 namespace Tests
 {
@@ -25,7 +26,6 @@ namespace Tests
 
         static FrmMain LogIn(string user)
         {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             FrmMain main = Ui.LogIn(user);
             Pump(3500);
             return main;
@@ -56,27 +56,6 @@ namespace Tests
             int id = DataAccess.Customer.CustomerAccount.SetCustomerAccount(account, Session.AccessKey);
             Assert.True(id > 0);
             return id;
-        }
-
-        static void Send(Func<bool> done)
-        {
-            Engine.StartEngine();
-            try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
-            finally { Engine.StopEngine(); }
-            Assert.True(done());
-            Pump(3500);
-        }
-
-        static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-        }
-
-        static T Menu<T>(Form owner, string handler) where T : Form
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
-            return Application.OpenForms.OfType<T>().Last();
         }
 
         static T Get<T>(Form form, string name)

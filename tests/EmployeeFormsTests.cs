@@ -10,6 +10,7 @@ using Business.BusinessManager.UtilityManager;
 using DevExpress.XtraEditors;
 using Presentation;
 using Xunit;
+using static Tests.Shop;
 
 namespace Tests
 {
@@ -24,8 +25,6 @@ namespace Tests
 
         static FrmMain Start(string user)
         {
-            // Under Mono a UI-thread service call can wait forever while the engine thread sends (see /tmp/requests.md).
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             FrmMain main = Ui.LogIn(user);
             CompanyInformation.CompanyInfo.Employee = true;
             Pump(3500);
@@ -40,36 +39,6 @@ namespace Tests
             Model.Employee employee = new Model.Employee { Name = name, SurName = surname, IsDeleted = false, CreatedDate = DateTime.Now, UserID = CompanyInformation.User.UserID, RelatedUserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
             SetUtilityManager.SetEmployee(employee, false);
             return employee;
-        }
-
-        /// <summary>
-        /// Runs the engine until done() holds; the service is not read while the engine sends.
-        /// </summary>
-        static void Send(Func<bool> done)
-        {
-            Engine.StartEngine();
-            try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
-            finally { Engine.StopEngine(); }
-            Assert.True(done());
-            Pump(3500);
-        }
-
-        static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-        }
-
-        static T Menu<T>(Form owner, string handler) where T : Form
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
-        static int Rows(Form form, string grid)
-        {
-            object source = Ui.Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
-            return source is DataTable ? ((DataTable)source).Rows.Count : ((IList)source).Count;
         }
 
         static void Employee(Form form, Model.Employee employee) { Ui.Get<LookUpEdit>(form, "lookUpEmployee").EditValue = employee.EmployeeID; }

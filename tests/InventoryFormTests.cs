@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Model;
 using Presentation;
 using Xunit;
+using static Tests.Shop;
 
 namespace Tests
 {
@@ -29,8 +30,6 @@ namespace Tests
 
         static FrmMain Start(string user)
         {
-            // Under Mono a UI-thread service call can wait forever while the engine thread sends (see /tmp/requests.md).
-            WindowsFormsSynchronizationContext.AutoInstall = false;
             // The stores live as long as the process, as for one program run: each test starts from a fresh one.
             Inventory.GetInventory().Clear(); InventoryUnit.GetInventoryUnit().Clear(); InventoryPrice.GetInventoryPrice().Clear(); InventoryWeb.GetInventoryWeb().Clear();
             InventoryCategory.GetInventoryCategory().Clear(); InventoryShelf.GetInventoryShelf().Clear(); InventoryTradeMark.GetInventoryTradeMark().Clear();
@@ -110,27 +109,6 @@ namespace Tests
                 TransactionEntityID = Convert.ToInt32(transaction), TransactionTime = DateTime.Now.ToShortTimeString(), Transportation = 0, UserID = CompanyInformation.User.UserID, WorkmanShip = 0,
                 EnvironmentEntityID = Convert.ToInt32(EnumEntity.EnvironmentEntity_OutputCash)
             };
-        }
-
-        static void Send(Func<bool> done)
-        {
-            Engine.StartEngine();
-            try { for (int i = 0; i < 120 && !done(); i++) Pump(250); }
-            finally { Ui.StopEngine(); }
-            Assert.True(done());
-            Pump(3500);
-        }
-
-        static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-        }
-
-        static T Menu<T>(Form owner, string handler) where T : Form
-        {
-            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
-            return Application.OpenForms.OfType<T>().Last();
         }
 
         static T Shown<T>(T form) where T : Form

@@ -72,7 +72,7 @@ namespace Tests
         {
             Engine.StartEngine();
             try { for (int i = 0; i < 160 && !done(); i++) Pump(250); }
-            finally { Engine.StopEngine(); }
+            finally { Ui.StopEngine(); }
             Assert.True(done());
             Pump(3500);
         }

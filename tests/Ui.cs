@@ -23,6 +23,7 @@ namespace Tests
         public static void Run(Action action)
         {
             Exception error = null;
+            // As in Program.Main: under Mono a UI-thread service call can wait forever while the engine thread sends.
             WindowsFormsSynchronizationContext.AutoInstall = false;
             Thread thread = new Thread(() =>
             {
