@@ -87,6 +87,25 @@ namespace Tests
         }
 
         /// <summary>
+        /// Presses a button of the form as the user does.
+        /// </summary>
+        public static void Press(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Clicks the main window's nav-bar link with this caption through its own event wiring and
+        /// returns the last open form of type T.
+        /// </summary>
+        public static T Link<T>(Form main, string caption) where T : Form
+        {
+            DevExpress.XtraNavBar.NavBarItem item = main.GetType().GetFields(Members).Select(f => f.GetValue(main)).OfType<DevExpress.XtraNavBar.NavBarItem>().First(i => i.Caption == caption);
+            typeof(DevExpress.XtraNavBar.NavBarItem).GetMethod("RaiseLinkClicked", Members).Invoke(item, new object[] { new DevExpress.XtraNavBar.NavBarItemLink(item) });
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>
         /// Makes a company through the program's own new-company path and logs its user in
         /// through FrmLogin, which fills the session and the model stores and opens FrmMain;
         /// before, given the new company's id, changes its records first.
