@@ -68,6 +68,8 @@ namespace Presentation
             txtDetail.Text = customer.Detail;
             if (customer.GroupID != null) lookUpCustomerGroup.EditValue = customer.GroupID;
             if (customer.PlasiyerID > 0) lookUpPlasiyer.EditValue = customer.PlasiyerID;
+            int visitGroupID = DataAccess.Customer.CustomerVisitGroup.GetCustomerVisitGroupID(Session.AccessKey, customerID);
+            if (visitGroupID > 0) lookUpVisitGroup.EditValue = visitGroupID;
             Address address = GetAddress(customer);
             if (address != null)
             {

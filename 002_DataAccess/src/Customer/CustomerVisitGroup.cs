@@ -81,6 +81,17 @@ namespace DataAccess.Customer
             }
         }
 
+        public static int GetCustomerVisitGroupID(string accessKey, int customerID)
+        {
+            using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
+            {
+                string query = "select CustomerVisitGroupID from Customer where CustomerID=@CustomerID and CompanyID=@CompanyID";
+                dbManager.DataCommand.Parameters.Add("@CustomerID", SqlDbType.Int).Value = customerID;
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Design.Utility.ToInt32(accessKey);
+                return Design.Utility.ToInt32(dbManager.GetExecuteScalar(query));
+            }
+        }
+
         public static int DeleteCustomerVisitGroup(string accessKey,int CustomerVisitGroupID)
         {
             DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
