@@ -100,12 +100,12 @@ namespace DataAccess.Customer
             List<CustomerInventoryPrice> list = new List<CustomerInventoryPrice>();
             using (DbManager dbm = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string sql = "Select distinct InventoryID,CustomerInventoryID,Price from CustomerInventoryPrice "
+                string sql = "Select distinct InventoryID,CustomerInventoryID,Price,PurchasePrice from CustomerInventoryPrice "
                              + "where CustomerID=@customerID and (@inventoryID=0 OR InventoryID=@inventoryID) order by CustomerInventoryID desc";
                 dbm.DataCommand.Parameters.Add("@customerID", SqlDbType.Int).Value = customerID;
                 dbm.DataCommand.Parameters.Add("@inventoryID", SqlDbType.Int).Value = inventoryID;
                 SqlDataReader dr = dbm.GetDataReader(sql);
-                while (dr.Read()) { list.Add(new CustomerInventoryPrice { Id=Utility.ToInt32(dr["CustomerInventoryID"]), InventoryID=Utility.ToInt32(dr["InventoryID"]),Price=Utility.ToDecimal( dr["Price"])}); }
+                while (dr.Read()) { list.Add(new CustomerInventoryPrice { Id=Utility.ToInt32(dr["CustomerInventoryID"]), InventoryID=Utility.ToInt32(dr["InventoryID"]),Price=Utility.ToDecimal( dr["Price"]),PruchasePrice=Utility.ToDecimal(dr["PurchasePrice"])}); }
                 return list;
             }
         }

@@ -33,6 +33,7 @@ namespace Presentation.Customer
             table.Columns.Add("InventoryID", typeof(int));
             table.Columns.Add("ProductName", typeof(string));
             table.Columns.Add("Price", typeof(decimal));
+            table.Columns.Add("PurchasePrice", typeof(decimal));
             int customerID = Utility.ToInt32(lookUpCustomer.EditValue);
             if (customerID > 0)
             {
@@ -40,7 +41,7 @@ namespace Presentation.Customer
                 foreach (var price in prices.GroupBy(p => p.InventoryID).Select(g => g.OrderByDescending(p => p.Id).First()))
                 {
                     Model.Inventory inventory = Model.Inventory.GetInventory().FirstOrDefault(i => i.InventoryID == price.InventoryID);
-                    table.Rows.Add(price.Id, price.InventoryID, inventory == null ? price.InventoryID.ToString() : inventory.ProductName, price.Price);
+                    table.Rows.Add(price.Id, price.InventoryID, inventory == null ? price.InventoryID.ToString() : inventory.ProductName, price.Price, price.PruchasePrice);
                 }
             }
             gridControlPrice.DataSource = table;
@@ -57,6 +58,7 @@ namespace Presentation.Customer
                 return;
             lookUpInventory.EditValue = Utility.ToInt32(gridViewPrice.GetFocusedRowCellValue(gridColumnInventoryID));
             txtPrice.Text = Utility.ToDecimal(gridViewPrice.GetFocusedRowCellValue(gridColumnPrice)).ToString("0.00");
+            txtPurchasePrice.Text = Utility.ToDecimal(gridViewPrice.GetFocusedDataRow()["PurchasePrice"]).ToString("0.00");
         }
 
         private void btnSave_Click(object sender, EventArgs e)
