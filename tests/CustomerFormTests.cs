@@ -380,7 +380,7 @@ namespace Tests
                 Set(cut, "txtBillNo", "A1001"); Ui.Click(cut, "btnSave_Click");
                 Assert.Equal(DialogResult.OK, cut.DialogResult);
 
-                FrmCustomerDocument list = Menu<FrmCustomerDocument>(main, "navBarItemStudentDocument_LinkClicked");
+                FrmCustomerDocument list = Menu<FrmCustomerDocument>(main, "navBarItemCustomerDocument_LinkClicked");
                 DataRow document = Grid(list, "gridControlDocument").Rows.Cast<DataRow>().Single();
                 Assert.Equal("A1001", document["DocumentNo"]);
                 Assert.Equal(accountID, Convert.ToInt32(document["CustomerAccountID"]));

@@ -20,7 +20,7 @@ namespace Presentation
             MyControls.SetForm(this);
             MyControls.SetGridView(gridViewDocument);
             _Installment = installment;
-            if (installment == EnumInstallment.Student)
+            if (installment == EnumInstallment.Student || installment == EnumInstallment.Taksit)
                 LookUpEdits.FillLookUpStudent(lookUpCustomer);
             else
                 LookUpEdits.FillLookUpCustomer(lookUpCustomer);
@@ -34,7 +34,7 @@ namespace Presentation
         {
             DataTable dt = DataAccess.Commerce.CommerceDocument.GetCustomerDocument(Session.AccessKey).Tables[0];
             var rows = dt.AsEnumerable();
-            if (_Installment == EnumInstallment.Student)
+            if (_Installment == EnumInstallment.Student || _Installment == EnumInstallment.Taksit)
             {
                 var students = Student.GetStudent().Select(s => s.CustomerID).ToList();
                 rows = rows.Where(r => students.Contains(Utility.ToInt32(r["CustomerID"])));

@@ -8,11 +8,11 @@ namespace Model
         Cari,
         Ogrenci,
         Purchase = 2,
+        Taksit = 3,
 
         // Names the callers use for the members above.
         Customer = Cari,
         Installmentforcustomer = Cari,
-        Taksit = Cari,
         Student = Ogrenci,
         Installmentforstudent = Ogrenci
     }
