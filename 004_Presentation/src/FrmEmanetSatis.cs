@@ -107,9 +107,10 @@ namespace Presentation
             else if (this.Text == "Teklif")
                 ayarlar.ayarla_manuel("Teklif_Fiyatı", listSatisFiyatlari[cmbGecerliSatisFiyati.SelectedIndex].ToString());
 
-            // This is set for every title, including ones whose choice is not saved. SelectedIndex
-            // must be a valid index, since -1 would throw.
-            gecerliFiyatid = listSatisFiyatlari[cmbGecerliSatisFiyati.SelectedIndex];
+            // This is set for every title, including ones whose choice is not saved. Clearing the
+            // form after a cash sale leaves no price chosen (-1), which keeps the current one.
+            if (cmbGecerliSatisFiyati.SelectedIndex >= 0)
+                gecerliFiyatid = listSatisFiyatlari[cmbGecerliSatisFiyati.SelectedIndex];
 
         }
 
