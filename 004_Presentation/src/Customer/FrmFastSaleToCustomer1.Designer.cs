@@ -365,7 +365,7 @@ namespace Presentation.Customer
             this.gridColumnCommerceID1.Name = "gridColumnCommerceID1";
             this.gridColumnCommerceID1.Visible = true;
             this.gridColumnCommerceID1.VisibleIndex = 22;
-            this.gridColumnCoofficient.FieldName = "Coofficient";
+            this.gridColumnCoofficient.FieldName = "Coefficient";
             this.gridColumnCoofficient.Caption = "Coofficient";
             this.gridColumnCoofficient.Name = "gridColumnCoofficient";
             this.gridColumnCurrencyValue.FieldName = "CurrencyValue";

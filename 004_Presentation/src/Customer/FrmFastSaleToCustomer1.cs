@@ -85,6 +85,7 @@ namespace Presentation.Customer
                 BranchID = brancID,
                 CommerceID = _commerceID,
                 CustomerID = Design.Utility.ToInt32(lookUpCustomer.EditValue),
+                CommerceCustomer = Model.Customer.GetCustomer(Design.Utility.ToInt32(lookUpCustomer.EditValue)),
                 Description = "Hızlı Satış",
                 EnvironmentEntityID = Convert.ToInt32(EnumEntity.EnvironmentEntity_OutputCash),
                 IsActive = true,
