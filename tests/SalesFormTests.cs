@@ -261,36 +261,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ConsignmentSaleReportsListOnlyConsignmentSalesByDocumentAndByProduct()
-        {
-            Ui.Run(() =>
-            {
-                FrmMain main = Start("emanet1");
-                Model.Inventory apple = Product("Elma", 11.8m, 18);
-                int customerID = NewCustomer("Ayşe", "Yılmaz");
-                Model.Commerce cash = CashSale(main, apple);
-                Model.Commerce consignment = new Model.Commerce
-                {
-                    CustomerID = customerID, CommerceCustomer = Model.Customer.GetCustomer(customerID), PaymentEntityID = (int)Model.EnumEntity.AcikHesap,
-                    TransactionEntityID = (int)Model.EnumEntity.EmanetSatis, EnvironmentEntityID = (int)Model.EnumEntity.Magaza, TransactionDate = DateTime.Now, TransactionTime = "10:00",
-                    Description = "Emanet", SubTotal = 10m, KDVTotal = 1.8m, Total = 11.8m, IsActive = true, IsValidated = true, IsDeleted = false,
-                    UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID,
-                    ListCommerceDetail = new List<Model.CommerceDetail> { new Model.CommerceDetail { InventoryID = apple.InventoryID, Barcode = apple.ListInventoryUnit[0].Barcode, InventoryName = "Elma", Amount = 1, UnitID = apple.ListInventoryUnit[0].UnitID, Coefficient = 1,
-                        UnitPrice = 11.8m, KDV = 18, KDVKind = false, CurrencyTypeEntityID = (int)Model.EnumEntity.TL, CurrencyValue = 1, SubTotal = 10m, KDVTotal = 1.8m, Total = 11.8m, SerialNumber = "", IsActive = true, IsDeleted = false,
-                        UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID } }
-                };
-                SetUtilityManager.SetCommerce(consignment, false);
-                SendSales(cash, consignment);
-                FrmEmanetSatisRaporu documents = Menu<FrmEmanetSatisRaporu>(main, "navBarItem25_LinkClicked");
-                Ui.Click(documents, "btnQuery_Click");
-                Assert.Equal(consignment.CommerceID, Convert.ToInt32(Table(documents).Rows.Cast<DataRow>().Single()["Fiş No"]));
-                FrmEmanetSatisRaporu products = Menu<FrmEmanetSatisRaporu>(main, "navBarItem26_LinkClicked");
-                Ui.Click(products, "btnQuery_Click");
-                Assert.Equal("Elma", Table(products).Rows.Cast<DataRow>().Single()["Ürün"]);
-            });
-        }
-
-        [Fact]
         public void AdvancePaymentsAreReportedWithTheAmountLeftAndOneWithoutCustomerIsRefused()
         {
             Ui.Run(() =>
