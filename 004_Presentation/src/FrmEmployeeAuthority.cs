@@ -32,6 +32,8 @@ namespace Presentation
             table.Columns.Add("AuthorityID", typeof(int));
             table.Columns.Add("Name", typeof(string));
             table.Columns.Add("Value", typeof(bool));
+            foreach (DataRow dr in DataAccess.Employee.Employee.GetEmployeeAuthority(Session.AccessKey).Tables[0].Rows)
+                EmployeeAuthority.SetEmployeeAuthority(new EmployeeAuthority(Utility.ToInt32(dr["AuthorityID"]), dr["Name"].ToString(), Utility.ToBoolean(dr["Value"]), Utility.ToInt32(dr["EmployeeID"]), Utility.ToInt32(dr["UserID"]), Utility.ToInt32(dr["BranchID"]), Utility.ToInt32(dr["CompanyID"])));
             foreach (EmployeeAuthority a in EmployeeAuthority.GetEmployeeAuthority().Where(u => u.EmployeeID == employeeID).OrderBy(u => u.Name))
                 table.Rows.Add(a.AuthorityID, a.Name, a.Value);
             gridControlAuthority.DataSource = table;
