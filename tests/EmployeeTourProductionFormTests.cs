@@ -53,5 +53,30 @@ namespace Tests
                 Assert.False((bool)stored["Value"]);
             });
         }
+
+        [Fact]
+        public void AnnualLeaveShowsTheLeaveFollowUpOfTwoEmployees()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = ModuleCompany.Start("yillik26", c => { });
+                Model.Employee ali = NewEmployee("Ali", "Kaya"), veli = NewEmployee("Veli", "Demir");
+                Send(() => ali.EmployeeID > 0 && veli.EmployeeID > 0);
+                var entries = new List<Func<bool>>();
+                foreach (var leave in new[] { Tuple.Create(ali, 3), Tuple.Create(veli, 5) })
+                {
+                    Model.EmployeeMovement start = new Model.EmployeeMovement { EmployeeID = leave.Item1.EmployeeID, MovementTypeEntityID = (int)EnumEntity.IseBaslama, TransactionDate = DateTime.Today.AddDays(-800), TransactionTime = "08:00:00", Detail = "", IsDeleted = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+                    Model.EmployeePermit permit = new Model.EmployeePermit { EmployeeID = leave.Item1.EmployeeID, PermitEntityID = (int)EnumEntity.YillikIzin, TransactionDate = DateTime.Today.AddDays(-30), TransactionDate1 = DateTime.Today.AddDays(leave.Item2 - 30), IsAffectSalary = false, Detail = "", IsDeleted = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+                    SetUtilityManager.SetEmployeeMovement(start, false);
+                    SetUtilityManager.SetEmployeePermit(permit, false);
+                    entries.Add(() => start.IsAddedServer && permit.IsAddedServer);
+                }
+                Send(() => entries.All(e => e()));
+
+                FrmIzınIslemleri form = Ui.Link<FrmIzınIslemleri>(main, "YILLIK İZİN İŞLEMLERİ");
+                DataTable follow = Table(Ui.Get<Form>(form, "employeePermissionFollow"), "gridControl1");
+                Assert.Equal(new[] { "Ali Kaya:25", "Veli Demir:23" }, follow.Rows.Cast<DataRow>().Select(r => r["Employee"] + ":" + Convert.ToInt32(r["RemainingDays"])).OrderBy(s => s));
+            });
+        }
     }
 }

@@ -18,13 +18,7 @@ namespace Presentation
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.gridControlEmployee = new DevExpress.XtraGrid.GridControl();
-            this.gridViewEmployee = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gridColumnEmployeeID = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnEmployee = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnMovementDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnTotalDays = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumnRemainingDays = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.employeePermissionFollow = new Presentation.Employee.Reports.EmployeePermissionFollow();
             this.gridControlPermission = new DevExpress.XtraGrid.GridControl();
             this.gridViewPermission = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumnPermissionID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -39,72 +33,19 @@ namespace Presentation
             this.btnUpdate = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnNew = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.gridControlEmployee)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridViewEmployee)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlPermission)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewPermission)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelTop)).BeginInit();
             this.panelTop.SuspendLayout();
             this.SuspendLayout();
             // 
-            // gridControlEmployee
+            // employeePermissionFollow
             // 
-            this.gridControlEmployee.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridControlEmployee.MainView = this.gridViewEmployee;
-            this.gridControlEmployee.Name = "gridControlEmployee";
-            this.gridControlEmployee.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gridViewEmployee});
-            // 
-            // gridViewEmployee
-            // 
-            this.gridViewEmployee.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gridColumnEmployeeID,
-            this.gridColumnEmployee,
-            this.gridColumnMovementDate,
-            this.gridColumnTotalDays,
-            this.gridColumnRemainingDays});
-            this.gridViewEmployee.GridControl = this.gridControlEmployee;
-            this.gridViewEmployee.Name = "gridViewEmployee";
-            this.gridViewEmployee.OptionsBehavior.Editable = false;
-            this.gridViewEmployee.OptionsView.ShowGroupPanel = false;
-            // 
-            // gridColumnEmployeeID
-            // 
-            this.gridColumnEmployeeID.Caption = "No";
-            this.gridColumnEmployeeID.FieldName = "EmployeeID";
-            this.gridColumnEmployeeID.Name = "gridColumnEmployeeID";
-            // 
-            // gridColumnEmployee
-            // 
-            this.gridColumnEmployee.Caption = "Personel";
-            this.gridColumnEmployee.FieldName = "Employee";
-            this.gridColumnEmployee.Name = "gridColumnEmployee";
-            this.gridColumnEmployee.Visible = true;
-            this.gridColumnEmployee.VisibleIndex = 0;
-            // 
-            // gridColumnMovementDate
-            // 
-            this.gridColumnMovementDate.Caption = "İşe Başlama Tarihi";
-            this.gridColumnMovementDate.FieldName = "MovementDate";
-            this.gridColumnMovementDate.Name = "gridColumnMovementDate";
-            this.gridColumnMovementDate.Visible = true;
-            this.gridColumnMovementDate.VisibleIndex = 1;
-            // 
-            // gridColumnTotalDays
-            // 
-            this.gridColumnTotalDays.Caption = "Toplam Çalıştığı Gün";
-            this.gridColumnTotalDays.FieldName = "TotalDays";
-            this.gridColumnTotalDays.Name = "gridColumnTotalDays";
-            this.gridColumnTotalDays.Visible = true;
-            this.gridColumnTotalDays.VisibleIndex = 2;
-            // 
-            // gridColumnRemainingDays
-            // 
-            this.gridColumnRemainingDays.Caption = "Kalan İzin Günü";
-            this.gridColumnRemainingDays.FieldName = "RemainingDays";
-            this.gridColumnRemainingDays.Name = "gridColumnRemainingDays";
-            this.gridColumnRemainingDays.Visible = true;
-            this.gridColumnRemainingDays.VisibleIndex = 3;
+            this.employeePermissionFollow.TopLevel = false;
+            this.employeePermissionFollow.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.employeePermissionFollow.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.employeePermissionFollow.Name = "employeePermissionFollow";
+            this.employeePermissionFollow.Visible = true;
             // 
             // gridControlPermission
             // 
@@ -234,15 +175,13 @@ namespace Presentation
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(700, 520);
-            this.Controls.Add(this.gridControlEmployee);
+            this.Controls.Add(this.employeePermissionFollow);
             this.Controls.Add(this.gridControlPermission);
             this.Controls.Add(this.panelTop);
             this.Name = "FrmIzınIslemleri";
             this.Text = "Yıllık İzin İşlemleri";
             this.panelTop.ResumeLayout(false);
             this.panelTop.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gridControlEmployee)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridViewEmployee)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlPermission)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewPermission)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelTop)).EndInit();
@@ -252,13 +191,7 @@ namespace Presentation
 
         #endregion
 
-        private DevExpress.XtraGrid.GridControl gridControlEmployee;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewEmployee;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnEmployeeID;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnEmployee;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnMovementDate;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnTotalDays;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumnRemainingDays;
+        private Presentation.Employee.Reports.EmployeePermissionFollow employeePermissionFollow;
         private DevExpress.XtraGrid.GridControl gridControlPermission;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPermission;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnPermissionID;

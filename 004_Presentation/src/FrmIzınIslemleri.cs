@@ -15,7 +15,6 @@ namespace Presentation
             InitializeComponent();
             MyControls.SetForm(this);
             MyControls.SetGridView(this.gridViewPermission);
-            MyControls.SetGridView(this.gridViewEmployee);
             this.GetDataInformations();
         }
 
@@ -23,7 +22,6 @@ namespace Presentation
         {
             this.rowFocused = false;
             this.gridControlPermission.DataSource = DataAccess.Employee.EmployeePermision.GetEmployeePermision(Business.Session.AccessKey);
-            this.gridControlEmployee.DataSource = DataAccess.Employee.EmployeePermit.GetEmployeeTotalPermit(Business.Session.AccessKey);
             this.rowFocused = true;
             this.Clear();
         }

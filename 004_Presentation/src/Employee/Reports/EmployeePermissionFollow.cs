@@ -44,6 +44,7 @@ namespace Presentation.Employee.Reports
         public EmployeePermissionFollow()
         {
             InitializeComponent();
+            GetData();
         }
         void GetData()
         {
@@ -57,6 +58,7 @@ namespace Presentation.Employee.Reports
                 int c = Utility.ToInt32(dt.Rows[i][2]) % 360;
 
             }
+            gridControl1.DataSource = dt;
         }
 
         protected override void Dispose(bool disposing)
