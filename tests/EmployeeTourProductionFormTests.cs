@@ -32,6 +32,56 @@ namespace Tests
             return employee;
         }
 
+        /// <summary>
+        /// A tour saved through «TUR EKLE» and students (address, father's phone, km band) saved through «ÖĞRENCİ EKLE»,
+        /// put on the tour in «TUR LİSTESİ»; all sent by the engine.
+        /// </summary>
+        static Model.VehicleTour TourWithStudents(FrmMain main, string tourName, params string[] students)
+        {
+            Model.Employee driver = NewEmployee("Hasan", "Yıldız");
+            Model.Vehicle bus = new Model.Vehicle { Plate = "06 TR 26", Name = "Otobüs", Capasity = 30, CreatedDate = DateTime.Now, IsDeleted = false, BranchID = CompanyInformation.User.BranchID, UserID = CompanyInformation.User.UserID };
+            SetUtilityManager.SetVehicle(bus, false);
+            Model.ItineraryDefination route = new Model.ItineraryDefination(0, "Sahil Hattı", DateTime.Now, false, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, false);
+            SetUtilityManager.SetItineraryDefination(route, false);
+            Model.StudentKilometerDefinition band = new Model.StudentKilometerDefinition(0, 0, 5, 300m, false);
+            SetUtilityManager.SetStudentKilometerDefinition(band, false);
+            Send(() => driver.EmployeeID > 0 && bus.VehicleID > 0 && route.ItineraryID > 0 && band.KilometerDefinitionID > 0);
+
+            FrmTourAdd add = Ui.Link<FrmTourAdd>(main, "TUR EKLE");
+            Ui.Get<TextEdit>(add, "txtTourName").Text = tourName;
+            Ui.Get<LookUpEdit>(add, "lookUpVehicle").EditValue = bus.VehicleID;
+            Ui.Get<LookUpEdit>(add, "lookUpDriver").EditValue = driver.EmployeeID;
+            Ui.Get<LookUpEdit>(add, "lookUpItinerary").EditValue = route.ItineraryID;
+            Ui.Press(add, "btnSave");
+            var added = Added(Model.Student.GetStudent, () =>
+            {
+                foreach (string name in students)
+                {
+                    FrmStudent2 card = Ui.Link<FrmStudent2>(main, "ÖĞRENCİ EKLE");
+                    Ui.Press(card, "btnAdd");
+                    Ui.Get<TextEdit>(card, "txtStudentName").Text = name;
+                    Ui.Get<TextEdit>(card, "txtStudentSurname").Text = "Tur";
+                    Ui.Get<TextEdit>(card, "txtFathersTel").Text = "0532 000 00 " + name.Length;
+                    Ui.Get<MemoEdit>(card, "txtAdresses").Text = name + " Sokak No 1";
+                    Ui.Get<LookUpEdit>(card, "lookUpKilometer").EditValue = band.KilometerDefinitionID;
+                    Ui.Get<LookUpEdit>(card, "lookUpItinerary").EditValue = route.ItineraryID;
+                    Ui.Press(card, "btnSave");
+                }
+            });
+            Model.VehicleTour tour = Model.VehicleTour.GetVehicleTour().Single(t => t.TourName == tourName);
+            Send(() => tour.TourID > 0 && added.All(s => s.StudentID > 0));
+
+            FrmTourStudentList list = Ui.Link<FrmTourStudentList>(main, "TUR LİSTESİ");
+            foreach (Model.Student student in added)
+            {
+                Focus(list, r => (int)r["StudentID"] == student.StudentID, "gridControlStudent", "gridViewStudent");
+                Focus(list, r => (int)r["TourID"] == tour.TourID, "gridControlTour", "gridViewTour");
+                Ui.Press(list, "btnAdd");
+            }
+            Send(() => Model.VehicleTourPerson.GetVehicleTourPerson().Where(p => added.Any(s => s.StudentID == p.StudentID)).Count(p => p.IsAddedServer) == added.Count);
+            return tour;
+        }
+
         [Fact]
         public void ANewEmployeesAuthorityOpensAtOnceAndIsSaved()
         {
@@ -76,6 +126,21 @@ namespace Tests
                 FrmIzınIslemleri form = Ui.Link<FrmIzınIslemleri>(main, "YILLIK İZİN İŞLEMLERİ");
                 DataTable follow = Table(Ui.Get<Form>(form, "employeePermissionFollow"), "gridControl1");
                 Assert.Equal(new[] { "Ali Kaya:25", "Veli Demir:23" }, follow.Rows.Cast<DataRow>().Select(r => r["Employee"] + ":" + Convert.ToInt32(r["RemainingDays"])).OrderBy(s => s));
+            });
+        }
+
+        [Fact]
+        public void AStudentOnATourAddedInThisSessionOpens()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Modules.Start("yenitur26");
+                TourWithStudents(main, "Yeni Tur", "Can", "Deniz");
+                FrmTourStudentList list = Application.OpenForms.OfType<FrmTourStudentList>().Last();
+                Ui.Get<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItemUpdateStudent").PerformClick();
+                FrmStudent2 card = Application.OpenForms.OfType<FrmStudent2>().Last();
+                Assert.Equal("Deniz", Ui.Get<TextEdit>(card, "txtStudentName").Text);
+                Assert.Equal("Yeni Tur", Ui.Get<TextEdit>(card, "txtTour").Text);
             });
         }
     }

@@ -293,10 +293,11 @@ namespace Tests
                 Assert.Contains("İşlemi gerçekleştirmek için tur adını girmeniz gerekmektedir.", Ui.Messages);
                 tour("Sabah Turu", "07:30");
                 tour("Akşam Turu", "17:30");
+                Send(() => Model.VehicleTour.GetVehicleTour().Count(t => t.IsAddedServer && t.TourID > 0 && (t.TourName == "Sabah Turu" || t.TourName == "Akşam Turu")) == 2);
                 DataRow[] stored = DataAccess.Transportation.VehicleTour.GetVehicleTour(Session.AccessKey).Tables[0].Select("", "TourName");
                 Assert.Equal(new[] { "Akşam Turu", "Sabah Turu" }, stored.Select(r => r["TourName"].ToString()));
                 Assert.All(stored, r => Assert.Equal(employee.EmployeeID, Convert.ToInt32(r["EmployeeID"])));
-                Assert.Equal(new[] { "Akşam Turu", "Sabah Turu" }, Modules.Column(tours, "gridControlTour", "TourName"));
+                Assert.Equal(new[] { "Akşam Turu", "Sabah Turu" }, Modules.Column(Menu<FrmTour>(main, "navBarItemTour_LinkClicked"), "gridControlTour", "TourName"));
             });
         }
     }

@@ -321,10 +321,8 @@ namespace Business
                                    select u;
                         foreach (var d in qvtp)
                         {
-                            int id = client.SetVehicleTourPerson(d, Session.AccessKey);
+                            client.SetVehicleTourPerson(d, Session.AccessKey);
                             d.IsAddedServer = true;
-                            if (id > 0)
-                                d.TourID = id;
                         }
                     }
 

@@ -80,7 +80,7 @@ namespace Presentation
                 tourRow != null ? Utility.ToInt32(tourRow["UserID"]) : CompanyInformation.User.UserID, true);
             try
             {
-                if (DataAccess.Transportation.VehicleTour.SetVehicleTour(tour, Session.AccessKey) != -2)
+                if (SetUtilityManager.SetVehicleTour(tour, false))
                 {
                     foreach (Form form in Application.OpenForms)
                     {
