@@ -82,6 +82,20 @@ namespace Tests
             return tour;
         }
 
+        static string Hash(Image image)
+        {
+            using (MemoryStream stream = new MemoryStream()) using (SHA1 sha = SHA1.Create()) { image.Save(stream, ImageFormat.Png); return Convert.ToBase64String(sha.ComputeHash(stream.ToArray())); }
+        }
+
+        /// <summary>
+        /// The pages of the report preview that act opens.
+        /// </summary>
+        static string[] Preview(Action act)
+        {
+            Form preview = Added(() => Application.OpenForms.Cast<Form>().ToList(), act).Single();
+            return preview.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<PictureBox>().Select(p => Hash(p.Image)).ToArray();
+        }
+
         [Fact]
         public void ANewEmployeesAuthorityOpensAtOnceAndIsSaved()
         {
@@ -126,6 +140,38 @@ namespace Tests
                 FrmIzınIslemleri form = Ui.Link<FrmIzınIslemleri>(main, "YILLIK İZİN İŞLEMLERİ");
                 DataTable follow = Table(Ui.Get<Form>(form, "employeePermissionFollow"), "gridControl1");
                 Assert.Equal(new[] { "Ali Kaya:25", "Veli Demir:23" }, follow.Rows.Cast<DataRow>().Select(r => r["Employee"] + ":" + Convert.ToInt32(r["RemainingDays"])).OrderBy(s => s));
+            });
+        }
+
+        [Fact]
+        public void BothTourReportsPrintTheStudentsWithTheirAddresses()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Modules.Start("turrapor26");
+                Model.VehicleTour tour = TourWithStudents(main, "Rapor Turu", "Zeynep", "Emre");
+                // The layout file that the program downloads on first use; the stand-in report takes only its name.
+                string layout = Session.GetReportPath("XtraReporVehicleTourPerson"), folder = Application.StartupPath + "\\AllReports";
+                bool madeFolder = !Directory.Exists(folder), made = !File.Exists(layout);
+                if (made) { Directory.CreateDirectory(folder); File.WriteAllText(layout, ""); }
+                try
+                {
+                    FrmTourStudentList list = Ui.Link<FrmTourStudentList>(main, "TUR LİSTESİ");
+                    Focus(list, r => (int)r["TourID"] == tour.TourID, "gridControlTour", "gridViewTour");
+                    string[] bar = Preview(() => Ui.Get<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItemReportTourInStudent").PerformClick());
+                    string[] button = Preview(() => Ui.Press(list, "btnSelectedTourStudentsPrint"));
+
+                    XtraReporVehicleTourPerson expected = new XtraReporVehicleTourPerson { Driver = "Hasan Yıldız", Plate = "06 TR 26", Itinerary = "Sahil Hattı", TransactionDate = DateTime.Today.ToString() };
+                    expected.LoadLayout(layout);
+                    foreach (DataRow row in Table(list, "gridControlTourInStudent").Select("TourID=" + tour.TourID))
+                        expected.dataSetReportTables1.VehicleTourPerson.Rows.Add(row["Name"], "Tur", row["Name"] + " Sokak No 1", "0532 000 00 " + row["Name"].ToString().Length, "0 - 5");
+                    Assert.Equal(2, expected.dataSetReportTables1.VehicleTourPerson.Rows.Count);
+                    var pages = (List<Bitmap>)typeof(DevExpress.XtraReports.UI.XtraReport).GetMethod("RenderPages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(expected, null);
+                    string[] wanted = pages.Select(Hash).ToArray();
+                    Assert.Equal(wanted, bar);
+                    Assert.Equal(wanted, button);
+                }
+                finally { if (made) File.Delete(layout); if (madeFolder) Directory.Delete(folder); }
             });
         }
 

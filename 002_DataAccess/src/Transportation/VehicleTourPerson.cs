@@ -19,7 +19,7 @@ namespace DataAccess.Transportation
 
                 // The constant column IsAddedServer is 1 on every row, marking each returned pair
                 // as already stored on the server.
-                strSql = "Select TourID,TourName,StudentID,Name,Surname,1 as IsAddedServer From ViewVehicleTourPerson where CompanyID=" + Utility.ToInt32(accessKey);
+                strSql = "Select TourID,TourName,StudentID,Name,Surname,AddressName,FathersTel,Km,1 as IsAddedServer From ViewVehicleTourPerson where CompanyID=" + Utility.ToInt32(accessKey);
 
                 return Db.GetDataSet(strSql);
             }
