@@ -32,6 +32,26 @@ namespace Tests
             return employee;
         }
 
+        static Commerce Purchase(Model.Inventory inventory, double amount, decimal price)
+        {
+            InventoryUnit unit = inventory.ListInventoryUnit[0];
+            CommerceDetail line = new CommerceDetail
+            {
+                Amount = amount, Barcode = unit.Barcode, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID, Coefficient = 1,
+                CurrencyTypeEntityID = Convert.ToInt32(EnumEntity.TypeCurrency_TL), CurrencyValue = 1, InventoryID = inventory.InventoryID, InventoryName = inventory.ProductName, IsActive = true,
+                KDV = 0, KDVKind = true, SerialNumber = "", UnitID = unit.UnitID, UnitPrice = price, SubTotal = price * (decimal)amount, KDVTotal = 0, Total = price * (decimal)amount, UserID = CompanyInformation.User.UserID
+            };
+            Commerce purchase = new Commerce
+            {
+                BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID, CashDiscount = 0, Description = "", IsActive = true, IsDeleted = false, IsValidated = true,
+                KDVTotal = 0, ListCommerceDetail = new List<CommerceDetail> { line }, PercentDiscount = 0, SubTotal = line.Total, Total = line.Total, TransactionDate = DateTime.Now,
+                TransactionEntityID = Convert.ToInt32(EnumEntity.FaturaliAlis), TransactionTime = DateTime.Now.ToShortTimeString(), Transportation = 0, UserID = CompanyInformation.User.UserID, WorkmanShip = 0,
+                EnvironmentEntityID = Convert.ToInt32(EnumEntity.EnvironmentEntity_OutputCash)
+            };
+            SetUtilityManager.SetCommerce(purchase, false);
+            return purchase;
+        }
+
         /// <summary>
         /// A tour saved through «TUR EKLE» and students (address, father's phone, km band) saved through «ÖĞRENCİ EKLE»,
         /// put on the tour in «TUR LİSTESİ»; all sent by the engine.
@@ -187,6 +207,35 @@ namespace Tests
                 FrmStudent2 card = Application.OpenForms.OfType<FrmStudent2>().Last();
                 Assert.Equal("Deniz", Ui.Get<TextEdit>(card, "txtStudentName").Text);
                 Assert.Equal("Yeni Tur", Ui.Get<TextEdit>(card, "txtTour").Text);
+            });
+        }
+
+        [Fact]
+        public void ProductionShowsThePurchasedStockAndIsMadeWithoutAWarning()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Modules.Start("uretim26");
+                Model.Inventory pastry = NewInventory("Börek", 20m, 8), dough = NewInventory("Yufka", 8m, 8);
+                Send(() => pastry.InventoryID > 0 && dough.InventoryID > 0 && dough.ListInventoryUnit[0].InventoryUnitID > 0);
+                Commerce purchase = Purchase(dough, 100, 4m);
+                FrmAddRecipe recipe = Ui.Link<FrmAddRecipe>(main, "REÇETE TANIMLA");
+                Ui.Get<LookUpEdit>(recipe, "lookUpProduct").EditValue = pastry.InventoryID;
+                Ui.Get<LookUpEdit>(recipe, "lookUpMaterial").EditValue = dough.InventoryID;
+                Ui.Get<TextEdit>(recipe, "txtAmount").Text = "2"; Ui.Get<TextEdit>(recipe, "txtUnitPrice").Text = "4";
+                Ui.Press(recipe, "btnAddMaterial");
+                Model.Recipe saved = Added(Model.Recipe.GetRecipe, () => Ui.Press(recipe, "btnSave")).Single();
+                Send(() => purchase.CommerceID > 0 && saved.IsAddedServer && saved.RecipeID > 0);
+
+                FrmProduction production = Ui.Link<FrmProduction>(main, "ÜRETİM");
+                Ui.Get<LookUpEdit>(production, "lookUpProduct").EditValue = pastry.InventoryID;
+                Ui.Get<TextEdit>(production, "txtAmount").Text = "10";
+                Ui.Press(production, "btnCalculate");
+                DataRow need = Table(production, "gridControlNeed").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { 20d, 100d }, new[] { Convert.ToDouble(need["NeedAmount"]), Convert.ToDouble(need["Stock"]) });
+                Ui.Press(production, "btnProduce");
+                Assert.DoesNotContain("Bazı malzemelerin stoğu yetersiz. Yine de üretim yapılsın mı?", Ui.Messages);
+                Assert.Contains("Üretim kaydedildi", Ui.Messages);
             });
         }
     }

@@ -55,10 +55,12 @@ namespace Presentation
             {
                 need = GetUtilityManager.GetDataRecipeNeed(inventoryID, 0, 0, false, amount, Session.AccessKey).Tables[0];
                 need.Columns.Add("Stock", typeof(double));
+                DataTable stock = GetUtilityManager.GetDataInventoryLiveStock(0, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, false, false, DateTime.Today, DateTime.Today, '0',
+                    "", 0, 0, 0, 0, 0, Session.AccessKey).Tables[0];
                 foreach (DataRow row in need.Rows)
                 {
-                    Inventory material = Inventory.GetInventory().FirstOrDefault(u => u.InventoryID == Utility.ToInt32(row["MaterialID"]));
-                    row["Stock"] = material == null ? 0 : material.Amount;
+                    DataRow[] material = stock.Select("InventoryID=" + Utility.ToInt32(row["MaterialID"]));
+                    row["Stock"] = material.Length == 0 ? 0 : Utility.ToDouble(material[0]["StockState"]);
                 }
                 gridControlNeed.DataSource = need;
                 if (need.Rows.Count == 0)
