@@ -2,6 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Business;
+using Business.BusinessManager.UtilityManager;
+using DevExpress.XtraEditors;
 using Presentation;
 using Xunit;
 using static Tests.Shop;
@@ -38,6 +41,37 @@ namespace Tests
                 Ui.Press(safe, "btnPrint");
                 Assert.Single(Application.OpenForms.Cast<Form>(), f => f.Text == "Preview");
                 Assert.Equal(2 * (11.8m - 5.9m), Convert.ToDecimal(Ui.Get<DataTable>(safe, "dtSafeBankDetail").Rows[0]["ProfitCash"]));
+            });
+        }
+
+        [Fact]
+        public void AnIncomeEditedFromTheExpenseReportKeepsItsIncomeCard()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("gelirduzelt1");
+                Model.ExpenceAndIncomeCard card = new Model.ExpenceAndIncomeCard { ExpenceAndIncomeCardName = "Bağış Geliri", IsExpence = false, IsDeleted = false, CreatedDate = DateTime.Now, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+                SetUtilityManager.SetExpenceAndIncomeCard(card, false);
+                Send(() => card.ExpenceAndIncomeCardID > 0);
+                FrmGiderlerMasraflar income = Ui.Link<FrmGiderlerMasraflar>(main, "GELİR KARTLARI");
+                income.lookUpExpenseCard.EditValue = card.ExpenceAndIncomeCardID;
+                Ui.Get<TextEdit>(income, "txtTotal").Text = "100";
+                Model.ExpenceAndIncome saved = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => Ui.Press(income, "btnSave")).Single();
+                Send(() => saved.IsAddedServer && saved.ExpenseAndIncomeID > 0);
+
+                FrmExpenseAndIncomeReports report = Ui.Link<FrmExpenseAndIncomeReports>(main, "Masraf Kart Raporları");
+                Ui.Press(report, "btnQuery");
+                Focus(report, r => Convert.ToInt32(r["ExpenseAndIncomeID"]) == saved.ExpenseAndIncomeID);
+                Ui.Press(report, "btnEdit");
+                FrmGiderlerMasraflar edit = Application.OpenForms.OfType<FrmGiderlerMasraflar>().Last();
+                Assert.Equal("Bağış Geliri", edit.lookUpExpenseCard.Text);
+                Ui.Get<TextEdit>(edit, "txtTotal").Text = "120";
+                Model.ExpenceAndIncome edited = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => Ui.Press(edit, "btnSave")).Single();
+                Send(() => edited.IsAddedServer);
+                Ui.Press(report, "btnQuery");
+                DataRow row = Table(report).Rows.Cast<DataRow>().Single();
+                Assert.Equal(120m, Convert.ToDecimal(row["Total"]));
+                Assert.False(Convert.ToBoolean(row["IsExpence"]));
             });
         }
     }

@@ -69,7 +69,7 @@ namespace Presentation
             int id = GetFocusedID();
             if (id <= 0) return;
             bool isExpence = Utility.ToBoolean(gridView1.GetFocusedDataRow()["IsExpence"]);
-            FrmGiderlerMasraflar frm = new FrmGiderlerMasraflar(isExpence ? EnumExpenseAndIncomeKind.Expense : EnumExpenseAndIncomeKind.ExpenceAndIncome, id);
+            FrmGiderlerMasraflar frm = new FrmGiderlerMasraflar(isExpence ? EnumExpenseAndIncomeKind.Expense : EnumExpenseAndIncomeKind.Income, id);
             frm.MdiParent = Application.OpenForms["FrmMain"] as FrmMain;
             frm.Show();
         }
