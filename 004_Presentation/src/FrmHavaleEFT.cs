@@ -90,7 +90,8 @@ namespace Presentation
             if (isCustomer)
                 bankTransaction.CustomerID = Utility.ToInt32(lookUpCustomer.EditValue);
             bankTransaction.Total = spinTotal.Value;
-            bankTransaction.Currency = 1;
+            int currency = Utility.ToInt32(lookUpCurrency.EditValue);
+            bankTransaction.Currency = currency == Utility.ToInt32(EnumEntity.Dolar) ? Currency.DolarSatis : currency == Utility.ToInt32(EnumEntity.Euro) ? Currency.EuroSatis : 1;
             bankTransaction.CurrencyEntityID = Utility.ToInt32(lookUpCurrency.EditValue) > 0 ? Utility.ToInt32(lookUpCurrency.EditValue) : Utility.ToInt32(EnumEntity.TL);
             bankTransaction.TransactionEntityID = Utility.ToInt32(lookUpTransactionType.EditValue);
             bankTransaction.TransactionDate = Utility.ToDateTime(dateTransaction.EditValue).Date;
@@ -112,7 +113,7 @@ namespace Presentation
             customerAccount.CustomerID = bankTransaction.CustomerID;
             customerAccount.BranchID = bankTransaction.BranchID;
             customerAccount.UserID = bankTransaction.UserID;
-            customerAccount.Currency = 1;
+            customerAccount.Currency = bankTransaction.Currency;
             customerAccount.CurrencyEntityID = bankTransaction.CurrencyEntityID;
             customerAccount.RecordDate = date;
             customerAccount.PaymentDate = date;

@@ -40,7 +40,8 @@ namespace Presentation.BankAndCash
             BankTransaction bankTransaction = new BankTransaction();
             bankTransaction.BankAccountID = Utility.ToInt32(lookUpBankAccount.EditValue);
             bankTransaction.Total = spinTotal.Value;
-            bankTransaction.Currency = 1;
+            int currency = Utility.ToInt32(lookUpCurrency.EditValue);
+            bankTransaction.Currency = currency == Utility.ToInt32(EnumEntity.Dolar) ? Currency.DolarSatis : currency == Utility.ToInt32(EnumEntity.Euro) ? Currency.EuroSatis : 1;
             bankTransaction.CurrencyEntityID = Utility.ToInt32(lookUpCurrency.EditValue) > 0 ? Utility.ToInt32(lookUpCurrency.EditValue) : Utility.ToInt32(EnumEntity.TL);
             bankTransaction.TransactionEntityID = Utility.ToInt32(radioDirection.SelectedIndex == 0 ? EnumEntity.ParaYatirma : EnumEntity.ParaCekme);
             bankTransaction.TransactionDate = Utility.ToDateTime(dateTransaction.EditValue).Date;
