@@ -90,7 +90,9 @@ namespace Tests
             File.WriteAllText(Path.Combine(folder, "kurlar", "today.xml"), "<Tarih_Date><Currency Kod=\"USD\"><ForexBuying>" + usd + "</ForexBuying><ForexSelling>" + usd + "</ForexSelling></Currency>"
                 + "<Currency Kod=\"EUR\"><ForexBuying>" + eur + "</ForexBuying><ForexSelling>" + eur + "</ForexSelling></Currency></Tarih_Date>");
             string serve = Path.Combine(Path.GetDirectoryName(typeof(CashKitchenFormTests).Assembly.Location), "../../../stubs/UpdateServer/serve.py");
-            Process process = Process.Start(new ProcessStartInfo("python3", "\"" + serve + "\" 127.0.0.1 18742 \"" + folder + "\"") { UseShellExecute = false });
+            Process process = Process.Start(new ProcessStartInfo("python3", "\"" + serve + "\" 127.0.0.1 18742 \"" + folder + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
             for (int i = 0; i < 100; i++)
             {
                 try { using (new TcpClient("127.0.0.1", 18742)) return process; }
