@@ -255,11 +255,33 @@ namespace DevExpress.XtraPrinting
 
         public static void Print(ReportData data, string printerName)
         {
+            Send(CreateDocument(data), printerName, new[] { data.Title }.Concat(data.Header).Concat(data.Rows.Select(r => string.Join("\t", r))).Concat(data.Footer));
+        }
+
+        /// <summary>
+        /// Every document this process handed to a printer, whether the printer took it or not: the printer's name
+        /// (empty for the default printer) and the lines of text the document prints.
+        /// </summary>
+        internal static readonly List<KeyValuePair<string, string[]>> Jobs = new List<KeyValuePair<string, string[]>>();
+
+        /// <summary>
+        /// Prints the document on the named printer (the default printer when the name is empty) and keeps the job;
+        /// a printer that is not installed or fails is reported in a message box, as a print error is.
+        /// </summary>
+        internal static void Send(PrintDocument doc, string printerName, IEnumerable<string> lines)
+        {
+            printerName = string.IsNullOrWhiteSpace(printerName) ? "" : printerName;
+            lock (Jobs) Jobs.Add(new KeyValuePair<string, string[]>(printerName, lines.ToArray()));
             try
             {
-                using (var doc = CreateDocument(data))
+                using (doc)
                 {
-                    if (!string.IsNullOrEmpty(printerName)) doc.PrinterSettings.PrinterName = printerName;
+                    if (printerName != "" && !PrinterSettings.InstalledPrinters.Cast<string>().Contains(printerName))
+                    {
+                        MessageBox.Show("Printer '" + printerName + "' is not installed.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                    if (printerName != "") doc.PrinterSettings.PrinterName = printerName;
                     doc.Print();
                 }
             }

@@ -216,13 +216,7 @@ namespace DevExpress.XtraReports.UI
                 }
                 return;
             }
-            string text = c.Text;
-            var binding = c.DataBindings.FirstOrDefault(b => b.PropertyName == "Text");
-            if (binding != null && item != null)
-            {
-                var v = ListAccessor.GetValue(item, binding.Field);
-                text = Convert.ToString(v);
-            }
+            string text = TextOf(c, item);
             var a = c.TextAlignment.ToString();
             var sf = new StringFormat
             {
@@ -232,6 +226,23 @@ namespace DevExpress.XtraReports.UI
             };
             var font = c.Font ?? Font ?? new Font("Times New Roman", 9.75f);
             g.DrawString(text ?? "", font, Brushes.Black, RectangleF.Inflate(rect, -2, 0), sf);
+        }
+
+        static string TextOf(XRControl c, object item)
+        {
+            var binding = c.DataBindings.FirstOrDefault(b => b.PropertyName == "Text");
+            return binding != null && item != null ? Convert.ToString(ListAccessor.GetValue(item, binding.Field)) : c.Text;
+        }
+
+        /// <summary>
+        /// The texts a page prints, band by band in the order DrawPage draws them.
+        /// </summary>
+        IEnumerable<string> PageLines(List<KeyValuePair<Band, object>> page, object firstItem)
+        {
+            var bands = Bands.OfType<TopMarginBand>().Select(b => new KeyValuePair<Band, object>(b, firstItem)).Concat(page)
+                .Concat(Bands.OfType<BottomMarginBand>().Select(b => new KeyValuePair<Band, object>(b, firstItem)));
+            return bands.SelectMany(b => b.Key.All().Where(c => !(c is XRLine || c is XRTable || c is XRTableRow)).Select(c => TextOf(c, b.Value)))
+                .Where(t => !string.IsNullOrWhiteSpace(t));
         }
 
         List<Bitmap> RenderPages()
@@ -254,10 +265,11 @@ namespace DevExpress.XtraReports.UI
             return result;
         }
 
-        PrintDocument CreatePrintDocument()
+        PrintDocument CreatePrintDocument(out List<string> lines)
         {
             var pages = Plan(out var rows);
             object first = rows != null && rows.Count > 0 ? rows[0] : null;
+            lines = pages.SelectMany(p => PageLines(p, first)).ToList();
             int index = 0;
             var doc = new PrintDocument { DocumentName = title ?? Name ?? "Report", OriginAtMargins = false };
             doc.DefaultPageSettings.PaperSize = new PaperSize("Report", (int)(PageWidth * Scale), (int)(PageHeight * Scale));
@@ -282,17 +294,14 @@ namespace DevExpress.XtraReports.UI
             form.Show();
         }
 
-        public void Print()
+        /// <summary>
+        /// Prints the report on the named printer, or on the default printer when the name is empty.
+        /// </summary>
+        public void Print(string printerName = "")
         {
-            if (!HasLayout) { Renderer.Print(ToTable(), null); return; }
-            try
-            {
-                using (var doc = CreatePrintDocument()) doc.Print();
-            }
-            catch (Exception e) when (e is InvalidPrinterException || e is Win32Exception || e is InvalidOperationException || e is NotSupportedException || e is DllNotFoundException || e is ArgumentException)
-            {
-                MessageBox.Show(e.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
+            if (!HasLayout) { Renderer.Print(ToTable(), printerName); return; }
+            var doc = CreatePrintDocument(out var lines);
+            Renderer.Send(doc, printerName, lines);
         }
     }
 }
