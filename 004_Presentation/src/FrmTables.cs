@@ -291,12 +291,12 @@ namespace Presentation
                 User user = User.GetUser(CompanyInformation.User.UserID);
                 foreach (var group in rows.GroupBy(r => Convert.ToString(r["AdditionPrinterName"])))
                 {
-                    XtraReportAdditionCookerVoucher report = new XtraReportAdditionCookerVoucher(lblTable.Text, _CommerceID,
+                    XtraReportAdditionCookerVoucher report = new XtraReportAdditionCookerVoucher(AdditionTable.GetAdditionTable(_TableID).AdditionTableName, _CommerceID,
                         user == null ? "" : user.UserName, txtNote.Text, false, decimal.Zero);
                     foreach (DataRow r in group)
                         report.dataset1.AdditionVoucher.Rows.Add(_CommerceID, Convert.ToString(r["InventoryName"]), Utility.ToDecimal(r["Amount"]), Convert.ToString(r["Description"]));
                     report.PageSize = new Size(800, 550 + group.Count() * 65);
-                    report.Print();
+                    report.Print(group.Key);
                 }
                 DataAccess.Commerce.Commerce.SetIsValidatedCommerce(_CommerceID, Session.AccessKey);
                 MessageBox.Show("Sipariş mutfağa gönderildi.");
