@@ -1,16 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Business;
 using Business.BusinessManager.UtilityManager;
 using DevExpress.XtraEditors;
 using Presentation;
+using Presentation.Addition;
 using Presentation.BankAndCash;
 using Xunit;
 using static Tests.Shop;
@@ -142,6 +145,105 @@ namespace Tests
                 files.WaitForExit(5000);
                 Directory.Delete(folder, true);
             }
+        }
+
+        /// <summary>
+        /// The jobs the DevExpress print stand-in sent to a printer in this process: printer name and printed lines.
+        /// </summary>
+        static List<KeyValuePair<string, string[]>> PrintJobs()
+        {
+            return (List<KeyValuePair<string, string[]>>)typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraPrinting.Renderer").GetField("Jobs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        }
+
+        /// <summary>
+        /// A product shown on the tables screen, in a category of its own whose printer is saved in «ADİSYON YAZICILARI».
+        /// </summary>
+        static Model.Inventory Dish(FrmMain main, string name, string category, string printer)
+        {
+            Model.InventoryCategory group = new Model.InventoryCategory { InventoryCategoryName = category, IsShowOnAddition = true, IsDeleted = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            SetUtilityManager.SetInventoryCategory(group, false);
+            Send(() => group.CategoryID > 0);
+            Model.Inventory dish = NewInventory(name, 10m, 8);
+            dish.IsShowOnAddition = true;
+            dish.CategoryID = group.CategoryID;
+            Send(() => dish.InventoryID > 0 && dish.ListInventoryUnit[0].InventoryUnitID > 0);
+            foreach (Model.InventoryUnit unit in dish.ListInventoryUnit) { unit.InventoryID = dish.InventoryID; SetUtilityManager.SetInventoryUnit(unit, true); }
+            foreach (Model.InventoryPrice price in dish.ListInventoryPrice) { price.InventoryID = dish.InventoryID; SetUtilityManager.SetInventoryPrice(price, true); }
+            FrmAdditionPrinters printers = Ui.Link<FrmAdditionPrinters>(main, "ADİSYON YAZICILARI");
+            Ui.Get<LookUpEdit>(printers, "lookUpInventoryCategory").EditValue = group.CategoryID;
+            Ui.Get<ComboBoxEdit>(printers, "cmbPrinter").Text = printer;
+            Ui.Press(printers, "btnSave");
+            Send(() => Model.InventoryCategory.GetInventoryCategory(group.CategoryID).IsAddedServer);
+            return dish;
+        }
+
+        static void Order(FrmTables screen, string table, int amount, params Model.Inventory[] dishes)
+        {
+            ((Button)Ui.Get<FlowLayoutPanel>(screen, "flowTables").Controls.Cast<Control>().Single(b => b.Text == table)).PerformClick();
+            foreach (Model.Inventory dish in dishes)
+            {
+                Ui.Get<LookUpEdit>(screen, "lookUpInventory").EditValue = dish.InventoryID;
+                Ui.Get<SpinEdit>(screen, "spinAmount").Value = amount;
+                Ui.Press(screen, "btnAdd");
+            }
+        }
+
+        [Fact]
+        public void KitchenSlipsOfTwoTablesPrintOnTheirCategoriesPrintersNamingTheTableAndAGiftIsRecorded()
+        {
+            Ui.Run(() =>
+            {
+                int waiter = 0;
+                FrmMain main = ModuleCompany.Start("mutfak1", c => c.AdditionModule = true, key => waiter = DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", EmployeeCode = "1234", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key).EmployeeID);
+                Model.Definitions.Objects.AdditionEmployeeID = waiter;
+                FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "MASA KATEGORİSİ TANIMLA");
+                Ui.Get<TextEdit>(categories, "txtCategoryName").Text = "Salon";
+                Model.AdditionCategory salon = Added(Model.AdditionCategory.GetAdditionCategory, () => Ui.Press(categories, "btnSave")).Single();
+                FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "MASA TANIMLA");
+                Send(() => salon.IsAddedServer && salon.AdditionCategoryID > 0);
+                var added = Added(Model.AdditionTable.GetAdditionTable, () =>
+                {
+                    foreach (string name in new[] { "Masa 1", "Masa 2" })
+                    {
+                        Ui.Get<LookUpEdit>(tables, "lookUpCategory").EditValue = salon.AdditionCategoryID;
+                        Ui.Get<TextEdit>(tables, "txtTableName").Text = name;
+                        Ui.Press(tables, "btnSave");
+                    }
+                });
+                Send(() => added.Count == 2 && added.All(t => t.IsAddedServer && t.TableID > 0));
+                Model.Inventory tea = Dish(main, "Çay", "İçecek", "Bar"), soup = Dish(main, "Çorba", "Yemek", "Mutfak");
+
+                System.Windows.Forms.Timer code = new System.Windows.Forms.Timer { Interval = 300 };
+                code.Tick += (s, e) =>
+                {
+                    FrmScreenLock screenLock = Application.OpenForms.OfType<FrmScreenLock>().FirstOrDefault(f => f.Visible);
+                    if (screenLock == null) return;
+                    code.Stop();
+                    foreach (string key in new[] { "btn1", "btn2", "btn3", "btn4", "btnEnter" }) Ui.Press(screenLock, key);
+                };
+                code.Start();
+                FrmTables screen = Ui.Link<FrmTables>(main, "MASALAR");
+                Ui.Get<LookUpEdit>(screen, "lookUpCategory").EditValue = salon.AdditionCategoryID;
+                int before = PrintJobs().Count;
+                Order(screen, "Masa 1", 2, tea, soup);
+                Ui.Press(screen, "btnKitchen");
+                Order(screen, "Masa 2", 1, soup);
+                Ui.Press(screen, "btnKitchen");
+                var slips = PrintJobs().Skip(before).ToList();
+                Func<string, string, string[]> slip = (printer, table) => slips.Single(j => j.Key == printer && j.Value.Contains("Masa: " + table)).Value;
+                Assert.Equal(3, slips.Count);
+                Assert.Contains("Çay", slip("Bar", "Masa 1"));
+                Assert.Contains("Çorba", slip("Mutfak", "Masa 1"));
+                Assert.Contains("Çorba", slip("Mutfak", "Masa 2"));
+
+                Order(screen, "Masa 1", 0);
+                Focus(screen, r => r["InventoryName"].ToString() == "Çay", "gridControlOrder", "gridViewOrder");
+                Ui.Get<SpinEdit>(screen, "spinAmount").Value = 1;
+                Ui.Press(screen, "btnGift");
+                DataRow line = DataAccess.Commerce.CommerceDetail.GetCommerceDetail(Convert.ToInt32(Table(screen, "gridControlOrder").Rows[0]["CommerceID"])).Rows.Cast<DataRow>().Single(r => r["InventoryName"].ToString() == "Çay");
+                Assert.Equal(1d, Convert.ToDouble(line["Amount"]));
+                Assert.Equal(10m, Convert.ToDecimal(line["Total"]));
+            });
         }
     }
 }

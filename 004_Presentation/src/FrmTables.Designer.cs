@@ -48,6 +48,7 @@ namespace Presentation
             this.btnKitchen = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.btnCloseTable = new DevExpress.XtraEditors.SimpleButton();
+            this.btnGift = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.panelLeft)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpCategory.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelRight)).BeginInit();
@@ -135,6 +136,7 @@ namespace Presentation
             this.panelRight.Controls.Add(this.btnKitchen);
             this.panelRight.Controls.Add(this.btnCancel);
             this.panelRight.Controls.Add(this.btnCloseTable);
+            this.panelRight.Controls.Add(this.btnGift);
             this.panelRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelRight.Location = new System.Drawing.Point(520, 0);
             this.panelRight.Name = "panelRight";
@@ -338,6 +340,15 @@ namespace Presentation
             this.btnCloseTable.Text = "Hesabı Kapat";
             this.btnCloseTable.Click += new System.EventHandler(this.btnCloseTable_Click);
             // 
+            // btnGift
+            // 
+            this.btnGift.Location = new System.Drawing.Point(8, 544);
+            this.btnGift.Name = "btnGift";
+            this.btnGift.Size = new System.Drawing.Size(150, 40);
+            this.btnGift.TabIndex = 24;
+            this.btnGift.Text = "İkram";
+            this.btnGift.Click += new System.EventHandler(this.btnGift_Click);
+            // 
             // FrmTables
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -393,5 +404,6 @@ namespace Presentation
         private DevExpress.XtraEditors.SimpleButton btnKitchen;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
         private DevExpress.XtraEditors.SimpleButton btnCloseTable;
+        private DevExpress.XtraEditors.SimpleButton btnGift;
     }
 }

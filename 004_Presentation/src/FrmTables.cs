@@ -213,6 +213,20 @@ namespace Presentation
             LoadOrder();
         }
 
+        private void btnGift_Click(object sender, EventArgs e)
+        {
+            if (!CheckOrder())
+                return;
+            if (gridViewOrder.FocusedRowHandle < 0)
+            {
+                MessageBox.Show("Lütfen Bir Ürün Seçiniz!");
+                return;
+            }
+            float amount = (float)Math.Min(spinAmount.Value, Utility.ToDecimal(gridViewOrder.GetFocusedRowCellValue(gridColumnAmount)));
+            DataAccess.Commerce.Commerce.SetTableIDGift(_CommerceID, Utility.ToInt32(gridViewOrder.GetFocusedRowCellValue(gridColumnCommerceDatailID)), _TableID, amount, Session.AccessKey);
+            LoadOrder();
+        }
+
         private void btnNote_Click(object sender, EventArgs e)
         {
             if (!CheckOrder())
