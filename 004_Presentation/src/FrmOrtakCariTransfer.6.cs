@@ -148,6 +148,24 @@ namespace Presentation
                 report.Print();
         }
 
+        /// <summary>
+        /// Enter adds the product whose unit carries the typed barcode, with the units sharing
+        /// that barcode; Escape empties the box.
+        /// </summary>
+        private void txtBarcode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) txtBarcode.Text = "";
+            if (e.KeyCode != Keys.Return) return;
+            var units = Model.InventoryUnit.GetInventoryUnit().Where(u => u.Barcode == txtBarcode.Text).ToList();
+            var inventory = Model.Inventory.GetInventory().FirstOrDefault(i => units.Any(u => u.InventoryID == i.InventoryID) && !Utility.ToBoolean(i.IsDeleted));
+            if (inventory != null)
+                AddInventoryToList(inventory, units);
+            else
+                MessageBox.Show("Aranılan Barkod Bulunamadı.");
+            // AddInventoryToList takes the row's barcode and unit from the box, so it is emptied after.
+            txtBarcode.Text = "";
+        }
+
         private void gridView1_ValidateRow(object sender, ValidateRowEventArgs e)
         {
             string exchangeRate = Convert.ToString(gridView1.GetFocusedRowCellValue(gridColumnExchangeRate));

@@ -515,6 +515,8 @@ namespace Presentation
             flowTop.Controls.Add(this.dateTransactionDate);
             this.radioGroupAccountSettings.Width = 140;
             this.radioGroupAccountSettings.Name = "radioGroupAccountSettings";
+            this.radioGroupAccountSettings.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "Cariye İşle"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Cariye İşleme") });
+            this.radioGroupAccountSettings.SelectedIndex = 0;
             flowTop.Controls.Add(this.radioGroupAccountSettings);
             flowTop.Controls.Add(new System.Windows.Forms.Label { Text = "Saat", AutoSize = true, Margin = new System.Windows.Forms.Padding(6, 6, 0, 0) });
             this.txtTransactionTime.Width = 140;
@@ -771,6 +773,8 @@ namespace Presentation
             this.xtraTabControl1.SelectedPageChanged += this.xtraTabControl1_SelectedPageChanged;
             this.txtGeneralDiscount.KeyDown += this.txtGeneralDiscount_KeyDown;
             this.KeyDown += this.FrmOrtakCariTransfer_KeyDown;
+            this.KeyPreview = true;
+            this.txtBarcode.KeyDown += this.txtBarcode_KeyDown;
             this.txtGeneralDiscount.Leave += this.txtGeneralDiscount_Leave;
             this.btnOnzile.Click += this.btnOnzile_Click;
             this.cmbPageKind.SelectedIndexChanged += this.cmbPageKind_SelectedIndexChanged;

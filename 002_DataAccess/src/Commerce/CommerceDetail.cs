@@ -176,7 +176,7 @@ namespace DataAccess.Commerce
             {
                 string strQuery = "Select top 1 ExpirationDate from CommerceDetail where IsDeleted=0 and InventoryID=@InventoryID order by CommerceDatailID desc";
                 dbManager.DataCommand.Parameters.Add("@InventoryID", SqlDbType.Int).Value = inventoryID;
-                return Utility.ToDateTime(dbManager.GetDataRow(strQuery)[0]);
+                return Utility.ToDateTime(dbManager.GetDataRow(strQuery)?[0]);
             }
         }
 
