@@ -371,7 +371,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Source == null) return;
             var parts = new List<string>();
             if (sourceFilter.Length > 0) parts.Add("(" + sourceFilter + ")");
-            if (activeFilterString.Length > 0) parts.Add("(" + activeFilterString + ")");
+            if (activeFilterString.Length > 0) parts.Add("(" + ToRowFilter(activeFilterString) + ")");
             string find = (this as GridView)?.OptionsView.ShowAutoFilterRow == true ? GridControl.FindBox.Text.Trim() : "";
             if (find.Length > 0 && Source.List is DataView dv)
             {
@@ -379,10 +379,19 @@ namespace DevExpress.XtraGrid.Views.Base
                 var cols = VisibleColumns.Where(c => dv.Table.Columns.Contains(c.FieldName)).Select(c => "Convert([" + c.FieldName + "], 'System.String') LIKE '%" + like + "%'").ToList();
                 if (cols.Count > 0) parts.Add("(" + string.Join(" OR ", cols) + ")");
             }
-            try { Source.Filter = parts.Count == 0 ? null : string.Join(" AND ", parts); }
+            // A list that cannot filter would keep the string and apply it when bound, outside this
+            // try; Bind calls this again once the list is bound.
+            try { Source.Filter = parts.Count == 0 || !Source.SupportsFiltering ? null : string.Join(" AND ", parts); }
             catch (Exception e) when (e is NotSupportedException || e is EvaluateException || e is SyntaxErrorException || e is InvalidOperationException || e is ArgumentException) { }
             (this as GridView)?.UpdateFooter();
         }
+
+        /// <summary>
+        /// The DevExpress criteria forms the project's filter strings use that DataView lacks:
+        /// "[F] Between(#2026-12-1#,#2026-12-14#)" becomes "([F] >= #2026-12-1# AND [F] <= #2026-12-14#)".
+        /// </summary>
+        static string ToRowFilter(string criteria) =>
+            System.Text.RegularExpressions.Regex.Replace(criteria, @"(\[[^\]]+\])\s*Between\s*\(([^,()]+),([^,()]+)\)", "($1 >= $2 AND $1 <= $3)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
         public override void EndInit() { base.EndInit(); if (InitCount == 0) Bind(); }
 
