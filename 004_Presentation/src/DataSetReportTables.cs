@@ -58,7 +58,7 @@ namespace Presentation
 
         public class CommerceDetailListDataTable : ReportDataTable
         {
-            public CommerceDetailListDataTable() : base("CommerceDetailList", "InventoryName", "Amount", "UnitName", "KDV", "Total") { }
+            public CommerceDetailListDataTable() : base("CommerceDetailList", "InventoryName", "Amount", "UnitDefinitionName", "KDV", "Total") { }
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Presentation
             table.Columns.Add("InventoryID", typeof(int));
             table.Columns.Add("InventoryName", typeof(string));
             table.Columns.Add("Amount", typeof(double));
-            table.Columns.Add("UnitName", typeof(string));
+            table.Columns.Add("UnitDefinitionName", typeof(string));
             table.Columns.Add("UnitID", typeof(int));
             table.Columns.Add("Coofficient", typeof(double));
             table.Columns.Add("UnitPrice", typeof(decimal));
@@ -87,7 +87,7 @@ namespace Presentation
             row["InventoryName"] = inventory.ProductName;
             row["Amount"] = 1;
             row["UnitID"] = unit == null ? 0 : unit.UnitID;
-            row["UnitName"] = unit == null ? "" : UnitDefinition.GetUnitDefinition(unit.UnitID)?.UnitDefinitionName;
+            row["UnitDefinitionName"] = unit == null ? "" : UnitDefinition.GetUnitDefinition(unit.UnitID)?.UnitDefinitionName;
             row["Coofficient"] = unit?.Coofficient ?? 1;
             row["UnitPrice"] = price?.Price ?? 0;
             row["KDV"] = inventory.KDV ?? 0;

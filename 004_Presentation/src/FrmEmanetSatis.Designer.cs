@@ -80,7 +80,7 @@ namespace Presentation
             this.gridColumnUnitID.FieldName = "UnitID";
             this.gridColumnUnitID.Caption = "Unit ID";
             this.gridColumnUnitID.Name = "gridColumnUnitID";
-            this.gridColumnUnitName.FieldName = "UnitName";
+            this.gridColumnUnitName.FieldName = "UnitDefinitionName";
             this.gridColumnUnitName.Caption = "Birim";
             this.gridColumnUnitName.Name = "gridColumnUnitName";
             this.gridColumnUnitName.Visible = true;

@@ -84,7 +84,7 @@ namespace Presentation
             // xrTableCell8
             // 
             this.xrTableCell8.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CommerceDetailList.UnitName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CommerceDetailList.UnitDefinitionName")});
             this.xrTableCell8.Name = "xrTableCell8";
             this.xrTableCell8.Weight = 1.261330590749064D;
             // 
