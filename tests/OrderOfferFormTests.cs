@@ -102,7 +102,7 @@ namespace Tests
         }
 
         [Fact]
-        public void OfferAndOrderReportListsTheOfferWithAndWithoutTheDateFilter()
+        public void OfferAndOrderReportListsTheOfferWithAndWithoutTheDateFilterAndAsAnOrderOnceItIsPosted()
         {
             Ui.Run(() =>
             {
@@ -115,6 +115,11 @@ namespace Tests
                 Ui.Press(report, "btnQuery");
                 Assert.Equal(new[] { offerID }, Listed(report));
                 Ui.Get<CheckEdit>(report, "checkDateTransaction").Checked = false;
+                Ui.Press(report, "btnQuery");
+                Assert.Equal(new[] { offerID }, Listed(report));
+                // An offer set to be posted becomes an active order, which the order option lists.
+                Ui.Get<DevExpress.XtraBars.BarButtonItem>(report, "barButtonItemSetIsActive").PerformClick();
+                Ui.Get<RadioGroup>(report, "radioGroupTeklifSiparis").SelectedIndex = 1;
                 Ui.Press(report, "btnQuery");
                 Assert.Equal(new[] { offerID }, Listed(report));
             });
