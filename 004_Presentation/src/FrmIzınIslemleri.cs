@@ -22,6 +22,7 @@ namespace Presentation
         {
             this.rowFocused = false;
             this.gridControlPermission.DataSource = DataAccess.Employee.EmployeePermision.GetEmployeePermision(Business.Session.AccessKey);
+            this.employeePermissionFollow.GetData();
             this.rowFocused = true;
             this.Clear();
         }

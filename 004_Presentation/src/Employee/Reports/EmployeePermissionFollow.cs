@@ -44,9 +44,8 @@ namespace Presentation.Employee.Reports
         public EmployeePermissionFollow()
         {
             InitializeComponent();
-            GetData();
         }
-        void GetData()
+        internal void GetData()
         {
             // Rows are scoped by the current session's access key.
             System.Data.DataTable dt = DataAccess.Employee.EmployeePermit.GetEmployeeTotalPermit(Session.AccessKey);
