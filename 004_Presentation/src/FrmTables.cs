@@ -201,19 +201,18 @@ namespace Presentation
 
         private void btnDecrease_Click(object sender, EventArgs e)
         {
-            if (!CheckOrder())
-                return;
-            if (gridViewOrder.FocusedRowHandle < 0)
-            {
-                MessageBox.Show("Lütfen Bir Ürün Seçiniz!");
-                return;
-            }
-            float amount = (float)Math.Min(spinAmount.Value, Utility.ToDecimal(gridViewOrder.GetFocusedRowCellValue(gridColumnAmount)));
-            DataAccess.Commerce.Commerce.SetTableIDAmount(_CommerceID, Utility.ToInt32(gridViewOrder.GetFocusedRowCellValue(gridColumnCommerceDatailID)), _TableID, amount, Session.AccessKey);
-            LoadOrder();
+            ChangeFocusedLine(DataAccess.Commerce.Commerce.SetTableIDAmount);
         }
 
         private void btnGift_Click(object sender, EventArgs e)
+        {
+            ChangeFocusedLine(DataAccess.Commerce.Commerce.SetTableIDGift);
+        }
+
+        /// <summary>
+        /// Hands the focused order line and the amount in the box (at most the line's own) to the given table call.
+        /// </summary>
+        private void ChangeFocusedLine(Func<int, int, int, float, string, int> change)
         {
             if (!CheckOrder())
                 return;
@@ -223,7 +222,7 @@ namespace Presentation
                 return;
             }
             float amount = (float)Math.Min(spinAmount.Value, Utility.ToDecimal(gridViewOrder.GetFocusedRowCellValue(gridColumnAmount)));
-            DataAccess.Commerce.Commerce.SetTableIDGift(_CommerceID, Utility.ToInt32(gridViewOrder.GetFocusedRowCellValue(gridColumnCommerceDatailID)), _TableID, amount, Session.AccessKey);
+            change(_CommerceID, Utility.ToInt32(gridViewOrder.GetFocusedRowCellValue(gridColumnCommerceDatailID)), _TableID, amount, Session.AccessKey);
             LoadOrder();
         }
 
