@@ -156,8 +156,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("karzarar1");
-                Model.Inventory apple = NewInventory("Elma", 11.8m, 18);
-                Send(() => apple.InventoryID > 0 && apple.ListInventoryUnit[0].InventoryUnitID > 0);
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
                 FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
                 var added = Added(Model.Commerce.GetCommerce, () => { Scan(sale, apple); Scan(sale, apple); Ui.Click(sale, "btnCash_Click"); });
                 Send(() => added.All(c => c.IsAddedServer && c.CommerceID > 0));

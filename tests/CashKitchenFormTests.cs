@@ -33,8 +33,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("kasayazdir1");
-                Model.Inventory apple = NewInventory("Elma", 11.8m, 18);
-                Send(() => apple.InventoryID > 0 && apple.ListInventoryUnit[0].InventoryUnitID > 0);
+                Model.Inventory apple = Product("Elma", 11.8m, 18);
                 var sales = Added(Model.Commerce.GetCommerce, () =>
                 {
                     for (int i = 0; i < 2; i++)

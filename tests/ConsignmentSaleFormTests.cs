@@ -19,13 +19,6 @@ namespace Tests
     [Collection("UI")]
     public class ConsignmentSaleFormTests
     {
-        static Model.Inventory Product(string name, decimal price, int kdv)
-        {
-            Model.Inventory inventory = NewInventory(name, price, kdv);
-            Send(() => inventory.InventoryID > 0 && inventory.ListInventoryUnit[0].InventoryUnitID > 0);
-            return inventory;
-        }
-
         /// <summary>
         /// Sells the product to the customer on the consignment screen, in cash or on open account (whose account
         /// dialog is saved as it opens), and returns the sale it stored.

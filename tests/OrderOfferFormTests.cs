@@ -22,13 +22,6 @@ namespace Tests
     {
         const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        static Model.Inventory Product(string name, decimal price)
-        {
-            Model.Inventory inventory = NewInventory(name, price, 18);
-            Send(() => inventory.InventoryID > 0 && inventory.ListInventoryUnit[0].InventoryUnitID > 0);
-            return inventory;
-        }
-
         /// <summary>
         /// Presses a key on the control, through its KeyDown wiring.
         /// </summary>
@@ -79,7 +72,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("teklif1");
-                Model.Inventory apple = Product("Elma", 11.8m), pear = Product("Armut", 5.4m);
+                Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 18);
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
                 Key(Document(main, "YENİ TEKLİF", customerID, apple, pear), Keys.F4);
                 Key(Document(main, "YENİ SİPARİŞ", customerID, apple, pear), Keys.F4);
@@ -107,7 +100,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("teklif2");
-                Model.Inventory apple = Product("Elma", 11.8m), pear = Product("Armut", 5.4m);
+                Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 18);
                 Key(Document(main, "YENİ TEKLİF", NewCustomer("Ayşe", "Yılmaz"), apple, pear), Keys.F4);
                 int offerID = Convert.ToInt32(Stored(Model.EnumEntity.Teklif).Single()["CommerceID"]);
                 FrmCommerce report = Ui.Link<FrmCommerce>(main, "Teklif - Sipariş Raporları");
@@ -143,7 +136,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("fatura1");
-                Model.Inventory apple = Product("Elma", 11.8m), pear = Product("Armut", 5.4m);
+                Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 18);
                 string unit = Model.UnitDefinition.GetUnitDefinition(apple.ListInventoryUnit[0].UnitID).UnitDefinitionName;
                 FrmOrtakCariTransfer sale = Document(main, "FATURASIZ SATIŞ", 0, apple, pear);
                 Ui.Press(sale, "btnOnizleme");

@@ -66,6 +66,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// A new product, once the engine has sent it with its unit.
+        /// </summary>
+        public static Model.Inventory Product(string name, decimal price, int kdv)
+        {
+            Model.Inventory inventory = NewInventory(name, price, kdv);
+            Send(() => inventory.InventoryID > 0 && inventory.ListInventoryUnit[0].InventoryUnitID > 0);
+            return inventory;
+        }
+
+        /// <summary>
         /// Runs the engine until done() holds; the service is not read while the engine sends.
         /// </summary>
         public static void Send(Func<bool> done)
@@ -133,13 +143,6 @@ namespace Tests
     [Collection("UI")]
     public class SalesFormTests
     {
-        static Model.Inventory Product(string name, decimal price, int kdv)
-        {
-            Model.Inventory inventory = NewInventory(name, price, kdv);
-            Send(() => inventory.InventoryID > 0 && inventory.ListInventoryUnit[0].InventoryUnitID > 0);
-            return inventory;
-        }
-
         static Model.Commerce CashSale(FrmMain main, params Model.Inventory[] products)
         {
             FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
