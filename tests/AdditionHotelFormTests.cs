@@ -45,10 +45,10 @@ namespace Tests
         /// </summary>
         static Model.AdditionTable[] Tables(FrmMain main, out Model.Inventory tea)
         {
-            FrmAdditionCategoryList categories = Menu<FrmAdditionCategoryList>(main, "navBarItemAddAdditionCategory_LinkClicked");
+            FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
             Ui.Get<TextEdit>(categories, "txtCategoryName").Text = "Salon";
             Model.AdditionCategory salon = Saved(Model.AdditionCategory.GetAdditionCategory, () => Ui.Click(categories, "btnSave_Click"), c => c.IsAddedServer && c.AdditionCategoryID > 0);
-            FrmAdditionTableList tables = Menu<FrmAdditionTableList>(main, "navBarItemAddTable_LinkClicked");
+            FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
             var added = Added(Model.AdditionTable.GetAdditionTable, () =>
             {
                 foreach (string name in new[] { "Masa 1", "Masa 2" })
@@ -118,7 +118,7 @@ namespace Tests
                 Link(main, "navBarItemAddAdditionCategory_LinkClicked");
                 Assert.Contains("Bu işlemi yapmak için yetkili değilsiniz.", Ui.Messages);
                 Assert.Equal(before + 100, open());
-                Menu<FrmAdditionTableList>(main, "navBarItemAddTable_LinkClicked");
+                Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
             });
         }
 
@@ -128,7 +128,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Restaurant("masa1");
-                FrmAdditionCategoryList categories = Menu<FrmAdditionCategoryList>(main, "navBarItemAddAdditionCategory_LinkClicked");
+                FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
                 Ui.Click(categories, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Kategori Adı Giriniz!", Ui.Messages);
                 var added = Added(Model.AdditionCategory.GetAdditionCategory, () =>
@@ -140,7 +140,7 @@ namespace Tests
                 Send(() => added.All(c => c.IsAddedServer && c.AdditionCategoryID > 0));
                 Assert.Equal(new[] { "Bahçe", "Salon" }, DataAccess.Addition.AdditionCategory.GetAdditionCategory(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
 
-                FrmAdditionTableList tables = Menu<FrmAdditionTableList>(main, "navBarItemAddTable_LinkClicked");
+                FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
                 Ui.Get<LookUpEdit>(tables, "lookUpCategory").EditValue = added.Single(c => c.AdditionCategoryName == "Bahçe").AdditionCategoryID;
                 Ui.Click(tables, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Masa Adı Giriniz!", Ui.Messages);
@@ -172,7 +172,7 @@ namespace Tests
                 Order(screen, tea, 1);
                 Assert.Equal(3m, Table(screen, "gridControlOrder").Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Amount"])));
                 Assert.True(tables[0].IsOpen);
-                FrmAdditionPrinters printers = Menu<FrmAdditionPrinters>(main, "navBarItemAdditionPrinter_LinkClicked");
+                FrmAdditionPrinters printers = Ui.Link<FrmAdditionPrinters>(main, "btnAddition", "ADİSYON YAZICILARI");
                 Ui.Get<LookUpEdit>(printers, "lookUpInventoryCategory").EditValue = tea.CategoryID;
                 Ui.Click(printers, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Yazıcı Seçiniz!", Ui.Messages);
@@ -192,7 +192,7 @@ namespace Tests
                 Assert.Equal(0, Rows(screen, "gridControlOrder"));
                 Assert.False(tables[1].IsOpen);
 
-                FrmAdditionGroupByInventoryReport report = Menu<FrmAdditionGroupByInventoryReport>(main, "navBarItemAdditionGroupByInventoryReport_LinkClicked");
+                FrmAdditionGroupByInventoryReport report = Ui.Link<FrmAdditionGroupByInventoryReport>(main, "btnAddition", "Porsiyon Raporu");
                 Ui.Click(report, "btnFilter_Click");
                 var rows = ((System.Collections.IList)Ui.Get<DevExpress.XtraGrid.GridControl>(report, "gridControlReport").DataSource).Cast<object>().ToList();
                 Assert.All(rows, r => Assert.Equal("Çay", r.GetType().GetProperty("InventoryName").GetValue(r)));
@@ -217,7 +217,7 @@ namespace Tests
                 Assert.Equal(0, Rows(screen, "gridControlOrder"));
                 Assert.False(tables[0].IsOpen);
 
-                FrmCancelList list = Menu<FrmCancelList>(main, "navBarCancelTable_LinkClicked");
+                FrmCancelList list = Ui.Link<FrmCancelList>(main, "btnAddition", "İptal Edilen Masalar");
                 DataRow cancelled = Table(list, "gridControlReport").Rows.Cast<DataRow>().Single();
                 Assert.Contains(cancelled.ItemArray, v => v.ToString() == "Müşteri vazgeçti");
             });
@@ -230,18 +230,18 @@ namespace Tests
             {
                 FrmMain main = Restaurant("otel1");
                 int customerID = NewCustomer("Ali", "Veli");
-                FrmFloorDefinition floors = Menu<FrmFloorDefinition>(main, "navBarItemHotelFloorDefinition_LinkClicked");
+                FrmFloorDefinition floors = Ui.Link<FrmFloorDefinition>(main, "btnHotel", "KAT TANIMLA");
                 Ui.Click(floors, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Kat Adı Giriniz!", Ui.Messages);
                 Ui.Get<TextEdit>(floors, "txtName").Text = "Zemin Kat";
                 Model.HotelFloorDefinition floor = Saved(Model.HotelFloorDefinition.GetFloorDefinition, () => Ui.Click(floors, "btnSave_Click"), f => f.IsAddedServer && f.FloorID > 0);
 
-                FrmRoomDefinition rooms = Menu<FrmRoomDefinition>(main, "navBarItemHotelRoomDefinition_LinkClicked");
+                FrmRoomDefinition rooms = Ui.Link<FrmRoomDefinition>(main, "btnHotel", "ODA TANIMLA");
                 Ui.Get<LookUpEdit>(rooms, "lookUpFloor").EditValue = floor.FloorID;
                 Ui.Get<TextEdit>(rooms, "txtName").Text = "101";
                 Model.HotelRoomDefinition room = Saved(Model.HotelRoomDefinition.GetRoomDefinition, () => Ui.Click(rooms, "btnSave_Click"), r => r.IsAddedServer && r.RoomID > 0);
 
-                FrmBedDefinition beds = Menu<FrmBedDefinition>(main, "navBarItemHotelBedDefinition_LinkClicked");
+                FrmBedDefinition beds = Ui.Link<FrmBedDefinition>(main, "btnHotel", "YATAK TANIMLA");
                 var added = Added(Model.HotelBedDefinition.GetBedDefinition, () =>
                 {
                     foreach (string name in new[] { "A", "B" })
@@ -256,7 +256,7 @@ namespace Tests
                 Send(() => added.Count == 2 && added.All(b => b.IsAddedServer && b.BedID > 0));
                 Assert.Equal(new[] { "A", "B" }, DataAccess.Hotel.HotelBedDefinition.GetHotelBedDefinition(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
 
-                FrmBedCustomer guest = Menu<FrmBedCustomer>(main, "navBarItemHotelCustomerBed_LinkClicked");
+                FrmBedCustomer guest = Ui.Link<FrmBedCustomer>(main, "btnHotel", "MÜŞTERİ KAYIT");
                 Ui.Get<LookUpEdit>(guest, "lookUpFloor").EditValue = floor.FloorID;
                 Ui.Get<LookUpEdit>(guest, "lookUpRoom").EditValue = room.RoomID;
                 Assert.Equal(2, Rows(guest, "gridControlBedState"));
@@ -279,7 +279,7 @@ namespace Tests
             {
                 FrmMain main = Restaurant("rezervasyon1");
                 int customerID = NewCustomer("Can", "Tek");
-                FrmMakeReservation make = Menu<FrmMakeReservation>(main, "navBarItemMakeReservation_LinkClicked");
+                FrmMakeReservation make = Ui.Link<FrmMakeReservation>(main, "btnReservation", "REZERVASYON YAP");
                 Ui.Click(make, "btnSave_Click");
                 Assert.Contains("İşleminizi Gerçekleştirmek İçin Müşteri Seçmeniz Gerekmektedir.", Ui.Messages);
                 var added = Added(Model.AdditionReservation.GetAdditionReservation, () =>
@@ -293,7 +293,7 @@ namespace Tests
                 Send(() => added.All(r => r.IsAddedServer && r.ReservationID > 0));
                 Assert.Equal(2, DataAccess.Addition.AdditionReservation.GetAdditionReservation(Session.AccessKey).Tables[0].Rows.Count);
 
-                FrmReservationReports report = Menu<FrmReservationReports>(main, "navBarItemReservationReports_LinkClicked");
+                FrmReservationReports report = Ui.Link<FrmReservationReports>(main, "btnReservation", "Rezervasyon Raporları");
                 DataTable rows = Table(report, "gridControlReport");
                 Assert.Equal(new[] { "19:30", "20:00" }, rows.Rows.Cast<DataRow>().Select(r => r["ReservationTime"].ToString().Substring(0, 5)));
                 Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("Can Tek", r["CustomerName"]));

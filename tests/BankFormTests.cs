@@ -41,7 +41,7 @@ namespace Tests
 
         static Model.BankAccount Account(FrmMain main, string name)
         {
-            FrmAddBankAccount add = Menu<FrmAddBankAccount>(main, "navBarItemBankAccount_LinkClicked");
+            FrmAddBankAccount add = Ui.Link<FrmAddBankAccount>(main, "btnBank", "BANKA HESABI TANIMLA");
             Ui.Get<LookUpEdit>(add, "lookUpBank").EditValue = Model.Bank.GetBank().First().BankID;
             Ui.Get<TextEdit>(add, "txtAccountName").Text = name;
             var added = Added(Model.BankAccount.GetBankAccount, () => Ui.Click(add, "btnSave_Click"));
@@ -57,7 +57,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("bankahesap1");
-                FrmAddBankAccount add = Menu<FrmAddBankAccount>(main, "navBarItemBankAccount_LinkClicked");
+                FrmAddBankAccount add = Ui.Link<FrmAddBankAccount>(main, "btnBank", "BANKA HESABI TANIMLA");
                 Ui.Get<LookUpEdit>(add, "lookUpBank").EditValue = Model.Bank.GetBank().First().BankID;
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Hesap Adı Giriniz!", Ui.Messages);
@@ -72,7 +72,7 @@ namespace Tests
                 DataTable stored = DataAccess.BankCollection.BankAccount.GetBankAccount(Session.AccessKey).Tables[0];
                 Assert.Equal(new[] { "Vadesiz TL", "Vadesiz USD" }, stored.Rows.Cast<DataRow>().Select(r => r["BankAccountName"].ToString()).OrderBy(n => n));
 
-                FrmBankAccounts list = Menu<FrmBankAccounts>(main, "navBarItemBankAccount_LinkClicked_1");
+                FrmBankAccounts list = Ui.Link<FrmBankAccounts>(main, "btnBank", "Banka Hesap Raporu");
                 Func<string[]> mine = () => Table(list, "gridControlBankAccount").Rows.Cast<DataRow>().Where(r => added.Any(a => a.BankAccountID == (int)r["BankAccountID"])).Select(r => r["BankAccountName"].ToString()).OrderBy(n => n).ToArray();
                 Assert.Equal(new[] { "Vadesiz TL", "Vadesiz USD" }, mine());
                 Focus(list, r => r["BankAccountName"].ToString() == "Vadesiz USD", "gridControlBankAccount", "gridViewBankAccount");
@@ -90,7 +90,7 @@ namespace Tests
                 FrmMain main = Start("havale1");
                 Model.BankAccount account = Account(main, "Ana Hesap");
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
-                FrmHavaleEFT transfer = Menu<FrmHavaleEFT>(main, "navBarItemHavaleEFTIslemleri_LinkClicked");
+                FrmHavaleEFT transfer = Ui.Link<FrmHavaleEFT>(main, "btnBank", "HAVALE-EFT İŞLEMİ");
                 Ui.Get<LookUpEdit>(transfer, "lookUpBankAccount").EditValue = account.BankAccountID;
                 Ui.Get<LookUpEdit>(transfer, "lookUpCustomer").EditValue = customerID;
                 Ui.Get<LookUpEdit>(transfer, "lookUpTransactionType").EditValue = (int)Model.EnumEntity.GelenHavale;
@@ -98,23 +98,23 @@ namespace Tests
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Tutar Giriniz!", Ui.Messages);
                 Ui.Get<SpinEdit>(transfer, "spinTotal").Value = 150; Ui.Click(transfer, "btnSave_Click");
 
-                FrmHavaleEFT deposit = Menu<FrmHavaleEFT>(main, "navBarItemParaYatirParaCek_LinkClicked");
+                FrmHavaleEFT deposit = Ui.Link<FrmHavaleEFT>(main, "btnBank", "PARA YATIR-PARA ÇEK");
                 Ui.Get<LookUpEdit>(deposit, "lookUpBankAccount").EditValue = account.BankAccountID;
                 Ui.Get<LookUpEdit>(deposit, "lookUpTransactionType").EditValue = (int)Model.EnumEntity.ParaYatirma;
                 Ui.Get<SpinEdit>(deposit, "spinTotal").Value = 1000; Ui.Click(deposit, "btnSave_Click");
 
-                FrmBankaKasaParaTransferi cash = Menu<FrmBankaKasaParaTransferi>(main, "navBarItemBankaKasaParaTransferi_LinkClicked");
+                FrmBankaKasaParaTransferi cash = Ui.Link<FrmBankaKasaParaTransferi>(main, "btnBank", "BANKA-KASA PARA TRANSFERİ");
                 Ui.Get<LookUpEdit>(cash, "lookUpBankAccount").EditValue = account.BankAccountID;
                 Ui.Get<RadioGroup>(cash, "radioDirection").SelectedIndex = 1;
                 Ui.Get<SpinEdit>(cash, "spinTotal").Value = 200; Ui.Click(cash, "btnSave_Click");
                 Send(() => Transactions().Length == 3);
                 Assert.Equal(customerID, (int)Transactions().Single(r => Convert.ToDecimal(r["Total"]) == 150m)["CustomerID"]);
 
-                FrmBankTransaction report = Menu<FrmBankTransaction>(main, "navBarItemBankTransactionReport_LinkClicked");
+                FrmBankTransaction report = Ui.Link<FrmBankTransaction>(main, "btnBank", "Banka İşlem Raporu");
                 DataTable rows = Table(report, "gridControlBankTransaction");
                 Assert.Equal(new[] { 150m, 200m, 1000m }, rows.Rows.Cast<DataRow>().Select(r => (decimal)r["Total"]).OrderBy(t => t));
                 Assert.Equal("Ayşe Yılmaz", rows.Rows.Cast<DataRow>().Single(r => (decimal)r["Total"] == 150m)["CustomerName"]);
-                FrmBankAccounts accounts = Menu<FrmBankAccounts>(main, "navBarItemBankAccount_LinkClicked_1");
+                FrmBankAccounts accounts = Ui.Link<FrmBankAccounts>(main, "btnBank", "Banka Hesap Raporu");
                 Func<decimal> balance = () => (decimal)Table(accounts, "gridControlBankAccount").Rows.Cast<DataRow>().Single(r => (int)r["BankAccountID"] == account.BankAccountID)["Balance"];
                 Assert.Equal(950m, balance());
 
@@ -134,7 +134,7 @@ namespace Tests
                 FrmMain main = Start("kredikarti1");
                 Model.BankAccount account = Account(main, "Kart Hesabı");
                 int customerID = NewCustomer("Mehmet", "Demir");
-                FrmAddCreditCart add = Menu<FrmAddCreditCart>(main, "navBarItemAddCreditCart_LinkClicked");
+                FrmAddCreditCart add = Ui.Link<FrmAddCreditCart>(main, "btnBank", "KREDİ KARTI TANIMLAMA");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Kartın Bağlı Olduğu Banka Hesabını Seçiniz!", Ui.Messages);
                 Ui.Get<LookUpEdit>(add, "lookUpBankAccount").EditValue = account.BankAccountID;
@@ -143,7 +143,7 @@ namespace Tests
                 Send(() => cards.Single().CreditCardID > 0);
                 Model.BankCreditCard card = cards.Single();
 
-                FrmKrediKartiOdemeYap pay = Menu<FrmKrediKartiOdemeYap>(main, "navBarItemKrediKartIleOdeme_LinkClicked");
+                FrmKrediKartiOdemeYap pay = Ui.Link<FrmKrediKartiOdemeYap>(main, "btnBank", "KREDİ KARTI İLE ÖDEME");
                 Ui.Get<LookUpEdit>(pay, "lookUpCustomer").EditValue = customerID;
                 Ui.Get<SpinEdit>(pay, "spinTotal").Value = 75;
                 Ui.Click(pay, "btnSave_Click");
@@ -152,7 +152,7 @@ namespace Tests
                 Ui.Click(pay, "btnSave_Click");
                 Send(() => Transactions().Any(r => r["CreditCardID"] != DBNull.Value && (int)r["CreditCardID"] == card.CreditCardID));
 
-                FrmBankCreditCards list = Menu<FrmBankCreditCards>(main, "navBarItemCreditCard_LinkClicked");
+                FrmBankCreditCards list = Ui.Link<FrmBankCreditCards>(main, "btnBank", "Kredi Kartı Raporu");
                 DataRow row = Table(list, "gridControlCards").Rows.Cast<DataRow>().Single(r => (int)r["CreditCardID"] == card.CreditCardID);
                 Assert.Equal(5000m, (decimal)row["CardLimit"]);
                 Assert.Equal(75m, (decimal)row["TotalPayment"]);
@@ -170,7 +170,7 @@ namespace Tests
                 FrmMain main = Start("pos1");
                 Model.BankAccount account = Account(main, "Pos Hesabı");
                 int customerID = NewCustomer("Zeynep", "Kaya");
-                FrmAddBankPosAccount posAccount = Menu<FrmAddBankPosAccount>(main, "navBarItemAddPos_LinkClicked");
+                FrmAddBankPosAccount posAccount = Ui.Link<FrmAddBankPosAccount>(main, "btnBank", "POS TANIMLAMA");
                 Model.BankPos pos = null;
                 Timer dialog = new Timer { Interval = 300 };
                 dialog.Tick += (s, e) =>
@@ -197,12 +197,12 @@ namespace Tests
                 Send(() => added.Single().PosAccountID > 0);
                 Model.BankPosAccount posAccountSaved = added.Single();
 
-                FrmBankPos list = Menu<FrmBankPos>(main, "navBarItemPos_LinkClicked");
+                FrmBankPos list = Ui.Link<FrmBankPos>(main, "btnBank", "Pos Raporu");
                 Assert.Equal("Pos Hesabı", Table(list, "gridControlPosAccount").Rows.Cast<DataRow>().Single(r => (int)r["PosAccountID"] == posAccountSaved.PosAccountID)["BankAccountName"]);
                 Focus(list, r => (int)r["PosAccountID"] == posAccountSaved.PosAccountID, "gridControlPosAccount", "gridViewPosAccount");
                 Assert.Equal(12, Rows(list, "gridControlInstallment"));
 
-                FrmPosIleTahsilat collect = Menu<FrmPosIleTahsilat>(main, "navBarItemPosIleTahsilat_LinkClicked");
+                FrmPosIleTahsilat collect = Ui.Link<FrmPosIleTahsilat>(main, "btnBank", "POS İLE TAHSİLAT");
                 Ui.Get<LookUpEdit>(collect, "lookUpPosAccount").EditValue = posAccountSaved.PosAccountID;
                 Ui.Get<SpinEdit>(collect, "spinTotal").Value = 300;
                 Ui.Get<SpinEdit>(collect, "spinInstallment").Value = 2;

@@ -27,7 +27,7 @@ namespace Tests
 
         static void Expense(FrmMain main, int cardID, string total)
         {
-            FrmGiderlerMasraflar form = Menu<FrmGiderlerMasraflar>(main, "navBarItemGiderlerMasraflar_LinkClicked");
+            FrmGiderlerMasraflar form = Ui.Link<FrmGiderlerMasraflar>(main, "btnSafe", "MASRAF KARTLARI");
             Ui.Get<LookUpEdit>(form, "lookUpExpenseCard").EditValue = cardID;
             Ui.Get<TextEdit>(form, "txtTotal").Text = total;
             Ui.Click(form, "btnSave_Click");
@@ -47,7 +47,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("masrafkart1");
-                FrmGiderlerMasraflar expense = Menu<FrmGiderlerMasraflar>(main, "navBarItemGiderlerMasraflar_LinkClicked");
+                FrmGiderlerMasraflar expense = Ui.Link<FrmGiderlerMasraflar>(main, "btnSafe", "MASRAF KARTLARI");
                 Ui.Click(expense, "btnBrowseExpenseCard_Click");
                 FrmExpenseCardList cards = Application.OpenForms.OfType<FrmExpenseCardList>().Last();
                 Ui.Click(cards, "btnSave_Click");
@@ -78,7 +78,7 @@ namespace Tests
             {
                 FrmMain main = Start("masrafrapor1");
                 Expenses(main, "100", "50");
-                FrmExpenseAndIncomeReports report = Menu<FrmExpenseAndIncomeReports>(main, "navBarItemExpenseAndIncomeReports_LinkClicked");
+                FrmExpenseAndIncomeReports report = Ui.Link<FrmExpenseAndIncomeReports>(main, "btnSafe", "Masraf Kart Raporları");
                 LookUpEdit user = Ui.Get<LookUpEdit>(report, "lookUpUser");
                 user.EditValue = null; Ui.Click(report, "btnQuery_Click");
                 Assert.Contains("Rapor için şube ve kullanıcı seçmeniz gerekmektedir.", Ui.Messages);
@@ -104,7 +104,7 @@ namespace Tests
                 branch.BranchID = DataAccess.Company.Branch.SetBranch(branch, Session.AccessKey);
                 branch.IsDeleted = false; branch.IsAddedServer = true;
                 Model.Branch.SetBranch(branch);
-                Presentation.BankAndCash.FrmSubelerArasiParaTransferi transfer = Menu<Presentation.BankAndCash.FrmSubelerArasiParaTransferi>(main, "navBarItemSubelerArasiParaTransferi_LinkClicked");
+                Presentation.BankAndCash.FrmSubelerArasiParaTransferi transfer = Ui.Link<Presentation.BankAndCash.FrmSubelerArasiParaTransferi>(main, "btnSafe", "ŞUBELER ARASI PARA TRANSFERİ");
                 LookUpEdit to = Ui.Get<LookUpEdit>(transfer, "lookUpToBranch");
                 TextEdit total = Ui.Get<TextEdit>(transfer, "txtTotal");
                 to.EditValue = CompanyInformation.User.BranchID; total.Text = "10"; Ui.Click(transfer, "btnSave_Click");
@@ -127,7 +127,7 @@ namespace Tests
             {
                 FrmMain main = Start("gunlukkasa1");
                 Expenses(main, "100", "50");
-                FrmDailySafe safe = Menu<FrmDailySafe>(main, "navBarItemDailySafe_LinkClicked");
+                FrmDailySafe safe = Ui.Link<FrmDailySafe>(main, "btnSafe", "GÜNLÜK KASA");
                 DataRow expenses = Table(safe, "gridControlSummary").Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "Firma Giderleri");
                 Assert.Equal(150m, Convert.ToDecimal(expenses["Total"]));
             });
@@ -140,7 +140,7 @@ namespace Tests
             {
                 FrmMain main = Start("mizan1");
                 Expenses(main, "100", "50");
-                FrmTrailBalanceReport report = Menu<FrmTrailBalanceReport>(main, "navBarItemMizanRaporu_LinkClicked");
+                FrmTrailBalanceReport report = Ui.Link<FrmTrailBalanceReport>(main, "btnSafe", "Mizan Raporu");
                 Ui.Get<DateEdit>(report, "dateStart").EditValue = DateTime.Today.AddDays(1);
                 Ui.Click(report, "btnQuery_Click");
                 Assert.Contains("Başlangıç tarihi bitiş tarihinden büyük olamaz.", Ui.Messages);
@@ -157,11 +157,11 @@ namespace Tests
             {
                 FrmMain main = Start("karzarar1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18);
-                FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
+                FrmPesinSatis sale = Ui.Link<FrmPesinSatis>(main, "btnSale", "PEŞİN SATIŞ");
                 var added = Added(Model.Commerce.GetCommerce, () => { Scan(sale, apple); Scan(sale, apple); Ui.Click(sale, "btnCash_Click"); });
                 Send(() => added.All(c => c.IsAddedServer && c.CommerceID > 0));
 
-                FrmKarZararOrani report = Menu<FrmKarZararOrani>(main, "navBarItemKarZararAnalizi_LinkClicked");
+                FrmKarZararOrani report = Ui.Link<FrmKarZararOrani>(main, "btnSafe", "Kar-Zarar Analizi");
                 Ui.Click(report, "btnQuery_Click");
                 DataRow row = Table(report).Rows.Cast<DataRow>().Single();
                 Assert.Equal(apple.InventoryID, Convert.ToInt32(row["UrunID"]));
@@ -182,7 +182,7 @@ namespace Tests
             {
                 FrmMain main = Start("cek1");
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
-                FrmAddCheck add = Menu<FrmAddCheck>(main, "navBarItemMyCheck_LinkClicked");
+                FrmAddCheck add = Ui.Link<FrmAddCheck>(main, "btnCheckAndVoucher", "ÇEK-SENET TANIMLA");
                 Ui.Get<LookUpEdit>(add, "lookUpCustomer").EditValue = customerID;
                 Ui.Get<TextEdit>(add, "txtSerialNo").Text = "A-1";
                 Ui.Click(add, "btnSave_Click");
@@ -196,9 +196,9 @@ namespace Tests
                 Assert.Equal(2, added.Count);
                 Send(() => added.All(t => t.IsAddedServer && t.CheckAndVoucherTransactionID > 0));
 
-                FrmCheckAndVoucherReports list = Menu<FrmCheckAndVoucherReports>(main, "navBarItemCustomerCheck_LinkClicked");
+                FrmCheckAndVoucherReports list = Ui.Link<FrmCheckAndVoucherReports>(main, "btnCheckAndVoucher", "MÜŞTERİ ÇEKİ");
                 Assert.Equal(new[] { "A-1", "A-2" }, Table(list).Rows.Cast<DataRow>().Select(r => r["SerialNo"].ToString()).OrderBy(s => s));
-                Assert.Equal(0, Rows(Menu<FrmCheckAndVoucherReports>(main, "navBarItemCustomerVoucher_LinkClicked")));
+                Assert.Equal(0, Rows(Ui.Link<FrmCheckAndVoucherReports>(main, "btnCheckAndVoucher", "MÜŞTERİ SENEDİ")));
                 Focus(list, r => r["SerialNo"].ToString() == "A-1");
                 Ui.Click(list, "btnDelete_Click");
                 Assert.Equal("A-2", Table(list).Rows.Cast<DataRow>().Single()["SerialNo"]);

@@ -38,14 +38,14 @@ namespace Tests
                 {
                     for (int i = 0; i < 2; i++)
                     {
-                        FrmPesinSatis sale = Ui.Link<FrmPesinSatis>(main, "PEŞİN SATIŞ");
+                        FrmPesinSatis sale = Ui.Link<FrmPesinSatis>(main, "btnSale", "PEŞİN SATIŞ");
                         Scan(sale, apple);
                         Ui.Press(sale, "btnCash");
                         sale.Close();
                     }
                 });
                 Send(() => sales.Count == 2 && sales.All(c => c.IsAddedServer && c.CommerceID > 0));
-                FrmDailySafe safe = Ui.Link<FrmDailySafe>(main, "GÜNLÜK KASA");
+                FrmDailySafe safe = Ui.Link<FrmDailySafe>(main, "btnSafe", "GÜNLÜK KASA");
                 Ui.Press(safe, "btnPrint");
                 Assert.Single(Application.OpenForms.Cast<Form>(), f => f.Text == "Preview");
                 Assert.Equal(2 * (11.8m - 5.9m), Convert.ToDecimal(Ui.Get<DataTable>(safe, "dtSafeBankDetail").Rows[0]["ProfitCash"]));
@@ -61,13 +61,13 @@ namespace Tests
                 Model.ExpenceAndIncomeCard card = new Model.ExpenceAndIncomeCard { ExpenceAndIncomeCardName = "Bağış Geliri", IsExpence = false, IsDeleted = false, CreatedDate = DateTime.Now, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
                 SetUtilityManager.SetExpenceAndIncomeCard(card, false);
                 Send(() => card.ExpenceAndIncomeCardID > 0);
-                FrmGiderlerMasraflar income = Ui.Link<FrmGiderlerMasraflar>(main, "GELİR KARTLARI");
+                FrmGiderlerMasraflar income = Ui.Link<FrmGiderlerMasraflar>(main, "btnSafe", "GELİR KARTLARI");
                 income.lookUpExpenseCard.EditValue = card.ExpenceAndIncomeCardID;
                 Ui.Get<TextEdit>(income, "txtTotal").Text = "100";
                 Model.ExpenceAndIncome saved = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => Ui.Press(income, "btnSave")).Single();
                 Send(() => saved.IsAddedServer && saved.ExpenseAndIncomeID > 0);
 
-                FrmExpenseAndIncomeReports report = Ui.Link<FrmExpenseAndIncomeReports>(main, "Masraf Kart Raporları");
+                FrmExpenseAndIncomeReports report = Ui.Link<FrmExpenseAndIncomeReports>(main, "btnSafe", "Masraf Kart Raporları");
                 Ui.Press(report, "btnQuery");
                 Focus(report, r => Convert.ToInt32(r["ExpenseAndIncomeID"]) == saved.ExpenseAndIncomeID);
                 Ui.Press(report, "btnEdit");
@@ -115,18 +115,18 @@ namespace Tests
                 {
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
                     FrmMain main = ModuleCompany.Start("dovizkur1", c => c.Bank = true);
-                    FrmAddBankAccount add = Ui.Link<FrmAddBankAccount>(main, "BANKA HESABI TANIMLA");
+                    FrmAddBankAccount add = Ui.Link<FrmAddBankAccount>(main, "btnBank", "BANKA HESABI TANIMLA");
                     Ui.Get<LookUpEdit>(add, "lookUpBank").EditValue = Model.Bank.GetBank().First().BankID;
                     Ui.Get<TextEdit>(add, "txtAccountName").Text = "Döviz Hesabı";
                     Model.BankAccount account = Added(Model.BankAccount.GetBankAccount, () => Ui.Press(add, "btnSave")).Single();
                     int customerID = NewCustomer("Ayşe", "Yılmaz");
                     Send(() => account.BankAccountID > 0);
 
-                    FrmBankaKasaParaTransferi cash = Ui.Link<FrmBankaKasaParaTransferi>(main, "BANKA-KASA PARA TRANSFERİ");
+                    FrmBankaKasaParaTransferi cash = Ui.Link<FrmBankaKasaParaTransferi>(main, "btnBank", "BANKA-KASA PARA TRANSFERİ");
                     Ui.Get<LookUpEdit>(cash, "lookUpBankAccount").EditValue = account.BankAccountID;
                     Ui.Get<LookUpEdit>(cash, "lookUpCurrency").EditValue = (int)Model.EnumEntity.Dolar;
                     Ui.Get<SpinEdit>(cash, "spinTotal").Value = 100; Ui.Press(cash, "btnSave");
-                    FrmHavaleEFT transfer = Ui.Link<FrmHavaleEFT>(main, "HAVALE-EFT İŞLEMİ");
+                    FrmHavaleEFT transfer = Ui.Link<FrmHavaleEFT>(main, "btnBank", "HAVALE-EFT İŞLEMİ");
                     Ui.Get<LookUpEdit>(transfer, "lookUpBankAccount").EditValue = account.BankAccountID;
                     Ui.Get<LookUpEdit>(transfer, "lookUpCustomer").EditValue = customerID;
                     Ui.Get<LookUpEdit>(transfer, "lookUpCurrency").EditValue = (int)Model.EnumEntity.Euro;
@@ -168,7 +168,7 @@ namespace Tests
             Send(() => dish.InventoryID > 0 && dish.ListInventoryUnit[0].InventoryUnitID > 0);
             foreach (Model.InventoryUnit unit in dish.ListInventoryUnit) { unit.InventoryID = dish.InventoryID; SetUtilityManager.SetInventoryUnit(unit, true); }
             foreach (Model.InventoryPrice price in dish.ListInventoryPrice) { price.InventoryID = dish.InventoryID; SetUtilityManager.SetInventoryPrice(price, true); }
-            FrmAdditionPrinters printers = Ui.Link<FrmAdditionPrinters>(main, "ADİSYON YAZICILARI");
+            FrmAdditionPrinters printers = Ui.Link<FrmAdditionPrinters>(main, "btnAddition", "ADİSYON YAZICILARI");
             Ui.Get<LookUpEdit>(printers, "lookUpInventoryCategory").EditValue = group.CategoryID;
             Ui.Get<ComboBoxEdit>(printers, "cmbPrinter").Text = printer;
             Ui.Press(printers, "btnSave");
@@ -195,10 +195,10 @@ namespace Tests
                 int waiter = 0;
                 FrmMain main = ModuleCompany.Start("mutfak1", c => c.AdditionModule = true, key => waiter = DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", EmployeeCode = "1234", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key).EmployeeID);
                 Model.Definitions.Objects.AdditionEmployeeID = waiter;
-                FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "MASA KATEGORİSİ TANIMLA");
+                FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
                 Ui.Get<TextEdit>(categories, "txtCategoryName").Text = "Salon";
                 Model.AdditionCategory salon = Added(Model.AdditionCategory.GetAdditionCategory, () => Ui.Press(categories, "btnSave")).Single();
-                FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "MASA TANIMLA");
+                FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
                 Send(() => salon.IsAddedServer && salon.AdditionCategoryID > 0);
                 var added = Added(Model.AdditionTable.GetAdditionTable, () =>
                 {
@@ -221,7 +221,7 @@ namespace Tests
                     foreach (string key in new[] { "btn1", "btn2", "btn3", "btn4", "btnEnter" }) Ui.Press(screenLock, key);
                 };
                 code.Start();
-                FrmTables screen = Ui.Link<FrmTables>(main, "MASALAR");
+                FrmTables screen = Ui.Link<FrmTables>(main, "btnAddition", "MASALAR");
                 Ui.Get<LookUpEdit>(screen, "lookUpCategory").EditValue = salon.AdditionCategoryID;
                 int before = PrintJobs().Count;
                 Order(screen, "Masa 1", 2, tea, soup);

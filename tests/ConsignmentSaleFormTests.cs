@@ -25,7 +25,7 @@ namespace Tests
         /// </summary>
         static Model.Commerce Consign(FrmMain main, Model.Inventory product, int customerID, bool onAccount)
         {
-            FrmEmanetSatis sale = Ui.Link<FrmEmanetSatis>(main, "EMANET SATIŞ");
+            FrmEmanetSatis sale = Ui.Link<FrmEmanetSatis>(main, "btnSale", "EMANET SATIŞ");
             Ui.Get<LookUpEdit>(sale, "lookUpCustomer").EditValue = customerID;
             Ui.Get<LookUpEdit>(sale, "lookUpProduct").EditValue = product.InventoryID;
             using (Timer dialog = new Timer { Interval = 200 })
@@ -53,15 +53,15 @@ namespace Tests
                 FrmMain main = Start("emanetsatis1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 8);
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
-                FrmPesinSatis cashSale = Ui.Link<FrmPesinSatis>(main, "PEŞİN SATIŞ");
+                FrmPesinSatis cashSale = Ui.Link<FrmPesinSatis>(main, "btnSale", "PEŞİN SATIŞ");
                 Scan(cashSale, apple);
                 Model.Commerce cash = Added(Model.Commerce.GetCommerce, () => Ui.Press(cashSale, "btnCash")).Single();
                 Model.Commerce[] consignments = { Consign(main, apple, customerID, false), Consign(main, pear, customerID, true) };
                 Send(() => consignments.Concat(new[] { cash }).All(c => c.IsAddedServer && c.CommerceID > 0));
-                FrmEmanetSatisRaporu documents = Ui.Link<FrmEmanetSatisRaporu>(main, "Emanet Satış Raporu");
+                FrmEmanetSatisRaporu documents = Ui.Link<FrmEmanetSatisRaporu>(main, "btnSale", "Emanet Satış Raporu");
                 Ui.Press(documents, "btnQuery");
                 Assert.Equal(consignments.Select(c => c.CommerceID).OrderBy(id => id), Table(documents).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Fiş No"])).OrderBy(id => id));
-                FrmEmanetSatisRaporu products = Ui.Link<FrmEmanetSatisRaporu>(main, "Emanet Satış Ürün Raporu");
+                FrmEmanetSatisRaporu products = Ui.Link<FrmEmanetSatisRaporu>(main, "btnSale", "Emanet Satış Ürün Raporu");
                 Ui.Press(products, "btnQuery");
                 Assert.Equal(new[] { "Armut", "Elma" }, Table(products).Rows.Cast<DataRow>().Select(r => r["Ürün"].ToString()).OrderBy(n => n));
             });
@@ -77,7 +77,7 @@ namespace Tests
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
                 Model.Commerce sale = Consign(main, apple, customerID, true);
                 Send(() => sale.IsAddedServer && sale.CommerceID > 0);
-                FrmCustomerExtractReport statement = Ui.Link<FrmCustomerExtractReport>(main, "Cari Ekstre Raporu");
+                FrmCustomerExtractReport statement = Ui.Link<FrmCustomerExtractReport>(main, "btnCustomer", "Cari Ekstre Raporu");
                 Ui.Get<CheckEdit>(statement, "checkAllCustomers").Checked = false;
                 Ui.Get<LookUpEdit>(statement, "lookUpCustomer").EditValue = customerID;
                 Ui.Press(statement, "btnList");
@@ -113,7 +113,7 @@ namespace Tests
 
                 int companyID = CompanyInformation.CompanyInfo.CompanyID;
                 CompanyInformation.CompanyInfo.CompanyID = 9728;
-                FrmFastSaleToCustomer1 sale = Ui.Link<FrmFastSaleToCustomer1>(main, "CARİ BAZLI HIZLI SATIŞ");
+                FrmFastSaleToCustomer1 sale = Ui.Link<FrmFastSaleToCustomer1>(main, "btnSale", "CARİ BAZLI HIZLI SATIŞ");
                 CompanyInformation.CompanyInfo.CompanyID = companyID;
                 Model.Commerce commerce = Added(Model.Commerce.GetCommerce, () => Ui.Get<LookUpEdit>(sale, "lookUpBranch").EditValue = branchID).Single();
                 Send(() => commerce.IsAddedServer && commerce.CommerceID > 0);

@@ -42,7 +42,7 @@ namespace Tests
             {
                 FrmMain main = Start("ziyaret24");
                 int ali = NewCustomer("Ali", "Kaya");
-                FrmCariZiyaretGrubuListesi groups = Ui.Link<FrmCariZiyaretGrubuListesi>(main, "CARİ ZİYARET GRUBU");
+                FrmCariZiyaretGrubuListesi groups = Ui.Link<FrmCariZiyaretGrubuListesi>(main, "btnCustomer", "CARİ ZİYARET GRUBU");
                 Ui.Get<TextEdit>(groups, "txtGroupName").Text = "Pazartesi";
                 Ui.Press(groups, "btnAdd");
                 Ui.Get<LookUpEdit>(groups, "lookUpCustomer").EditValue = ali;
@@ -50,7 +50,7 @@ namespace Tests
                 int group = Convert.ToInt32(DataAccess.Customer.CustomerVisitGroup.GetCustomerVisitGroup(CompanyInformation.CompanyInfo.CompanyID).Rows[0]["CustomerVisitGroupID"]);
                 Assert.Single(DataAccess.Customer.CustomerVisitGroup.GetCustomerVisitGroupList(Session.AccessKey, group).Rows);
 
-                FrmCustomerListReports list = Ui.Link<FrmCustomerListReports>(main, "CARİ LİSTESİ");
+                FrmCustomerListReports list = Ui.Link<FrmCustomerListReports>(main, "btnCustomer", "CARİ LİSTESİ");
                 Focus(list, r => Convert.ToInt32(r["CustomerID"]) == ali);
                 Ui.Press(list, "btnCustomerUpdateInformations");
                 FrmAddCustomer card = Application.OpenForms.OfType<FrmAddCustomer>().Last();
@@ -70,7 +70,7 @@ namespace Tests
                 int ali = NewCustomer("Ali", "Kaya");
                 Model.Inventory pen = NewInventory("Kalem", 10m, 18), book = NewInventory("Defter", 30m, 18);
                 Send(() => pen.InventoryID > 0 && book.InventoryID > 0);
-                Presentation.Customer.CustomerAddInventoryPrice form = Ui.Link<Presentation.Customer.CustomerAddInventoryPrice>(main, "CARİ FİYAT ATAMA");
+                Presentation.Customer.CustomerAddInventoryPrice form = Ui.Link<Presentation.Customer.CustomerAddInventoryPrice>(main, "btnCustomer", "CARİ FİYAT ATAMA");
                 Price<LookUpEdit>(form, "lookUpCustomer").EditValue = ali;
                 foreach (Model.Inventory product in new[] { pen, book })
                 {
@@ -104,7 +104,7 @@ namespace Tests
                 Model.ItineraryDefination route = new Model.ItineraryDefination(0, "Merkez Hattı", DateTime.Now, false, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, false);
                 Business.BusinessManager.UtilityManager.SetUtilityManager.SetItineraryDefination(route, false);
                 Send(() => route.ItineraryID > 0);
-                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "ÖĞRENCİ EKLE");
+                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
                 var students = Added(Model.Student.GetStudent, () =>
                 {
                     foreach (string name in new[] { "Elif", "Can" })
@@ -121,7 +121,7 @@ namespace Tests
                 Bill(Model.Customer.GetCustomer(students[1].CustomerID), "S2");
                 Bill(Model.Customer.GetCustomer(NewCustomer("Veli", "Demir")), "C1");
 
-                FrmCustomerDocument list = Ui.Link<FrmCustomerDocument>(main, "KESİLEN FATURALAR");
+                FrmCustomerDocument list = Ui.Link<FrmCustomerDocument>(main, "btnTransport", "KESİLEN FATURALAR");
                 Assert.Equal(new[] { "S1", "S2" }, Table(list, "gridControlDocument").Rows.Cast<DataRow>().Select(r => r["DocumentNo"].ToString()).OrderBy(n => n));
             });
         }

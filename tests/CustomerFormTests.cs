@@ -26,9 +26,7 @@ namespace Tests
 
         static FrmMain LogIn(string user)
         {
-            FrmMain main = Ui.LogIn(user);
-            Pump(3500);
-            return main;
+            return ModuleCompany.Start(user, c => { }, key => Modules.Enable(key, "RutModule=1"));
         }
 
         static FrmMain Start(string user)
@@ -91,7 +89,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = LogIn("cari1");
-                FrmAddCustomer add = Menu<FrmAddCustomer>(main, "navBarItemAddCurrentCard_LinkClicked");
+                FrmAddCustomer add = Ui.Link<FrmAddCustomer>(main, "btnCustomer", "CARİ KART EKLE");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Cari adı boş bırakılamaz.", Ui.Messages);
                 Assert.Empty(DataAccess.Customer.Customer.GetCustomer(Session.AccessKey).Tables[0].Rows);
@@ -114,7 +112,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("devir1");
-                FrmCustomerAlacaklandirBorclandir form = Menu<FrmCustomerAlacaklandirBorclandir>(main, "navBarItemDevirIslemleri_LinkClicked");
+                FrmCustomerAlacaklandirBorclandir form = Ui.Link<FrmCustomerAlacaklandirBorclandir>(main, "btnCustomer", "DEVİR İŞLEMLERİ");
                 Set(form, "lookUpCustomer", ali.CustomerID);
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
@@ -134,7 +132,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("nakit1");
-                FrmCustomerNakitTahsilat form = Menu<FrmCustomerNakitTahsilat>(main, "navBarItemNakitTahsilat_LinkClicked");
+                FrmCustomerNakitTahsilat form = Ui.Link<FrmCustomerNakitTahsilat>(main, "btnCustomer", "NAKİT TAHSİLAT-ÖDEME");
                 Set(form, "lookUpCustomer", ali.CustomerID); Ui.Click(form, "btnSave_Click");
                 Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
                 Assert.Empty(Model.CustomerAccount.GetCustomerAccount().Where(a => a.CustomerID == ali.CustomerID));
@@ -142,7 +140,7 @@ namespace Tests
                 Set(form, "lookUpCustomer", veli.CustomerID); Set(form, "txtTotal", "10"); Get<RadioGroup>(form, "radioGroupTransactionType").SelectedIndex = 1; Ui.Click(form, "btnSave_Click");
                 Send(() => Model.CustomerAccount.GetCustomerAccount().Count(a => (a.CustomerID == ali.CustomerID || a.CustomerID == veli.CustomerID) && a.IsAddedServer && a.CustomerAccountID > 0) == 2);
 
-                FrmCustomerTahsilatOdemeReport report = Menu<FrmCustomerTahsilatOdemeReport>(main, "navBarItemCustomerCollection_LinkClicked");
+                FrmCustomerTahsilatOdemeReport report = Ui.Link<FrmCustomerTahsilatOdemeReport>(main, "btnCustomer", "Tahsilat-Ödeme Raporları");
                 Ui.Click(report, "btnList_Click");
                 DataTable rows = Grid(report, "gridControlCollection");
                 Assert.Equal(40m, rows.Select("CustomerID=" + ali.CustomerID).Sum(r => Convert.ToDecimal(r["Receivable"])));
@@ -160,7 +158,7 @@ namespace Tests
                 Post(ali, 150, 0, EnumEntity.Devir, EnumEntity.Alacak);
                 Post(ali, 0, 60, EnumEntity.NakitTahsilat, EnumEntity.Odeme);
                 Post(veli, 0, 30, EnumEntity.Devir, EnumEntity.Borc);
-                FrmCustomerExtractReport report = Menu<FrmCustomerExtractReport>(main, "navBarItemCustomerExtractReport_LinkClicked");
+                FrmCustomerExtractReport report = Ui.Link<FrmCustomerExtractReport>(main, "btnCustomer", "Cari Ekstre Raporu");
                 Get<RadioGroup>(report, "radioGroupDateType").SelectedIndex = 1;
                 Set(report, "dateStart", DateTime.Today.AddDays(1)); Set(report, "dateFinish", DateTime.Today.AddDays(-1));
                 Ui.Click(report, "btnList_Click");
@@ -187,7 +185,7 @@ namespace Tests
                 Post(ali, 150, 0, EnumEntity.Devir, EnumEntity.Alacak);
                 Post(ali, 0, 60, EnumEntity.Devir, EnumEntity.Borc);
                 Post(veli, 0, 30, EnumEntity.Devir, EnumEntity.Borc);
-                FrmCustomerReceivableDebtReport report = Menu<FrmCustomerReceivableDebtReport>(main, "navBarItemCustomerReceivableDebtReports_LinkClicked");
+                FrmCustomerReceivableDebtReport report = Ui.Link<FrmCustomerReceivableDebtReport>(main, "btnCustomer", "Alacak-Borç Raporları");
                 Ui.Click(report, "btnPrint_Click");
                 Assert.Contains("Herhangi bir kayıt olmadığından rapor görüntülenemiyor.", Ui.Messages);
                 Ui.Click(report, "btnList_Click");
@@ -231,7 +229,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("emanet1");
-                Presentation.Customer.FrmCustomerDeposit form = Menu<Presentation.Customer.FrmCustomerDeposit>(main, "navBarItem10_LinkClicked");
+                Presentation.Customer.FrmCustomerDeposit form = Ui.Link<Presentation.Customer.FrmCustomerDeposit>(main, "btnCustomer", "CARİ EMANET");
                 Set(form, "txtEmanet", "5"); Ui.Click(form, "btnSave_Click");
                 Assert.Contains("Lütfen cari seçiniz.", Ui.Messages);
                 Set(form, "lookUpCustomer", ali.CustomerID); Set(form, "txtEmanet", "5"); Ui.Click(form, "btnSave_Click");
@@ -250,7 +248,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("ziyaret1");
-                FrmCariZiyaretGrubuListesi form = Menu<FrmCariZiyaretGrubuListesi>(main, "navBarItemCariZiyaretGrubu_LinkClicked");
+                FrmCariZiyaretGrubuListesi form = Ui.Link<FrmCariZiyaretGrubuListesi>(main, "btnCustomer", "CARİ ZİYARET GRUBU");
                 Ui.Click(form, "btnAdd_Click");
                 Assert.Contains("Grup adı boş bırakılamaz.", Ui.Messages);
                 Set(form, "txtGroupName", "Pazartesi"); Ui.Click(form, "btnAdd_Click");
@@ -271,7 +269,7 @@ namespace Tests
                 FrmMain main = Start("plasiyer1");
                 Post(ali, 0, 75, EnumEntity.Devir, EnumEntity.Borc);
                 Assert.True(DataAccess.Customer.CustomerDeposit.AddCustomerDeposit(Session.AccessKey, new Model.CustomerDeposit { CustomerID = ali.CustomerID, Deposit = "5~2", DateTransactionDate = DateTime.Now, DateTransactionDateDelivery = DateTime.Now, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID, CompanyID = CompanyInformation.CompanyInfo.CompanyID }));
-                FrmCustomerPlasiyerList form = Menu<FrmCustomerPlasiyerList>(main, "navBarItem18_LinkClicked");
+                FrmCustomerPlasiyerList form = Ui.Link<FrmCustomerPlasiyerList>(main, "btnCustomer", "Cari/Plasiyer");
                 Set(form, "lookUpUser", null); Ui.Click(form, "btnList_Click");
                 Assert.Contains("Lütfen plasiyer seçiniz.", Ui.Messages);
                 Set(form, "lookUpUser", CompanyInformation.User.UserID); Ui.Click(form, "btnList_Click");
@@ -290,7 +288,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("hedef1");
-                FrmTargetPlasiyer form = Menu<FrmTargetPlasiyer>(main, "navBarItem2_LinkClicked");
+                FrmTargetPlasiyer form = Ui.Link<FrmTargetPlasiyer>(main, "btnRota", "HEDEF BELİRLE");
                 Set(form, "lookUpUser", CompanyInformation.User.UserID); Ui.Click(form, "btnAdd_Click");
                 Assert.Contains("Hedef tutarı sıfırdan büyük olmalıdır.", Ui.Messages);
                 Set(form, "txtAmount", "1000"); Ui.Click(form, "btnAdd_Click");
@@ -307,7 +305,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("rut1");
-                FrmRotaEkle form = Menu<FrmRotaEkle>(main, "navBarItemRotaEkle_LinkClicked");
+                FrmRotaEkle form = Ui.Link<FrmRotaEkle>(main, "btnRota", "RUT TANIMLA");
                 Set(form, "lookUpCustomer", ali.CustomerID); Ui.Click(form, "btnAddCustomer_Click");
                 Assert.Contains("Rut adı boş bırakılamaz.", Ui.Messages);
                 Assert.Empty(Grid(form, "gridControlRoute").Rows);
@@ -325,7 +323,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("harita1");
-                FrmHarita form = Menu<FrmHarita>(main, "navBarItemRotaIzle_LinkClicked");
+                FrmHarita form = Ui.Link<FrmHarita>(main, "btnRota", "RUT İZLE");
                 Ui.Click(form, "btnList_Click");
                 Assert.Contains("Seçilen tarihlerde konum kaydı bulunamadı.", Ui.Messages);
                 Assert.Equal(1, DataAccess.GoogleMaps.GoogleMaps.SetGoogleMaps("41.01", "28.97", ali.CustomerID, CompanyInformation.CompanyInfo.CompanyID, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, Session.AccessKey));
@@ -349,7 +347,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("fiyat1");
-                Presentation.Customer.CustomerAddInventoryPrice form = Menu<Presentation.Customer.CustomerAddInventoryPrice>(main, "navBarItem9_LinkClicked");
+                Presentation.Customer.CustomerAddInventoryPrice form = Ui.Link<Presentation.Customer.CustomerAddInventoryPrice>(main, "btnCustomer", "CARİ FİYAT ATAMA");
                 Set(form, "lookUpCustomer", ali.CustomerID); Set(form, "txtPrice", "10"); Press(form, "btnSave_Click");
                 Assert.Contains("Lütfen cari ve ürün seçiniz.", Ui.Messages);
                 Set(form, "lookUpInventory", 7); Set(form, "txtPrice", "12"); Press(form, "btnSave_Click");

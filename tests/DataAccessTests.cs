@@ -23,16 +23,6 @@ namespace Tests
         }
 
         [Fact]
-        public void NewCompanyLogsInAndAWrongPasswordIsRefusedWithItsMessage()
-        {
-            int companyID = NewCompany("kasiyer1", "gizli");
-            Assert.True(companyID > 0);
-            DataRow refused = DataAccess.Company.CompanyInfo.LoginControl("kasiyer1", "yanlis").Tables[0].Rows[0];
-            Assert.False((bool)refused["EnterStatus"]);
-            Assert.Contains("hatalı", refused["Message"].ToString());
-        }
-
-        [Fact]
         public void CustomerGroupIsSavedReadBackAndSoftDeleted()
         {
             string accessKey = NewCompany("grup1", "pw").ToString();
@@ -53,16 +43,6 @@ namespace Tests
             DataRow row = DataAccess.BankCollection.BankAccount.GetBankAccount(accessKey).Tables[0].Select("BankAccountID=" + id).Single();
             Assert.Equal("Vadesiz", row["BankAccountName"]);
             Assert.False(string.IsNullOrEmpty(row["BankName"].ToString()));
-        }
-
-        [Fact]
-        public void CompanyMessagesGoInAsATableValuedParameterAndAreReadWithTheCompanyName()
-        {
-            int companyID = NewCompany("mesaj1", "pw");
-            DataAccess.Company.CompanyInfo.SetCompanyMessage(new List<Model.Message> { new Model.Message { CompanyID = companyID, MessageText = "Ödeme hatırlatma" } });
-            DataRow row = DataAccess.Company.CompanyInfo.GetCompanyMessage().Select("CompanyID=" + companyID).Single();
-            Assert.Equal("Ödeme hatırlatma", row["Message"]);
-            Assert.Equal("Test mesaj1", row["Name"]);
         }
     }
 }

@@ -25,9 +25,7 @@ namespace Tests
 
         static FrmMain Start(string user)
         {
-            FrmMain main = Ui.LogIn(user);
-            CompanyInformation.CompanyInfo.Employee = true;
-            Pump(3500);
+            FrmMain main = ModuleCompany.Start(user, c => { });
             ali = NewEmployee("Ali", "Kaya");
             veli = NewEmployee("Veli", "Demir");
             Send(() => ali.EmployeeID > 0 && veli.EmployeeID > 0);
@@ -49,14 +47,14 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("pzimmet1");
-                FrmAddEmployeeDebit add = Menu<FrmAddEmployeeDebit>(main, "navBarItemEmployeeDebit_LinkClicked");
+                FrmAddEmployeeDebit add = Ui.Link<FrmAddEmployeeDebit>(main, "btnEmployee", "ZİMMET İŞLEMLERİ");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Zimmet için ürün seçmeniz veya açıklama girmeniz gerekmektedir.", Ui.Messages);
                 Employee(add, ali); Ui.Get<MemoEdit>(add, "txtStatement").Text = "Laptop"; Ui.Click(add, "btnSave_Click");
                 Employee(add, veli); Ui.Get<MemoEdit>(add, "txtStatement").Text = "Telefon"; Ui.Click(add, "btnSave_Click");
                 Send(() => Model.EmployeeDebit.GetEmployeeDebit().Count(d => d.IsAddedServer && d.DebitID > 0) == 2);
 
-                FrmListEmployeeDebit list = Menu<FrmListEmployeeDebit>(main, "navBarItemListEmployeeDebit_LinkClicked");
+                FrmListEmployeeDebit list = Ui.Link<FrmListEmployeeDebit>(main, "btnEmployee", "Zimmet Listesi");
                 Assert.Equal(2, Rows(list, "gridControlDebit"));
                 int id = Model.EmployeeDebit.GetEmployeeDebit().Single(d => d.Statement == "Laptop").DebitID;
                 FrmAddEmployeeDebit edit = new FrmAddEmployeeDebit(id);
@@ -75,14 +73,14 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("phareket1");
-                FrmAddEmployeeMovement add = Menu<FrmAddEmployeeMovement>(main, "navBarItemEmployeeMovement_LinkClicked");
+                FrmAddEmployeeMovement add = Ui.Link<FrmAddEmployeeMovement>(main, "btnEmployee", "GİRİŞ-ÇIKIŞ İŞLEMLERİ");
                 Employee(add, ali); Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "25:99"; Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Saat bilgisini SS:dd biçiminde giriniz.", Ui.Messages);
                 Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "08:30"; Ui.Click(add, "btnSave_Click");
                 Employee(add, veli); Ui.Get<TextEdit>(add, "txtTransactionTime").Text = "17:45"; Ui.Click(add, "btnSave_Click");
                 Send(() => Model.EmployeeMovement.GetEmployeeMovement().Count(m => m.IsAddedServer && m.MovementID > 0) == 2);
 
-                FrmListEmployeeMovement list = Menu<FrmListEmployeeMovement>(main, "navBarItemListEmployeeMovement_LinkClicked");
+                FrmListEmployeeMovement list = Ui.Link<FrmListEmployeeMovement>(main, "btnEmployee", "Giriş-Çıkış Raporları");
                 Assert.Equal(2, Rows(list, "gridControlMovement"));
                 Employee(list, veli); list.GetDataInformations();
                 Assert.Equal(1, Rows(list, "gridControlMovement"));
@@ -95,14 +93,14 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("pmesai1");
-                FrmAddEmployeeOverTime add = Menu<FrmAddEmployeeOverTime>(main, "navBarItemEmployeeOvertime_LinkClicked");
+                FrmAddEmployeeOverTime add = Ui.Link<FrmAddEmployeeOverTime>(main, "btnEmployee", "MESAİ İŞLEMLERİ");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Mesai süresini giriniz.", Ui.Messages);
                 Employee(add, ali); Ui.Get<SpinEdit>(add, "spinMinute").Value = 90; Ui.Get<SpinEdit>(add, "spinTotal").Value = 150; Ui.Click(add, "btnSave_Click");
                 Employee(add, veli); Ui.Get<SpinEdit>(add, "spinMinute").Value = 60; Ui.Get<SpinEdit>(add, "spinTotal").Value = 100; Ui.Click(add, "btnSave_Click");
                 Send(() => Model.EmployeeOverTime.GetEmployeeOverTime().Count(o => o.IsAddedServer) == 2);
 
-                FrmListEmployeeOverTime list = Menu<FrmListEmployeeOverTime>(main, "navBarItemListEmployeeOvertime_LinkClicked");
+                FrmListEmployeeOverTime list = Ui.Link<FrmListEmployeeOverTime>(main, "btnEmployee", "Mesai Listesi");
                 Assert.Equal(2, Rows(list, "gridControlOverTime"));
             });
         }
@@ -113,14 +111,14 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("pizin1");
-                FrmAddEmployeePermit add = Menu<FrmAddEmployeePermit>(main, "navBarItemEmployeePermit_LinkClicked");
+                FrmAddEmployeePermit add = Ui.Link<FrmAddEmployeePermit>(main, "btnEmployee", "İZİN İŞLEMLERİ");
                 Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(-2); Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Bitiş tarihi başlangıç tarihinden önce olamaz.", Ui.Messages);
                 Employee(add, ali); Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(2); Ui.Click(add, "btnSave_Click");
                 Employee(add, veli); Ui.Get<DateEdit>(add, "dateFinishDate").DateTime = DateTime.Today.AddDays(5); Ui.Click(add, "btnSave_Click");
                 Send(() => Model.EmployeePermit.GetEmployeePermit().Count(p => p.IsAddedServer && p.PermitID > 0) == 2);
 
-                FrmListEmployeePermit list = Menu<FrmListEmployeePermit>(main, "navBarItemListEmployeePermit_LinkClicked");
+                FrmListEmployeePermit list = Ui.Link<FrmListEmployeePermit>(main, "btnEmployee", "İzin Listesi");
                 Assert.Equal(2, Rows(list, "gridControlPermit"));
             });
         }
@@ -131,14 +129,14 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("pmaas1");
-                FrmAddEmployeeSalary add = Menu<FrmAddEmployeeSalary>(main, "navBarItemAddSalary_LinkClicked");
+                FrmAddEmployeeSalary add = Ui.Link<FrmAddEmployeeSalary>(main, "btnEmployee", "MAAŞ GİRİŞİ");
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Alacak veya borç tutarı giriniz.", Ui.Messages);
                 Employee(add, ali); Ui.Get<SpinEdit>(add, "spinReceivable").Value = 5000; Ui.Click(add, "btnSave_Click");
                 Employee(add, ali); Ui.Get<SpinEdit>(add, "spinDebt").Value = 1500; Ui.Click(add, "btnSave_Click");
                 Send(() => Model.EmployeeSalary.GetEmployeeSalary().Count(s => s.IsAddedServer && s.SalaryID > 0) == 2);
 
-                FrmListEmployeeSalary list = Menu<FrmListEmployeeSalary>(main, "navBarItemListSalary_LinkClicked");
+                FrmListEmployeeSalary list = Ui.Link<FrmListEmployeeSalary>(main, "btnEmployee", "Maaş Listesi");
                 DataTable rows = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlEmployeeSalary").DataSource;
                 Assert.Equal(2, rows.Rows.Count);
                 XtraReportEmployeeSalary report = new XtraReportEmployeeSalary();
@@ -158,19 +156,19 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("pvardiya1");
-                FrmAddShiftDefinition definition = Menu<FrmAddShiftDefinition>(main, "navBarItemAddShift_LinkClicked");
+                FrmAddShiftDefinition definition = Ui.Link<FrmAddShiftDefinition>(main, "btnEmployee", "VARDİYA TANIMLA");
                 Ui.Click(definition, "btnSave_Click");
                 Assert.Contains("Vardiya adı boş olamaz.", Ui.Messages);
                 Ui.Get<TextEdit>(definition, "txtName").Text = "Sabah"; Ui.Click(definition, "btnSave_Click");
                 Ui.Get<TextEdit>(definition, "txtName").Text = "Akşam"; Ui.Get<TextEdit>(definition, "txtStartTime").Text = "16:00"; Ui.Get<TextEdit>(definition, "txtEndTime").Text = "23:30"; Ui.Click(definition, "btnSave_Click");
                 Send(() => Model.EmployeeShiftDefinition.GetEmployeeShiftDefinition().Count(s => s.ShiftID > 0) == 2);
-                Assert.Equal(2, Rows(Menu<FrmListEmployeeShift>(main, "navBarItemShiftList_LinkClicked"), "gridControlShift"));
+                Assert.Equal(2, Rows(Ui.Link<FrmListEmployeeShift>(main, "btnEmployee", "Vardiya Listesi"), "gridControlShift"));
 
-                FrmAddEmployeeShifts add = Menu<FrmAddEmployeeShifts>(main, "navBarItemEmployeeShift_LinkClicked");
+                FrmAddEmployeeShifts add = Ui.Link<FrmAddEmployeeShifts>(main, "btnEmployee", "PERSONELE VARDİYA TANIMLA");
                 Employee(add, ali); Ui.Click(add, "btnSave_Click");
                 Employee(add, veli); Ui.Click(add, "btnSave_Click");
                 Send(() => Model.EmployeeShift.GetEmployeeShift().Count(s => s.IsAddedServer && s.EmployeeShiftID > 0) == 2);
-                FrmListEmployeeShifts list = Menu<FrmListEmployeeShifts>(main, "navBarItemReportEmployeeShifts_LinkClicked");
+                FrmListEmployeeShifts list = Ui.Link<FrmListEmployeeShifts>(main, "btnEmployee", "Personel Vardiyaları");
                 Assert.Equal(2, Rows(list, "gridControlEmployeeShift"));
             });
         }
@@ -181,8 +179,8 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("ppersonel1");
-                Assert.Equal(2, Rows(Menu<FrmListEmployee>(main, "navBarItemPersonelList_LinkClicked"), "gridControlEmployee"));
-                FrmEmployee2 card = Menu<FrmEmployee2>(main, "navBarItemEmployeeTransaction_LinkClicked");
+                Assert.Equal(2, Rows(Ui.Link<FrmListEmployee>(main, "btnEmployee", "PERSONEL LİSTESİ"), "gridControlEmployee"));
+                FrmEmployee2 card = Ui.Link<FrmEmployee2>(main, "btnEmployee", "PERSONEL İŞLEMLERİ");
 
                 FrmAddEmployeeGroup group = Menu<FrmAddEmployeeGroup>(card, "btnAddNewPersonelGroup_Click");
                 Ui.Click(group, "btnSave_Click");
@@ -207,7 +205,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("pyillik1");
-                FrmIzınIslemleri form = Menu<FrmIzınIslemleri>(main, "navBarItem3_LinkClicked");
+                FrmIzınIslemleri form = Ui.Link<FrmIzınIslemleri>(main, "btnEmployee", "YILLIK İZİN İŞLEMLERİ");
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("İzin adı boş olamaz.", Ui.Messages);
                 Ui.Get<TextEdit>(form, "txtPermission").Text = "Yıllık İzin"; Ui.Get<SpinEdit>(form, "spinDays").Value = 14; Ui.Click(form, "btnSave_Click");

@@ -67,7 +67,7 @@ namespace Tests
             SetUtilityManager.SetStudentKilometerDefinition(band, false);
             Send(() => driver.EmployeeID > 0 && bus.VehicleID > 0 && route.ItineraryID > 0 && band.KilometerDefinitionID > 0);
 
-            FrmTourAdd add = Ui.Link<FrmTourAdd>(main, "TUR EKLE");
+            FrmTourAdd add = Ui.Link<FrmTourAdd>(main, "btnTransport", "TUR EKLE");
             Ui.Get<TextEdit>(add, "txtTourName").Text = tourName;
             Ui.Get<LookUpEdit>(add, "lookUpVehicle").EditValue = bus.VehicleID;
             Ui.Get<LookUpEdit>(add, "lookUpDriver").EditValue = driver.EmployeeID;
@@ -77,7 +77,7 @@ namespace Tests
             {
                 foreach (string name in students)
                 {
-                    FrmStudent2 card = Ui.Link<FrmStudent2>(main, "ÖĞRENCİ EKLE");
+                    FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
                     Ui.Press(card, "btnAdd");
                     Ui.Get<TextEdit>(card, "txtStudentName").Text = name;
                     Ui.Get<TextEdit>(card, "txtStudentSurname").Text = "Tur";
@@ -91,7 +91,7 @@ namespace Tests
             Model.VehicleTour tour = Model.VehicleTour.GetVehicleTour().Single(t => t.TourName == tourName);
             Send(() => tour.TourID > 0 && added.All(s => s.StudentID > 0));
 
-            FrmTourStudentList list = Ui.Link<FrmTourStudentList>(main, "TUR LİSTESİ");
+            FrmTourStudentList list = Ui.Link<FrmTourStudentList>(main, "btnTransport", "TUR LİSTESİ");
             foreach (Model.Student student in added)
             {
                 Focus(list, r => (int)r["StudentID"] == student.StudentID, "gridControlStudent", "gridViewStudent");
@@ -157,7 +157,7 @@ namespace Tests
                 }
                 Send(() => entries.All(e => e()));
 
-                FrmIzınIslemleri form = Ui.Link<FrmIzınIslemleri>(main, "YILLIK İZİN İŞLEMLERİ");
+                FrmIzınIslemleri form = Ui.Link<FrmIzınIslemleri>(main, "btnEmployee", "YILLIK İZİN İŞLEMLERİ");
                 DataTable follow = Table(Ui.Get<Form>(form, "employeePermissionFollow"), "gridControl1");
                 Assert.Equal(new[] { "Ali Kaya:25", "Veli Demir:23" }, follow.Rows.Cast<DataRow>().Select(r => r["Employee"] + ":" + Convert.ToInt32(r["RemainingDays"])).OrderBy(s => s));
             });
@@ -176,7 +176,7 @@ namespace Tests
                 if (made) { Directory.CreateDirectory(folder); File.WriteAllText(layout, ""); }
                 try
                 {
-                    FrmTourStudentList list = Ui.Link<FrmTourStudentList>(main, "TUR LİSTESİ");
+                    FrmTourStudentList list = Ui.Link<FrmTourStudentList>(main, "btnTransport", "TUR LİSTESİ");
                     Focus(list, r => (int)r["TourID"] == tour.TourID, "gridControlTour", "gridViewTour");
                     string[] bar = Preview(() => Ui.Get<DevExpress.XtraBars.BarButtonItem>(list, "barButtonItemReportTourInStudent").PerformClick());
                     string[] button = Preview(() => Ui.Press(list, "btnSelectedTourStudentsPrint"));
@@ -219,7 +219,7 @@ namespace Tests
                 Model.Inventory pastry = NewInventory("Börek", 20m, 8), dough = NewInventory("Yufka", 8m, 8);
                 Send(() => pastry.InventoryID > 0 && dough.InventoryID > 0 && dough.ListInventoryUnit[0].InventoryUnitID > 0);
                 Commerce purchase = Purchase(dough, 100, 4m);
-                FrmAddRecipe recipe = Ui.Link<FrmAddRecipe>(main, "REÇETE TANIMLA");
+                FrmAddRecipe recipe = Ui.Link<FrmAddRecipe>(main, "btnProduction", "REÇETE TANIMLA");
                 Ui.Get<LookUpEdit>(recipe, "lookUpProduct").EditValue = pastry.InventoryID;
                 Ui.Get<LookUpEdit>(recipe, "lookUpMaterial").EditValue = dough.InventoryID;
                 Ui.Get<TextEdit>(recipe, "txtAmount").Text = "2"; Ui.Get<TextEdit>(recipe, "txtUnitPrice").Text = "4";
@@ -227,7 +227,7 @@ namespace Tests
                 Model.Recipe saved = Added(Model.Recipe.GetRecipe, () => Ui.Press(recipe, "btnSave")).Single();
                 Send(() => purchase.CommerceID > 0 && saved.IsAddedServer && saved.RecipeID > 0);
 
-                FrmProduction production = Ui.Link<FrmProduction>(main, "ÜRETİM");
+                FrmProduction production = Ui.Link<FrmProduction>(main, "btnProduction", "ÜRETİM");
                 Ui.Get<LookUpEdit>(production, "lookUpProduct").EditValue = pastry.InventoryID;
                 Ui.Get<TextEdit>(production, "txtAmount").Text = "10";
                 Ui.Press(production, "btnCalculate");

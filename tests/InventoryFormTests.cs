@@ -34,10 +34,7 @@ namespace Tests
             Inventory.GetInventory().Clear(); InventoryUnit.GetInventoryUnit().Clear(); InventoryPrice.GetInventoryPrice().Clear(); InventoryWeb.GetInventoryWeb().Clear();
             InventoryCategory.GetInventoryCategory().Clear(); InventoryShelf.GetInventoryShelf().Clear(); InventoryTradeMark.GetInventoryTradeMark().Clear();
             Commerce.GetCommerce().Clear(); Branch.GetBranch().Clear(); UnitDefinition.GetUnitDefinition().Clear();
-            FrmMain main = Ui.LogIn(user);
-            CompanyInformation.CompanyInfo.Inventory = true;
-            Pump(3500);
-            return main;
+            return ModuleCompany.Start(user, c => { });
         }
 
         /// <summary>
@@ -75,7 +72,7 @@ namespace Tests
 
         static Inventory Card(FrmMain main, string name, string barcode, string purchasePrice, string price, int categoryID)
         {
-            FrmAddInventoryCard card = Menu<FrmAddInventoryCard>(main, "navBarItemAddInventoryCard_LinkClicked");
+            FrmAddInventoryCard card = Ui.Link<FrmAddInventoryCard>(main, "btnInventory", "STOK KART EKLE");
             Ui.Get<MemoEdit>(card, "txtProductName").Text = name;
             Ui.Get<TextEdit>(card, "txtBarcode").Text = barcode;
             Ui.Get<TextEdit>(card, "txtPurchasePrice").Text = purchasePrice;
@@ -182,7 +179,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("kategori1");
-                FrmAddInventoryCard card = Menu<FrmAddInventoryCard>(main, "navBarItemAddInventoryCard_LinkClicked");
+                FrmAddInventoryCard card = Ui.Link<FrmAddInventoryCard>(main, "btnInventory", "STOK KART EKLE");
                 FrmInventoryCategoryList form = Shown(new FrmInventoryCategoryList(card));
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("İşlemi gerçekleştirmek için kategori adını girmeniz gerekmektedir.", Ui.Messages);
@@ -204,11 +201,11 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("stoklist1");
-                FrmInventoryList list = Menu<FrmInventoryList>(main, "navBarItemInventoryList_LinkClicked");
+                FrmInventoryList list = Ui.Link<FrmInventoryList>(main, "btnInventory", "STOK KART LİSTESİ");
                 Ui.Click(list, "btnDelete_Click");
                 Assert.Contains("İşlem yapmak istediğiniz stok kartını tablodan seçmeniz gerekmektedir.", Ui.Messages);
                 Fill(main, false);
-                Assert.Same(list, Menu<FrmInventoryList>(main, "navBarItemInventoryList_LinkClicked"));
+                Assert.Same(list, Ui.Link<FrmInventoryList>(main, "btnInventory", "STOK KART LİSTESİ"));
                 Ui.Click(list, "btnRefresh_Click");
                 Assert.Equal(new object[] { "Armut", "Elma" }, Column(list, "gridControlInventory", "ProductName"));
                 Focus(list, "gridViewInventory", r => (string)r["ProductName"] == "Elma");
@@ -223,7 +220,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmStokIn form = Menu<FrmStokIn>(Stock("stokgiris1"), "navBarItem13_LinkClicked");
+                FrmStokIn form = Ui.Link<FrmStokIn>(Stock("stokgiris1"), "btnInventory", "Stoğa Giren Ürünler");
                 Ui.Get<DateEdit>(form, "dateStart").DateTime = DateTime.Today.AddDays(1);
                 Ui.Get<DateEdit>(form, "dateFinish").DateTime = DateTime.Today;
                 Query(form, true);
@@ -241,7 +238,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmInventoryPrice form = Menu<FrmInventoryPrice>(Stock("alisfiyat1"), "navBarItem14_LinkClicked");
+                FrmInventoryPrice form = Ui.Link<FrmInventoryPrice>(Stock("alisfiyat1"), "btnInventory", "Ürün Alış Fiyatları");
                 Query(form);
                 Assert.Equal(new object[] { "Armut", "Armut", "Elma" }, Column(form, "gridControlInventoryPrice", "InventoryName"));
                 DataRow row = Grid(form, "gridControlInventoryPrice").Single(r => (string)r["InventoryName"] == "Elma");
@@ -255,7 +252,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmCategory form = Menu<FrmCategory>(Stock("katrapor1"), "navBarItem24_LinkClicked");
+                FrmCategory form = Ui.Link<FrmCategory>(Stock("katrapor1"), "btnInventory", "Kategoriye Göre Sorgula");
                 Query(form);
                 Assert.Equal(new object[] { "Armut", "Armut", "Elma" }, Column(form, "gridControlCategory", "InventoryName"));
                 Ui.Get<CheckEdit>(form, "chkAllCategories").Checked = false;
@@ -273,7 +270,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmExpirationDate form = Menu<FrmExpirationDate>(Stock("skt1"), "navBarItem21_LinkClicked");
+                FrmExpirationDate form = Ui.Link<FrmExpirationDate>(Stock("skt1"), "btnInventory", "Son Kullanma Tarihi");
                 Ui.Click(form, "btnQuery_Click");
                 DataRow[] rows = Grid(form, "gridControlExpiration");
                 Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlExpiration", "InventoryName"));
@@ -287,7 +284,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmGiveDate form = Menu<FrmGiveDate>(Stock("alistarih1"), "navBarItem15_LinkClicked");
+                FrmGiveDate form = Ui.Link<FrmGiveDate>(Stock("alistarih1"), "btnInventory", "Ürün Alış Tarihleri");
                 Ui.Click(form, "btnQuery_Click");
                 Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlGiveDate", "InventoryName"));
                 Ui.Get<CheckEdit>(form, "chkAllInventory").Checked = false;
@@ -304,7 +301,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmInventoryNotProcess form = Menu<FrmInventoryNotProcess>(Stock("islemsiz1"), "navBarItem20_LinkClicked");
+                FrmInventoryNotProcess form = Ui.Link<FrmInventoryNotProcess>(Stock("islemsiz1"), "btnInventory", "İşlem Görmeyen Ürünler");
                 Query(form, true);
                 DataTable shown = Ui.Get<GridControl>(form, "gridControlNotProcess").DataSource as DataTable;
                 Assert.NotNull(shown);
@@ -318,7 +315,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmTransferReport form = Menu<FrmTransferReport>(Stock("transferrapor1"), "navBarItem19_LinkClicked");
+                FrmTransferReport form = Ui.Link<FrmTransferReport>(Stock("transferrapor1"), "btnInventory", "Transfer Taporları");
                 Ui.Click(form, "btnQuery_Click");
                 Assert.Equal(new object[] { (int)EnumEntity.GidenTransfer }, Column(form, "gridControlTransfer", "TransactionEntityID").Select(Convert.ToInt32).Cast<object>().ToArray());
                 Assert.Equal(new object[] { "Armut" }, Column(form, "gridControlTransferDetail", "InventoryName"));
@@ -330,7 +327,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmLiveStock form = Menu<FrmLiveStock>(Stock("canli1"), "navBarItemCanliStok_LinkClicked");
+                FrmLiveStock form = Ui.Link<FrmLiveStock>(Stock("canli1"), "btnInventory", "CANLI STOK");
                 Ui.Click(form, "btnQuery_Click");
                 DataRow[] rows = Grid(form, "gridControlLiveStock");
                 Assert.Equal(10d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Elma")["StockState"]));
@@ -364,7 +361,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmStokSayimi form = Menu<FrmStokSayimi>(Stock("sayim1", false), "navBarItemStokSayimi_LinkClicked");
+                FrmStokSayimi form = Ui.Link<FrmStokSayimi>(Stock("sayim1", false), "btnInventory", "STOK SAYIMI");
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("Sayım kaydı için ürün seçmeniz gerekmektedir.", Ui.Messages);
                 Assert.Empty(Grid(form, "gridControlCounting"));
@@ -383,7 +380,7 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMalTalep form = Menu<FrmMalTalep>(Stock("maltalep1", false), "navBarItemMalTalep_LinkClicked");
+                FrmMalTalep form = Ui.Link<FrmMalTalep>(Stock("maltalep1", false), "btnInventory", "MAL TALEP LİSTESİ");
                 Ui.Click(form, "btnAdd_Click");
                 Assert.Contains("Talep için ürün seçip miktar girmeniz gerekmektedir.", Ui.Messages);
                 Assert.Empty(Grid(form, "gridControlMalTalep"));
@@ -406,7 +403,7 @@ namespace Tests
                 Branch depot = new Branch { BranchName = "Depo", IsDeleted = false };
                 SetUtilityManager.SetBranch(depot, false);
                 Send(() => depot.BranchID > 0);
-                FrmIventoryTransfer form = Menu<FrmIventoryTransfer>(main, "navBarItemFastTransfer_LinkClicked");
+                FrmIventoryTransfer form = Ui.Link<FrmIventoryTransfer>(main, "btnInventory", "HIZLI TRANSFER");
                 Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
                 Ui.Get<LookUpEdit>(form, "lookUpSendBranch").EditValue = CompanyInformation.User.BranchID;
                 Ui.Get<SpinEdit>(form, "spinAlDolu").Value = 3; Ui.Click(form, "btnSave_Click");

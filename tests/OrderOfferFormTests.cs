@@ -33,9 +33,9 @@ namespace Tests
         /// <summary>
         /// Opens a document from its menu entry, picks the customer, turns the stock check off and scans the products into the barcode box.
         /// </summary>
-        static FrmOrtakCariTransfer Document(FrmMain main, string caption, int customerID, params Model.Inventory[] products)
+        static FrmOrtakCariTransfer Document(FrmMain main, string module, string caption, int customerID, params Model.Inventory[] products)
         {
-            FrmOrtakCariTransfer form = Ui.Link<FrmOrtakCariTransfer>(main, caption);
+            FrmOrtakCariTransfer form = Ui.Link<FrmOrtakCariTransfer>(main, module, caption);
             if (customerID > 0) Ui.Get<LookUpEdit>(form, "lookUpCustomer").EditValue = customerID;
             // The stock check comes from a settings file beside the running program that other tests write; these products have no stock.
             Ui.Get<RadioButton>(form, "rdStokKontrolleriYapilmasin").Checked = true;
@@ -74,18 +74,18 @@ namespace Tests
                 FrmMain main = Start("teklif1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 18);
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
-                Key(Document(main, "YENİ TEKLİF", customerID, apple, pear), Keys.F4);
-                Key(Document(main, "YENİ SİPARİŞ", customerID, apple, pear), Keys.F4);
+                Key(Document(main, "btnOfferAndOrder", "YENİ TEKLİF", customerID, apple, pear), Keys.F4);
+                Key(Document(main, "btnOfferAndOrder", "YENİ SİPARİŞ", customerID, apple, pear), Keys.F4);
                 foreach (DataRow document in new[] { Stored(Model.EnumEntity.Teklif).Single(), Stored(Model.EnumEntity.Siparis).Single() })
                 {
                     Assert.False((bool)document["IsActive"]);
                     Assert.Equal(2, DataAccess.Commerce.CommerceDetail.GetCommerceDetail(Convert.ToInt32(document["CommerceID"])).Rows.Count);
                 }
 
-                Key(Document(main, "FATURASIZ SATIŞ", 0, apple, pear), Keys.F4);
+                Key(Document(main, "btnSale", "FATURASIZ SATIŞ", 0, apple, pear), Keys.F4);
                 DataRow sale = Stored(Model.EnumEntity.FaturasizSatis).Single();
                 Assert.True((bool)sale["IsActive"]);
-                FrmCommerce report = Ui.Link<FrmCommerce>(main, "Alış Raporları");
+                FrmCommerce report = Ui.Link<FrmCommerce>(main, "btnInventory", "Alış Raporları");
                 Ui.Press(report, "btnQuery");
                 Assert.Equal(new[] { Convert.ToInt32(sale["CommerceID"]) }, Listed(report));
                 Ui.Get<CheckEdit>(report, "checkUnHandledRecordsAccount").Checked = true;
@@ -101,9 +101,9 @@ namespace Tests
             {
                 FrmMain main = Start("teklif2");
                 Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 18);
-                Key(Document(main, "YENİ TEKLİF", NewCustomer("Ayşe", "Yılmaz"), apple, pear), Keys.F4);
+                Key(Document(main, "btnOfferAndOrder", "YENİ TEKLİF", NewCustomer("Ayşe", "Yılmaz"), apple, pear), Keys.F4);
                 int offerID = Convert.ToInt32(Stored(Model.EnumEntity.Teklif).Single()["CommerceID"]);
-                FrmCommerce report = Ui.Link<FrmCommerce>(main, "Teklif - Sipariş Raporları");
+                FrmCommerce report = Ui.Link<FrmCommerce>(main, "btnOfferAndOrder", "Teklif - Sipariş Raporları");
                 Ui.Get<LookUpEdit>(report, "lookUpBranch").EditValue = CompanyInformation.User.BranchID;
                 Ui.Press(report, "btnQuery");
                 Assert.Equal(new[] { offerID }, Listed(report));
@@ -138,7 +138,7 @@ namespace Tests
                 FrmMain main = Start("fatura1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 18);
                 string unit = Model.UnitDefinition.GetUnitDefinition(apple.ListInventoryUnit[0].UnitID).UnitDefinitionName;
-                FrmOrtakCariTransfer sale = Document(main, "FATURASIZ SATIŞ", 0, apple, pear);
+                FrmOrtakCariTransfer sale = Document(main, "btnSale", "FATURASIZ SATIŞ", 0, apple, pear);
                 Ui.Press(sale, "btnOnizleme");
                 DataTable lines = BillLines();
                 Assert.Equal(new[] { "Elma " + unit, "Armut " + unit }, lines.Rows.Cast<DataRow>().Select(r => r["InventoryName"] + " " + r["UnitDefinitionName"]));

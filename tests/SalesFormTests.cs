@@ -22,13 +22,7 @@ namespace Tests
     {
         public static FrmMain Start(string user)
         {
-            FrmMain main = Ui.LogIn(user);
-            CompanyInformation.CompanyInfo.Safe = true;
-            CompanyInformation.CompanyInfo.Inventory = true;
-            CompanyInformation.CompanyInfo.Customer = true;
-            CompanyInformation.CompanyInfo.VoucherAndDeed = true;
-            Pump(3500);
-            return main;
+            return ModuleCompany.Start(user, c => { c.Sale = true; c.OrderOffer = true; c.VoucherAndDeed = true; });
         }
 
         public static int NewCustomer(string name, string surName)
@@ -105,7 +99,7 @@ namespace Tests
 
         public static T Menu<T>(Form owner, string handler) where T : Form
         {
-            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, new object[] { null, null });
+            Ui.Click(owner, handler);
             return Application.OpenForms.OfType<T>().Last();
         }
 
@@ -145,7 +139,7 @@ namespace Tests
     {
         static Model.Commerce CashSale(FrmMain main, params Model.Inventory[] products)
         {
-            FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
+            FrmPesinSatis sale = Ui.Link<FrmPesinSatis>(main, "btnSale", "PEŞİN SATIŞ");
             foreach (Model.Inventory product in products) Scan(sale, product);
             Model.Commerce commerce = Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")).Single();
             sale.Close();
@@ -169,7 +163,7 @@ namespace Tests
             {
                 FrmMain main = Start("pesin1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18);
-                FrmPesinSatis sale = Menu<FrmPesinSatis>(main, "navBarItemPesinSatis_LinkClicked");
+                FrmPesinSatis sale = Ui.Link<FrmPesinSatis>(main, "btnSale", "PEŞİN SATIŞ");
                 Scan(sale, "0000");
                 Assert.Contains("Aranılan Barkod Bulunamadı.", Ui.Messages);
                 Assert.Empty(Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")));
@@ -177,9 +171,20 @@ namespace Tests
                 Scan(sale, apple); Scan(sale, apple);
                 Assert.Equal(2m, Convert.ToDecimal(Table(sale).Rows.Cast<DataRow>().Single()["Amount"]));
                 Assert.Equal(23.6m.ToString("N2"), Ui.Get<LabelControl>(sale, "lblTotal").Text);
-                FrmRemainingMoney change = new FrmRemainingMoney(23.6m);
-                Ui.Get<TextEdit>(change, "txtPaid").EditValue = "50";
-                Assert.Equal(26.4m, change.Remaining);
+                string change = null;
+                System.Windows.Forms.Timer paid = new System.Windows.Forms.Timer { Interval = 200 };
+                paid.Tick += (s, e) =>
+                {
+                    FrmRemainingMoney dialog = Application.OpenForms.OfType<FrmRemainingMoney>().FirstOrDefault();
+                    if (dialog == null) return;
+                    paid.Stop();
+                    Ui.Get<TextEdit>(dialog, "txtPaid").EditValue = "50";
+                    change = Ui.Get<LabelControl>(dialog, "lblRemaining").Text;
+                    dialog.Close();
+                };
+                paid.Start();
+                Ui.Click(sale, "btnRemaining_Click");
+                Assert.Equal(26.4m.ToString("N2"), change);
                 Model.Commerce saved = Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")).Single();
                 Assert.Contains("Satış Kaydedildi. Toplam: " + 23.6m.ToString("N2"), Ui.Messages);
                 Assert.Equal(0, Rows(sale));
@@ -197,7 +202,7 @@ namespace Tests
                 FrmMain main = Start("carisatis1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18);
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
-                FrmFastSaleToCustomer sale = Menu<FrmFastSaleToCustomer>(main, "navBarItemFastSaleToCustomer_LinkClicked");
+                FrmFastSaleToCustomer sale = Ui.Link<FrmFastSaleToCustomer>(main, "btnSale", "CARİ BAZLI HIZLI SATIŞ");
                 Scan(sale, apple);
                 Assert.Empty(Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnOpenAccount_Click")));
                 Assert.Contains("İşlemi gerçekleştirmek için cari seçmeniz gerekmektedir.", Ui.Messages);
@@ -218,7 +223,7 @@ namespace Tests
                 FrmMain main = Start("satilan1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18), pear = Product("Armut", 5.4m, 8);
                 SendSales(CashSale(main, apple), CashSale(main, pear, pear));
-                FrmCommerceDetail report = Menu<FrmCommerceDetail>(main, "navBarItemSaleProductReports_LinkClicked");
+                FrmCommerceDetail report = Ui.Link<FrmCommerceDetail>(main, "btnSale", "Satılan Ürün Raporları");
                 Assert.Equal(new[] { "Armut", "Elma" }, Table(report).Rows.Cast<DataRow>().Select(r => r["InventoryName"].ToString()).OrderBy(n => n));
                 Ui.Get<DateEdit>(report, "dateStart").EditValue = DateTime.Today.AddDays(1);
                 Ui.Click(report, "btnQuery_Click");
@@ -227,7 +232,7 @@ namespace Tests
                 Focus(report, r => r["InventoryName"].ToString() == "Elma");
                 Ui.Click(report, "btnDelete_Click");
                 Assert.Equal("Armut", Table(report).Rows.Cast<DataRow>().Single()["InventoryName"]);
-                Assert.Equal(0, Rows(Menu<FrmCommerceDetail>(main, "navBarItemStokAlisRaporu_LinkClicked")));
+                Assert.Equal(0, Rows(Ui.Link<FrmCommerceDetail>(main, "btnInventory", "Alış Ürün Raporu")));
             });
         }
 
@@ -239,7 +244,7 @@ namespace Tests
                 FrmMain main = Start("kdv1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18), bread = Product("Ekmek", 10.8m, 8);
                 SendSales(CashSale(main, apple, apple, bread));
-                FrmKDVReport report = Menu<FrmKDVReport>(main, "navBarItemKDVReport_LinkClicked");
+                FrmKDVReport report = Ui.Link<FrmKDVReport>(main, "btnSale", "KDV Raporu");
                 Ui.Click(report, "btnQuery_Click");
                 DataRow[] rows = Table(report).Rows.Cast<DataRow>().ToArray();
                 Assert.Equal(3.6m, Convert.ToDecimal(rows.Single(r => Convert.ToInt32(r["KDV"]) == 18)["KDVTotal"]));
@@ -255,7 +260,7 @@ namespace Tests
                 FrmMain main = Start("karlilik1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18);
                 SendSales(CashSale(main, apple, apple));
-                FrmProfitAndLoss report = Menu<FrmProfitAndLoss>(main, "navBarKarZararOrani_LinkClicked");
+                FrmProfitAndLoss report = Ui.Link<FrmProfitAndLoss>(main, "btnSale", "Kar-Zarar Oranı");
                 Ui.Click(report, "btnQuery_Click");
                 DataRow row = Table(report).Rows.Cast<DataRow>().Single();
                 Assert.Equal(apple.InventoryID, Convert.ToInt32(row["InventoryID"]));
@@ -271,7 +276,7 @@ namespace Tests
                 FrmMain main = Start("onodeme1");
                 Model.Inventory apple = Product("Elma", 11.8m, 18);
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
-                Presentation.Customer.FrmCustomerAdvancePayment add = Menu<Presentation.Customer.FrmCustomerAdvancePayment>(main, "navBarItem16_LinkClicked");
+                Presentation.Customer.FrmCustomerAdvancePayment add = Ui.Link<Presentation.Customer.FrmCustomerAdvancePayment>(main, "btnSale", "ÖN ÖDEMELİ SATIŞ");
                 Ui.Get<LookUpEdit>(add, "lookUpInventory").EditValue = apple.InventoryID;
                 Ui.Get<TextEdit>(add, "txtAmount").Text = "5";
                 Ui.Click(add, "btnSave_Click");
@@ -281,7 +286,7 @@ namespace Tests
                 Ui.Get<TextEdit>(add, "txtAmount").Text = "3"; Ui.Click(add, "btnSave_Click");
                 Assert.Equal("8", Ui.Get<LabelControl>(add, "lblRemaining").Text);
 
-                FrmCustomerAdvancePaymentReport report = Menu<FrmCustomerAdvancePaymentReport>(main, "navBarItem17_LinkClicked");
+                FrmCustomerAdvancePaymentReport report = Ui.Link<FrmCustomerAdvancePaymentReport>(main, "btnSale", "Ön Ödeme Raporu");
                 Ui.Get<LookUpEdit>(report, "lookUpCustomer").EditValue = customerID;
                 Ui.Get<LookUpEdit>(report, "lookUpInventory").EditValue = apple.InventoryID;
                 Ui.Click(report, "btnQuery_Click");

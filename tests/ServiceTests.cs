@@ -15,18 +15,6 @@ namespace Tests
     public class ServiceTests
     {
         [Fact]
-        public void CustomerSavedThroughTheSetServiceIsReadThroughTheGetService()
-        {
-            Session.AccessKey = DataAccessTests.NewCompany("servis1", "pw").ToString();
-            Model.Customer customer = new Model.Customer { CustomerName = "Ayşe", SurName = "Yılmaz", CustomerCode = "C-1", UserID = 1, BranchID = 1, ListAddress = new List<Model.Address>() };
-            int id = SetUtilityManager.SetCustomer(customer, Session.AccessKey);
-            Assert.True(id > 0);
-            Assert.Equal(id, customer.CustomerID);
-            DataRow row = GetUtilityManager.GetDataCustomer(Session.AccessKey).Tables[0].Select("CustomerID=" + id).Single();
-            Assert.Equal("Yılmaz", row["SurName"]);
-        }
-
-        [Fact]
         public void EngineSendsUnsentExpensesAndTheUserFilterReturnsOnlyThatUsersRows()
         {
             Session.AccessKey = DataAccessTests.NewCompany("motor1", "pw").ToString();

@@ -111,7 +111,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("makine1");
-                var form = Menu<Presentation.Production.FrmMachineCapacity>(main, "navBarItemMakineKapasite_LinkClicked");
+                var form = Ui.Link<Presentation.Production.FrmMachineCapacity>(main, "btnProduction", "MAKİNE KAPASİTESİ");
                 Action<string, string> machine = (name, capacity) => { Text(form, "txtName", name); Text(form, "txtCapacity", capacity); Ui.Click(form, "btnSave_Click"); };
                 machine("", "100");
                 Assert.Contains("İşlemi gerçekleştirmek için makine adını girmeniz gerekmektedir.", Ui.Messages);
@@ -132,7 +132,7 @@ namespace Tests
                 flour.Amount = 100; sugar.Amount = 50;
                 Send(() => new[] { cake, flour, sugar }.All(i => i.InventoryID > 0 && i.ListInventoryUnit[0].InventoryUnitID > 0));
 
-                FrmAddRecipe add = Menu<FrmAddRecipe>(main, "navBarItemAddRecipe_LinkClicked");
+                FrmAddRecipe add = Ui.Link<FrmAddRecipe>(main, "btnProduction", "REÇETE TANIMLA");
                 Ui.Get<LookUpEdit>(add, "lookUpProduct").EditValue = cake.InventoryID;
                 Ui.Click(add, "btnSave_Click");
                 Assert.Contains("Reçeteye en az bir malzeme eklemeniz gerekmektedir.", Ui.Messages);
@@ -148,12 +148,12 @@ namespace Tests
                 Model.Recipe recipe = added.Single();
                 Assert.Equal(17m, recipe.Total);
 
-                FrmMyRecipes mine = Menu<FrmMyRecipes>(main, "navBarItemMyRecipes_LinkClicked");
+                FrmMyRecipes mine = Ui.Link<FrmMyRecipes>(main, "btnProduction", "REÇETELERİM");
                 Focus(mine, r => r["ProductName"].ToString() == "Kek", "gridControlRecipe", "gridViewRecipe");
                 Assert.Equal(new[] { "Un", "Şeker" }, Modules.Column(mine, "gridControlRecipeDetail", "ProductName").OrderBy(n => n == "Şeker"));
                 Send(() => recipe.IsAddedServer && recipe.RecipeID > 0);
 
-                FrmProduction production = Menu<FrmProduction>(main, "navBarItemProduction_LinkClicked");
+                FrmProduction production = Ui.Link<FrmProduction>(main, "btnProduction", "ÜRETİM");
                 Ui.Get<LookUpEdit>(production, "lookUpProduct").EditValue = cake.InventoryID;
                 Text(production, "txtAmount", "0");
                 Ui.Click(production, "btnCalculate_Click");
@@ -165,7 +165,7 @@ namespace Tests
                 Assert.Contains("Üretim kaydedildi", Ui.Messages);
                 Assert.Equal(new[] { 10d, 80d, 40d }, new[] { cake, flour, sugar }.Select(i => i.Amount));
 
-                FrmProductionReports report = Menu<FrmProductionReports>(main, "navBarItemRecipeReports_LinkClicked");
+                FrmProductionReports report = Ui.Link<FrmProductionReports>(main, "btnProduction", "Üretim Raporları");
                 Assert.Equal(new[] { "Un", "Şeker" }, Modules.Column(report, "gridControlReport", "MaterialName").OrderBy(n => n == "Şeker"));
             });
         }
@@ -176,7 +176,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("hazirsms1");
-                FrmHazirsmsTanimlama form = Menu<FrmHazirsmsTanimlama>(main, "navBarItemHazirSmsTanimla_LinkClicked");
+                FrmHazirsmsTanimlama form = Ui.Link<FrmHazirsmsTanimlama>(main, "btnSms", "HAZIR SMS TANIMLA");
                 Action<string, string> template = (name, message) => { Text(form, "txtName", name); Text(form, "txtMessage", message); Ui.Click(form, "btnSave_Click"); };
                 template("Bayram", "");
                 Assert.Contains("İşlemi gerçekleştirmek için mesaj adını ve mesajı girmeniz gerekmektedir.", Ui.Messages);
@@ -223,7 +223,7 @@ namespace Tests
                 {
                     FrmMain main = Modules.Start("sms1");
                     int ayse = SmsCustomer("Ayşe", "05321234567"), ali = SmsCustomer("Ali", "0544 123 45 67");
-                    FrmSMS one = Menu<FrmSMS>(main, "navBarItemCariyeSmsGonder_LinkClicked");
+                    FrmSMS one = Ui.Link<FrmSMS>(main, "btnSms", "CARİYE SMS GÖNDER");
                     Ui.Get<LookUpEdit>(one, "lookUpCustomer").EditValue = ayse;
                     Assert.Equal("05321234567", Ui.Get<TextEdit>(one, "txtGsm").Text);
                     Ui.Click(one, "btnSend_Click");
@@ -233,7 +233,7 @@ namespace Tests
                     Assert.Contains("SMS Gönderildi.", Ui.Messages);
                     Assert.Equal(9, DataAccess.Company.SMS.GetBalance(Session.AccessKey));
 
-                    FrmCollectiveSms many = Menu<FrmCollectiveSms>(main, "navBarItem11_LinkClicked");
+                    FrmCollectiveSms many = Ui.Link<FrmCollectiveSms>(main, "btnSms", "TOPLU SMS GÖNDER");
                     Text(many, "txtMessage", "Kampanya");
                     Select(many, "gridControlCustomer", r => false);
                     Ui.Click(many, "btnSend_Click");
@@ -245,7 +245,7 @@ namespace Tests
                     var sent = File.ReadAllLines(log).Select(l => l.Split('\t')).ToList();
                     Assert.Equal(new[] { "05321234567", "05321234567", "05441234567" }, sent.Select(l => l[3]).OrderBy(n => n));
 
-                    FrmGunlukIzleme daily = Menu<FrmGunlukIzleme>(main, "navBarItemTopluSmsGonder_LinkClicked");
+                    FrmGunlukIzleme daily = Ui.Link<FrmGunlukIzleme>(main, "btnSms", "GÜNLÜK İZLEME EKRANI");
                     Assert.Equal(3, Rows(daily, "gridControlMessages"));
                 });
             }

@@ -16,29 +16,23 @@ namespace Tests
     internal static class Modules
     {
         /// <summary>
-        /// Makes a company, turns its modules on as the vendor panel (FrmAdmin) saves a company row, tops up its SMS balance
-        /// (no form of the program sets SMSModule or SMSAmount), and logs its user in through FrmLogin, which loads the flags.
+        /// Logs in to a company with the sale, production and student-service modules and the SMS module with a balance.
         /// </summary>
         public static FrmMain Start(string user)
         {
-            FrmMain main = Ui.LogIn(user, companyID =>
+            return ModuleCompany.Start(user, c => { c.Sale = true; c.ProductionModule = true; c.StudentServiceModule = true; }, key => Enable(key, "SMSModule=1, SMSAmount=10"));
+        }
+
+        /// <summary>
+        /// Turns on company columns that no form of the program saves (SMSModule, SMSAmount, RutModule), as the vendor panel would.
+        /// </summary>
+        public static void Enable(string companyID, string columns)
+        {
+            using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey("")))
             {
-                DataRow row = DataAccess.Company.CompanyInfo.GetCompanyInfo(companyID.ToString()).Tables[0].Rows[0];
-                Model.CompanyInfo company = new Model.CompanyInfo();
-                foreach (PropertyInfo p in typeof(Model.CompanyInfo).GetProperties().Where(p => p.CanWrite && row.Table.Columns.Contains(p.Name) && row[p.Name] != DBNull.Value))
-                    p.SetValue(company, Convert.ChangeType(row[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
-                company.CompanyInfoName = row["Name"].ToString();
-                company.Inventory = company.Customer = company.Employee = company.Sale = company.Safe = company.ProductionModule = company.StudentServiceModule = true;
-                DataAccess.Company.CompanyInfo.SetCompanyInfo(company, "");
-                using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey("")))
-                {
-                    db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = companyID;
-                    db.RunCommand("update CompanyInfo set SMSModule=1, SMSAmount=10 where CompanyID=@CompanyID");
-                }
-            });
-            Assert.True(CompanyInformation.CompanyInfo.StudentServiceModule == true && CompanyInformation.CompanyInfo.ProductionModule == true && CompanyInformation.CompanyInfo.SMSModule == true);
-            Pump(3500);
-            return main;
+                db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = int.Parse(companyID);
+                db.RunCommand("update CompanyInfo set " + columns + " where CompanyID=@CompanyID");
+            }
         }
 
         public static IEnumerable<T> Items<T>(Form form, string grid)
@@ -79,14 +73,14 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("guzergah1");
-                FrmItinerary itinerary = Menu<FrmItinerary>(main, "navBarItemAddItinerary_LinkClicked");
+                FrmItinerary itinerary = Ui.Link<FrmItinerary>(main, "btnTransport", "GÜZERGAH TANIMLAMA");
                 Named(itinerary, "");
                 Assert.Contains("İşlemi gerçekleştirmek için güzergah adını girmeniz gerekmektedir.", Ui.Messages);
                 var routes = Added(Model.ItineraryDefination.GetItineraryDefination, () => { Named(itinerary, "Kuzey Hattı"); Named(itinerary, "Güney Hattı"); });
                 Assert.Equal(2, routes.Count);
                 Assert.Subset(new HashSet<string>(Modules.Items<Model.ItineraryDefination>(itinerary, "gridControlItinerary").Select(i => i.Name)), new HashSet<string> { "Kuzey Hattı", "Güney Hattı" });
 
-                FrmStop stop = Menu<FrmStop>(main, "navBarItemStopDefinitions_LinkClicked");
+                FrmStop stop = Ui.Link<FrmStop>(main, "btnTransport", "DURAK TANIMLAMA");
                 Named(stop, "");
                 Assert.Contains("İşlemi gerçekleştirmek için durak adını girmeniz gerekmektedir.", Ui.Messages);
                 var stops = Added(Model.StopDefination.GetStopDefination, () => { Named(stop, "Çarşı"); Named(stop, "Okul Önü"); });
@@ -94,7 +88,7 @@ namespace Tests
                 Send(() => routes.All(r => r.IsAddedServer && r.ItineraryID > 0) && stops.All(s => s.IsAddedServer && s.StopID > 0));
                 Assert.Equal(new[] { "Güney Hattı", "Kuzey Hattı" }, DataAccess.Transportation.ItineraryDefinition.GetItineraryDefinition(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
 
-                FrmItineraryStop order = Menu<FrmItineraryStop>(main, "navBarItemStopList_LinkClicked");
+                FrmItineraryStop order = Ui.Link<FrmItineraryStop>(main, "btnTransport", "DURAK LİSTESİ");
                 Ui.Click(order, "btnAdd_Click");
                 Assert.Contains("İşlemi gerçekleştirmek için güzergah ve durak seçmeniz gerekmektedir.", Ui.Messages);
                 Ui.Get<LookUpEdit>(order, "lookUpItinerary").EditValue = routes[0].ItineraryID;
@@ -115,7 +109,7 @@ namespace Tests
                 FrmMain main = Modules.Start("ogrenci1");
                 Model.ItineraryDefination route = Itinerary("Merkez Hattı");
                 Send(() => route.ItineraryID > 0);
-                FrmStudent2 card = Menu<FrmStudent2>(main, "navBarItemAddStudent_LinkClicked");
+                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
                 Ui.Click(card, "btnAdd_Click");
                 Ui.Click(card, "btnSave_Click");
                 Assert.Contains("Öğrenci Adını Girin.", Ui.Messages);
@@ -131,7 +125,7 @@ namespace Tests
                 Model.Student student = added.Single();
                 Assert.Equal("Elif (Murat)", student.Customer.CustomerName);
 
-                FrmListStudent list = Menu<FrmListStudent>(main, "navBarItemStudentList_LinkClicked");
+                FrmListStudent list = Ui.Link<FrmListStudent>(main, "btnTransport", "ÖĞRENCİ LİSTESİ");
                 DataRow row = Table(list, "gridControlStudent").Rows.Cast<DataRow>().Single(r => r["Surname"].ToString() == "Kaya" && r["Name"].ToString() == "Elif");
                 Assert.Equal("Merkez Hattı", row["ItineraryName"]);
                 Send(() => student.IsAddedServer && student.StudentID > 0);
@@ -148,7 +142,7 @@ namespace Tests
                 FrmMain main = Modules.Start("odemegecen1");
                 Model.ItineraryDefination route = Itinerary("Batı Hattı");
                 Send(() => route.ItineraryID > 0);
-                FrmStudent2 card = Menu<FrmStudent2>(main, "navBarItemAddStudent_LinkClicked");
+                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
                 Ui.Click(card, "btnAdd_Click");
                 Model.Student student = Added(Model.Student.GetStudent, () =>
                 {
@@ -159,14 +153,14 @@ namespace Tests
                 }).Single();
                 Send(() => student.IsAddedServer && student.StudentID > 0 && student.CustomerID > 0);
 
-                Form pay = Menu<Form>(main, "navBarItemStudentPay_LinkClicked");
+                Form pay = Ui.Link<Form>(main, "btnTransport", "ÖĞRENCİ ÖDEME TANIMLAMA");
                 Ui.Get<LookUpEdit>(pay, "lookUpCustomer").EditValue = student.CustomerID;
                 Ui.Get<TextEdit>(pay, "txtTotal").Text = "500";
                 Ui.Get<DateEdit>(pay, "dateFirst").EditValue = DateTime.Today.AddDays(-10);
                 var accounts = Added(Model.CustomerAccount.GetCustomerAccount, () => Ui.Click(pay, "btnSave_Click"));
                 Send(() => accounts.All(a => a.IsAddedServer));
 
-                FrmStudentPaymentHistory history = Menu<FrmStudentPaymentHistory>(main, "navBarItemPaymentHistory_LinkClicked");
+                FrmStudentPaymentHistory history = Ui.Link<FrmStudentPaymentHistory>(main, "btnTransport", "ÖDEMESİ GEÇENLER");
                 DataRow row = Table(history, "gridControlPaymentHistory").Rows.Cast<DataRow>().Single();
                 Assert.Equal("Can", row["Name"]);
                 Assert.Equal(-500m, Convert.ToDecimal(row["Balance"]));
@@ -179,7 +173,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("kilometre1");
-                FrmStudent2 card = Menu<FrmStudent2>(main, "navBarItemAddStudent_LinkClicked");
+                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
                 Ui.Click(card, "btnAddNewKilometer_Click");
                 FrmStudentKilometerDefinition bands = Application.OpenForms.OfType<FrmStudentKilometerDefinition>().Last();
                 Action<string, string, string> band = (start, finish, price) =>
@@ -205,7 +199,7 @@ namespace Tests
                 Model.StudentSchool school = new Model.StudentSchool { Name = "Atatürk İlkokulu" };
                 SetUtilityManager.SetStudentSchool(school, false);
                 Send(() => school.SchoolID > 0);
-                FrmStudent2 card = Menu<FrmStudent2>(main, "navBarItemAddStudent_LinkClicked");
+                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
                 Ui.Click(card, "btnAddNewSchoolClass_Click");
                 FrmStudentSchoolClass classes = Application.OpenForms.OfType<FrmStudentSchoolClass>().Last();
                 Named(classes, "1-A");
@@ -228,7 +222,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("tasit1");
-                FrmVehicle form = Menu<FrmVehicle>(main, "navBarItemAddVehicle_LinkClicked");
+                FrmVehicle form = Ui.Link<FrmVehicle>(main, "btnTransport", "TAŞIT EKLE");
                 Action<string, string> vehicle = (plate, name) =>
                 {
                     Ui.Get<TextEdit>(form, "txtPlate").Text = plate; Ui.Get<TextEdit>(form, "txtName").Text = name;
@@ -240,7 +234,7 @@ namespace Tests
                 Send(() => added.All(v => v.IsAddedServer && v.VehicleID > 0));
                 Assert.Equal(2, DataAccess.Transportation.Vehicle.GetVehicle(Session.AccessKey).Tables[0].Rows.Count);
 
-                FrmVehicleMaintenance maintenance = Menu<FrmVehicleMaintenance>(main, "navBarItemVehicleMaintenance_LinkClicked");
+                FrmVehicleMaintenance maintenance = Ui.Link<FrmVehicleMaintenance>(main, "btnTransport", "TAŞIT BAKIMI");
                 Action<string, string> service = (company, total) =>
                 {
                     Ui.Get<LookUpEdit>(maintenance, "lookUpVehicle").EditValue = added[0].VehicleID;

@@ -78,12 +78,22 @@ namespace Tests
         }
 
         /// <summary>
-        /// Calls an event handler of the form, as its button or menu item would.
+        /// Presses the button or bar item of the form that is wired to this handler, as the user does;
+        /// fails when nothing on the form is wired to it.
         /// </summary>
-        public static void Click(object form, string handler, EventArgs args = null)
+        public static void Click(object form, string handler)
         {
-            MethodInfo method = form.GetType().GetMethod(handler, Members);
-            method.Invoke(form, new object[] { null, args ?? EventArgs.Empty });
+            object clickEvent = typeof(Control).GetField("ClickEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            PropertyInfo events = typeof(System.ComponentModel.Component).GetProperty("Events", Members);
+            Func<Delegate, bool> wired = d => d != null && d.GetInvocationList().Any(x => x.Method.Name == handler);
+            foreach (object field in form.GetType().GetFields(Members).Select(f => f.GetValue(form)))
+            {
+                Button button = field as Button;
+                if (button != null && wired(((System.ComponentModel.EventHandlerList)events.GetValue(button))[clickEvent])) { button.PerformClick(); return; }
+                DevExpress.XtraBars.BarItem item = field as DevExpress.XtraBars.BarItem;
+                if (item != null && wired((Delegate)typeof(DevExpress.XtraBars.BarItem).GetField("ItemClick", Members).GetValue(item))) { item.PerformClick(); return; }
+            }
+            throw new InvalidOperationException("Nothing on " + form.GetType().Name + " is wired to " + handler + ".");
         }
 
         /// <summary>
@@ -95,13 +105,16 @@ namespace Tests
         }
 
         /// <summary>
-        /// Clicks the main window's nav-bar link with this caption through its own event wiring and
-        /// returns the last open form of type T.
+        /// Presses the main window's module button, then clicks the nav-bar link with this caption that
+        /// its groups show, as the user does, and returns the last open form of type T.
         /// </summary>
-        public static T Link<T>(Form main, string caption) where T : Form
+        public static T Link<T>(Form main, string module, string caption) where T : Form
         {
-            DevExpress.XtraNavBar.NavBarItem item = main.GetType().GetFields(Members).Select(f => f.GetValue(main)).OfType<DevExpress.XtraNavBar.NavBarItem>().First(i => i.Caption == caption);
-            typeof(DevExpress.XtraNavBar.NavBarItem).GetMethod("RaiseLinkClicked", Members).Invoke(item, new object[] { new DevExpress.XtraNavBar.NavBarItemLink(item) });
+            Press(main, module);
+            Application.DoEvents();
+            LinkLabel link = Get<DevExpress.XtraNavBar.NavBarControl>(main, "navBarControl1").Controls.OfType<LinkLabel>().FirstOrDefault(l => l.Text == caption);
+            Assert.True(link != null, "«" + caption + "» is not shown after " + module + ".");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", Members).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
             return Application.OpenForms.OfType<T>().Last();
         }
 

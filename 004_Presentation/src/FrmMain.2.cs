@@ -720,7 +720,7 @@ namespace Presentation
 
 
         /// <summary>
-        /// Transport opens four groups at once: students, schools, vehicles and tours.
+        /// Transport opens five groups at once: students, schools, vehicles, tours, and itineraries with their stops.
         /// </summary>
         private void btnTransport_Click(object sender, EventArgs e)
         {
@@ -740,6 +740,8 @@ namespace Presentation
             navBarGroupVehicleProcesses.Expanded = true;
             navBarGroupTourProcesses.Visible = true;
             navBarGroupTourProcesses.Expanded = true;
+            navBarGroupItineraryStopDefinitions.Visible = true;
+            navBarGroupItineraryStopDefinitions.Expanded = true;
         }
 
         private void navBarItemVehicleMaintenance_LinkClicked(object sender, NavBarLinkEventArgs e)

@@ -18,13 +18,11 @@ namespace Presentation
             Calculate();
         }
 
-        public decimal Remaining { get; private set; }
-
         void Calculate()
         {
             decimal paid = Utility.ToDecimal(txtPaid.Text);
-            Remaining = paid - _Total;
-            lblRemaining.Text = Remaining < 0 ? "Eksik: " + Math.Abs(Remaining).ToString("N2") : Remaining.ToString("N2");
+            decimal remaining = paid - _Total;
+            lblRemaining.Text = remaining < 0 ? "Eksik: " + Math.Abs(remaining).ToString("N2") : remaining.ToString("N2");
         }
 
         void txtPaid_EditValueChanged(object sender, EventArgs e)
