@@ -59,21 +59,6 @@ namespace Model
             }
 
         }
-        public static bool SetListAdditionCategory(int additionCategoryID, string additionCategoryName, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteAdditionCategory(additionCategoryID);
-                listAdditionCategory.Add(new AdditionCategory(additionCategoryID, additionCategoryName, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetAdditionCategory(AdditionCategory AdditionCategory)
         {
             try

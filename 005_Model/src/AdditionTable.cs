@@ -71,21 +71,6 @@ namespace Model
             }
 
         }
-        public static bool SetListAdditionTable(int tableID, Nullable<int> additionCategoryID, string additionTableName, Nullable<int> capasity, Nullable<int> line, Nullable<bool> isReservation, Nullable<bool> isOpen, Nullable<int> currentPeopleNumber, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteAdditionTable(tableID);
-                listAdditionTable.Add(new AdditionTable(tableID, additionCategoryID, additionTableName, capasity, line, isReservation, isOpen, currentPeopleNumber, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetAdditionTable(AdditionTable AdditionTable)
         {
             try

@@ -87,21 +87,6 @@ namespace Model
             }
 
         }
-        public static bool SetListAddress(int addressID, Nullable<int> customerID, string addressName, string name, string surName, string email, string tel, string gsm, string fax, string regionCode, string address1, string zipCode, string taxOffice, string taxNumber, string tcNo, Nullable<bool> isDefaultAddress, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteAddress(addressID);
-                listAddress.Add(new Address(addressID, customerID, addressName, name, surName, email, tel, gsm, fax, regionCode, address1, zipCode, taxOffice, taxNumber, tcNo, isDefaultAddress, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetAddress(Address Address)
         {
             try

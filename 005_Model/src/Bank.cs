@@ -53,21 +53,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBank(int bankID, string bankName, string logo, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBank(bankID);
-                listBank.Add(new Bank(bankID, bankName, logo, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBank(Bank Bank)
         {
             try

@@ -73,21 +73,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBankAccount(int bankAccountID, int bankID, Nullable<int> customerID, int accountTypeEntityID, string bankAccountName, string branchNo, string accountNo, string iban, string detail, Nullable<bool> isDeleted, int userID, int branchID, Nullable<System.DateTime> createdDate, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBankAccount(bankAccountID);
-                listBankAccount.Add(new BankAccount(bankAccountID, bankID, customerID, accountTypeEntityID, bankAccountName, branchNo, accountNo, iban, detail, isDeleted, userID, branchID, createdDate, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBankAccount(BankAccount BankAccount)
         {
             try

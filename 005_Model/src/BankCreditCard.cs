@@ -55,21 +55,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBankCreditCard(int creditCardID, int bankAccountID, Nullable<byte> lastPaymentDay, Nullable<decimal> cardLimit, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBankCreditCard(creditCardID);
-                listBankCreditCard.Add(new BankCreditCard(creditCardID, bankAccountID, lastPaymentDay, cardLimit, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBankCreditCard(BankCreditCard BankCreditCard)
         {
             try

@@ -55,21 +55,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBankPos(int posID, int customerID, string bankPosName, string logo, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBankPos(posID);
-                listBankPos.Add(new BankPos(posID, customerID, bankPosName, logo, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBankPos(BankPos BankPos)
         {
             try

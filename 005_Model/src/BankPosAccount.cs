@@ -65,21 +65,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBankPosAccount(int posAccountID, int bankAccountID, int posID, Nullable<decimal> expenceCash, Nullable<double> expensePercent, Nullable<int> paymentDay, Nullable<bool> isVirtualPos, string detail, List<BankPosInstallment> listBankPosInstallment, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBankPosAccount(posAccountID);
-                listBankPosAccount.Add(new BankPosAccount(posAccountID, bankAccountID, posID, expenceCash, expensePercent, paymentDay, isVirtualPos, detail, listBankPosInstallment, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBankPosAccount(BankPosAccount BankPosAccount)
         {
             try

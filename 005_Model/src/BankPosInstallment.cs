@@ -55,21 +55,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBankPosInstallment(int posInstallmentID, int posAccountID, Nullable<int> installmentNumber, Nullable<double> monthlyRate, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBankPosInstallment(posInstallmentID);
-                listBankPosInstallment.Add(new BankPosInstallment(posInstallmentID, posAccountID, installmentNumber, monthlyRate, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBankPosInstallment(BankPosInstallment BankPosInstallment)
         {
             try

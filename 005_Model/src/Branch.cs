@@ -59,21 +59,6 @@ namespace Model
             }
 
         }
-        public static bool SetListBranch(int branchID, string branchName, Nullable<int> addressID, string printingNote, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteBranch(branchID);
-                listBranch.Add(new Branch(branchID, branchName, addressID, printingNote, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetBranch(Branch Branch)
         {
             try

@@ -85,21 +85,6 @@ namespace Model
             }
 
         }
-        public static bool SetListCheckAndVoucher(int checkAndVoucherID, Nullable<int> customerID, Nullable<int> bankAccountID, string serialNo, string documentNumber, Nullable<System.DateTime> recordDate, Nullable<System.DateTime> paymentDate, Nullable<System.DateTime> promiseDate, Nullable<decimal> total, Nullable<decimal> paidPrice, int currencyEntityID, Nullable<decimal> currencyValue, string detail, int recordTypeEntityID, int locationEntityID, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteCheckAndVoucher(checkAndVoucherID);
-                listCheckAndVoucher.Add(new CheckAndVoucher(checkAndVoucherID, customerID, bankAccountID, serialNo, documentNumber, recordDate, paymentDate, promiseDate, total, paidPrice, currencyEntityID, currencyValue, detail, recordTypeEntityID, locationEntityID, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetCheckAndVoucher(CheckAndVoucher CheckAndVoucher)
         {
             try

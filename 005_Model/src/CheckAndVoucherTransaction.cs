@@ -67,21 +67,6 @@ namespace Model
             }
 
         }
-        public static bool SetListCheckAndVoucherTransaction(int checkAndVoucherTransactionID, int checkAndVoucherID, Nullable<System.DateTime> transactionDate, string transactionTime, int transactionEntityTypeID, string statement, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteCheckAndVoucherTransaction(checkAndVoucherTransactionID);
-                listCheckAndVoucherTransaction.Add(new CheckAndVoucherTransaction(checkAndVoucherTransactionID, checkAndVoucherID, transactionDate, transactionTime, transactionEntityTypeID, statement, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetCheckAndVoucherTransaction(CheckAndVoucherTransaction CheckAndVoucherTransaction)
         {
             try

@@ -105,21 +105,6 @@ namespace Model
             }
 
         }
-        public static bool SetListCustomer(int customerID, Nullable<int> identityID, string customerCode, string customerName, string surName, string rutName, string email, string password, string taxOffice, string taxNumber, string tcNo, Nullable<int> groupID, string rFIDCardNo, Nullable<double> limit, Nullable<double> discount, Nullable<int> rememberDay, string detail, string webSite, string image, Nullable<bool> isShowOnWeb, Nullable<bool> isMember, Nullable<bool> isValidated, Nullable<bool> isBlocked, int userID, int branchID, int plasiyerID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, List<Address> listAddress, bool isAddedServer)
-        {
-            try
-            {
-                DeleteCustomer(customerID);
-                listCustomer.Add(new Customer(customerID, identityID, customerCode, customerName, surName, rutName, email, password, taxOffice, taxNumber, tcNo, groupID, rFIDCardNo, limit, discount, rememberDay, detail, webSite, image, isShowOnWeb, isMember, isValidated, isBlocked, userID, branchID, plasiyerID, createdDate, isDeleted, listAddress, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetCustomer(Customer Customer)
         {
             try

@@ -59,21 +59,6 @@ namespace Model
             }
 
         }
-        public static bool SetListCustomerGroup(int customerGroupID, string name, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteCustomerGroup(customerGroupID);
-                listCustomerGroup.Add(new CustomerGroup(customerGroupID, name, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetCustomerGroup(CustomerGroup CustomerGroup)
         {
             try

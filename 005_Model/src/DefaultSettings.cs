@@ -87,21 +87,6 @@ namespace Model
             }
 
         }
-        public static bool SetListDefaultSettings(int defaultSettingsID, int documentTypeEntityID, string documentNo, string billNo, DateTime billDate, DateTime sendDate, string description, int salePriceTypeEntityID, Nullable<bool> isPrint, Nullable<bool> isCardSales, Nullable<bool> isAutoAmount, string printerName, Nullable<byte> printingDocumentNumber, string paperType, string commerceColumnsVisible, int inventoryControlEntityID, string mail, string password, int branchID, int userID, bool isAddedServer)
-        {
-            try
-            {
-                DeleteDefaultSettings(defaultSettingsID);
-                listDefaultSettings.Add(new DefaultSettings(defaultSettingsID, documentTypeEntityID, documentNo, billNo, billDate, sendDate, description, salePriceTypeEntityID, isPrint, isCardSales, isAutoAmount, printerName, printingDocumentNumber, paperType, commerceColumnsVisible, inventoryControlEntityID, mail, password, branchID, userID, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetDefaultSettings(DefaultSettings DefaultSettings)
         {
             try

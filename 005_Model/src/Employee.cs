@@ -125,21 +125,6 @@ namespace Model
             }
 
         }
-        public static bool SetListEmployee(int employeeID, Nullable<int> relatedUserID, string employeeCode, string employeeCardNumber, Nullable<int> departmentID, Nullable<int> employeeGroupID, string title, string name, string surName, string insuranceNumber, string registrationNumber, string driverLicence, Address address, string educationInfo, Nullable<int> educationStatusEntityID, Nullable<int> bloudGroupEntityID, string webSite, string image, string foreignLanguage, string detail, string areasOfExpertise, string certificates, Nullable<int> genderEntityID, Nullable<int> martialStatusEntityID, string mothersName, string fathersName, string brothersAndSisters, string clothingBody, string shoeSize, Nullable<decimal> monhlySalary, Nullable<int> dailyWorkingHours, Nullable<int> paymentDay, Nullable<bool> autoSalary, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, int branchID, int userID, bool isAddedServer)
-        {
-            try
-            {
-                DeleteEmployee(employeeID);
-                listEmployee.Add(new Employee(employeeID, relatedUserID, employeeCode, employeeCardNumber, departmentID, employeeGroupID, title, name, surName, insuranceNumber, registrationNumber, driverLicence, address, educationInfo, educationStatusEntityID, bloudGroupEntityID, webSite, image, foreignLanguage, detail, areasOfExpertise, certificates, genderEntityID, martialStatusEntityID, mothersName, fathersName, brothersAndSisters, clothingBody, shoeSize, monhlySalary, dailyWorkingHours, paymentDay, autoSalary, createdDate, isDeleted, branchID, userID, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetEmployee(Employee Employee)
         {
             try

@@ -63,21 +63,6 @@ namespace Model
             }
 
         }
-        public static bool SetListEmployeeShiftDefinition(int shiftID, string name, string startTime, string endTime, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, int userID, int branchID, bool isAddedServer)
-        {
-            try
-            {
-                DeleteEmployeeShiftDefinition(shiftID);
-                listEmployeeShiftDefinition.Add(new EmployeeShiftDefinition(shiftID, name, startTime, endTime, createdDate, isDeleted, userID, branchID, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetEmployeeShiftDefinition(EmployeeShiftDefinition EmployeeShiftDefinition)
         {
             try

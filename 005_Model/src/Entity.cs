@@ -53,21 +53,6 @@ namespace Model
             }
 
         }
-        public static bool SetListEntity(int entityID, int entityGroupID, string entityName, bool isAddedServer)
-        {
-            try
-            {
-                DeleteEntity(entityID);
-                listEntity.Add(new Entity(entityID, entityGroupID, entityName, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetEntity(Entity Entity)
         {
             try

@@ -26,10 +26,6 @@ namespace Model
         {
             return listEntityGroup.Where(u => u.entityGroupID == entityGroupID).FirstOrDefault();
         }
-        public static List<EntityGroup> GetEntityGroup()
-        {
-            return listEntityGroup;
-        }
         public static bool DeleteEntityGroup(int entityGroupID)
         {
             try
@@ -43,21 +39,6 @@ namespace Model
                 {
                     return false;
                 }
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
-        public static bool SetListEntityGroup(int entityGroupID, string entityGroupName, bool isAddedServer)
-        {
-            try
-            {
-                DeleteEntityGroup(entityGroupID);
-                listEntityGroup.Add(new EntityGroup(entityGroupID, entityGroupName, isAddedServer));
-                return true;
             }
             catch (Exception)
             {

@@ -61,21 +61,6 @@ namespace Model
             }
 
         }
-        public static bool SetListExpenceAndIncomeCard(int expenceAndIncomeCardID, string expenceAndIncomeCardName, Nullable<bool> isExpence, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteExpenceAndIncomeCard(expenceAndIncomeCardID);
-                listExpenceAndIncomeCard.Add(new ExpenceAndIncomeCard(expenceAndIncomeCardID, expenceAndIncomeCardName, isExpence, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetExpenceAndIncomeCard(ExpenceAndIncomeCard ExpenceAndIncomeCard)
         {
             try

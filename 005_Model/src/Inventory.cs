@@ -99,21 +99,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventory(int inventoryID, string code, string productName, Nullable<decimal> purchasePrice, Nullable<int> kdv, Nullable<bool> kDVKind, int categoryID, Nullable<int> tradeMarkID, string detail, Nullable<int> warrantyPeriod, Nullable<int> shelfID, Nullable<int> retailSaleLineNumber, Nullable<bool> isShowOnWeb, Nullable<bool> isShowOnAddition, Nullable<bool> isActive, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, Nullable<bool> vitrin, List<InventoryImage> listInventoryImage, List<InventoryPrice> listInventoryPrice, List<InventoryUnit> listInventoryUnit, InventoryWeb inventoryWeb, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventory(inventoryID);
-                listInventory.Add(new Inventory(inventoryID, code, productName, purchasePrice, kdv, kDVKind, categoryID, tradeMarkID, detail, warrantyPeriod, shelfID, retailSaleLineNumber, isShowOnWeb, isShowOnAddition, isActive, userID, branchID, createdDate, isDeleted, vitrin, listInventoryImage, listInventoryPrice, listInventoryUnit, inventoryWeb, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventory(Inventory Inventory)
         {
             try

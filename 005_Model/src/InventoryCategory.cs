@@ -69,21 +69,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventoryCategory(int categoryID, int mainCategoryID, string inventoryCategoryName, string virtualName, string additionPrinterName, Nullable<bool> isShowOnWeb, Nullable<bool> isShowOnAddition, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventoryCategory(categoryID);
-                listInventoryCategory.Add(new InventoryCategory(categoryID, mainCategoryID, inventoryCategoryName, virtualName, additionPrinterName, isShowOnWeb, isShowOnAddition, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventoryCategory(InventoryCategory InventoryCategory)
         {
             try

@@ -61,21 +61,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventoryImage(int inventoryImageID, int inventoryID, string imagePath, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventoryImage(inventoryImageID);
-                listInventoryImage.Add(new InventoryImage(inventoryImageID, inventoryID, imagePath, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventoryImage(InventoryImage InventoryImage)
         {
             try

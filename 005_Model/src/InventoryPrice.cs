@@ -71,21 +71,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventoryPrice(int inventoryPriceID, int inventoryID, int priceID, Nullable<decimal> price, Nullable<double> discount, int discountTypeEntityID, int currencyEntityID, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventoryPrice(inventoryPriceID);
-                listInventoryPrice.Add(new InventoryPrice(inventoryPriceID, inventoryID, priceID, price, discount, discountTypeEntityID, currencyEntityID, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventoryPrice(InventoryPrice InventoryPrice)
         {
             try

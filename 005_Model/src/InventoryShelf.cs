@@ -59,21 +59,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventoryShelf(int shelfID, string inventoryShelfName, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventoryShelf(shelfID);
-                listInventoryShelf.Add(new InventoryShelf(shelfID, inventoryShelfName, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventoryShelf(InventoryShelf InventoryShelf)
         {
             try

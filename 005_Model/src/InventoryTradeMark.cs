@@ -63,21 +63,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventoryTradeMark(int tradeMarkID, string inventoryTradeMarkName, string virtualName, Nullable<bool> isWebRecord, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventoryTradeMark(tradeMarkID);
-                listInventoryTradeMark.Add(new InventoryTradeMark(tradeMarkID, inventoryTradeMarkName, virtualName, isWebRecord, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventoryTradeMark(InventoryTradeMark InventoryTradeMark)
         {
             try

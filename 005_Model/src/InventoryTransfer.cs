@@ -26,16 +26,10 @@ namespace Model
 
         private int branchID;
 
-        private bool isAddedServer;
-
         private static List<InventoryTransfer> listInventoryTransfer = new List<InventoryTransfer>();
         #endregion
 
         #region static method
-        public static InventoryTransfer GetInventoryTranfer(int transferID)
-        {
-            return listInventoryTransfer.Where(u => u.transferID == transferID).FirstOrDefault();
-        }
         public static List<InventoryTransfer> GetInventoryTranfer()
         {
             return listInventoryTransfer;
@@ -171,18 +165,6 @@ namespace Model
             set
             {
                 this.branchID = value;
-            }
-        }
-        [DataMember]
-        public bool IsAddedServer
-        {
-            get
-            {
-                return this.isAddedServer;
-            }
-            set
-            {
-                this.isAddedServer = value;
             }
         }
         #endregion

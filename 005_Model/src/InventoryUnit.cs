@@ -67,21 +67,6 @@ namespace Model
             }
 
         }
-        public static bool SetListInventoryUnit(int inventoryUnitID, int inventoryID, int unitID, string barcode, Nullable<double> coofficient, int userID, int branchID, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, bool isAddedServer)
-        {
-            try
-            {
-                DeleteInventoryUnit(inventoryUnitID);
-                listInventoryUnit.Add(new InventoryUnit(inventoryUnitID, inventoryID, unitID, barcode, coofficient, userID, branchID, createdDate, isDeleted, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetInventoryUnit(InventoryUnit InventoryUnit)
         {
             try

@@ -127,21 +127,6 @@ namespace Model
             }
 
         }
-        public static bool SetListStudent(int studentID, int customerID, string studentCode, string studentCardNumber, string name, string surname, Nullable<System.DateTime> birthDay, Nullable<int> itineraryID, string educationInfo, Nullable<int> educationStatusEntityID, Nullable<int> schoolID, Nullable<int> classID, Nullable<int> studentPartEntityType, Nullable<int> bloudGroupEntityID, string image, string foreignLanguage, Nullable<int> genderEntityID, Nullable<int> martialStatusEntityID, string mothersName, string mothersTC, string mothersTel, string mothersEMail, string fathersName, string fathersTC, string fathersTel, string fathersEMail, string relatedName, string relatedTel, string relatedEMail, string brotherAndSisters, Nullable<int> kilometerID, string detail, Nullable<System.DateTime> createdDate, Nullable<bool> isDeleted, int branchID, int userID, Customer customer, bool isAddedServer)
-        {
-            try
-            {
-                DeleteStudent(studentID);
-                listStudent.Add(new Student(studentID, customerID, studentCode, studentCardNumber, name, surname, birthDay, itineraryID, educationInfo, educationStatusEntityID, schoolID, classID, studentPartEntityType, bloudGroupEntityID, image, foreignLanguage, genderEntityID, martialStatusEntityID, mothersName, mothersTC, mothersTel, mothersEMail, fathersName, fathersTC, fathersTel, fathersEMail, relatedName, relatedTel, relatedEMail, brotherAndSisters, kilometerID, detail, createdDate, isDeleted, branchID, userID, customer, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetStudent(Student Student)
         {
             try

@@ -32,10 +32,6 @@ namespace Model
         #endregion
 
         #region static method
-        public static Tasks GetTasks(int taskID)
-        {
-            return listTasks.Where(u => u.taskID == taskID).FirstOrDefault();
-        }
         public static List<Tasks> GetTasks()
         {
             return listTasks;

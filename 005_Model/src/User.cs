@@ -65,21 +65,6 @@ namespace Model
             }
 
         }
-        public static bool SetListUser(int userID, int branchID, string userName, string password, string userIP, Nullable<bool> isOnline, Nullable<bool> isBlocked, Nullable<bool> isDeleted, Nullable<System.DateTime> createdDate, bool isAddedServer)
-        {
-            try
-            {
-                DeleteUser(userID);
-                listUser.Add(new User(userID, branchID, userName, password, userIP, isOnline, isBlocked, isDeleted, createdDate, isAddedServer));
-                return true;
-            }
-            catch (Exception)
-            {
-
-                return false;
-            }
-
-        }
         public static bool SetUser(User User)
         {
             try

@@ -184,9 +184,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (GridControl?.MainView != this) return;
                 int now = FocusedRowHandle;
                 if (now == lastFocused) return;
-                int prev = lastFocused;
                 lastFocused = now;
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(now));
             };
             grid.CellFormatting += (s, e) =>
             {

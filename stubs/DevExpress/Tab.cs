@@ -13,8 +13,7 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
+        public TabPageChangedEventArgs(XtraTabPage page) { Page = page; }
         public XtraTabPage Page { get; }
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
@@ -95,9 +94,8 @@ namespace DevExpress.XtraTab
             if (updating) return;
             var page = SelectedTabPage;
             if (page == lastPage) return;
-            var prev = lastPage;
             lastPage = page;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(page));
         }
 
         public void BeginInit() { }

@@ -122,7 +122,6 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
         public void set_Value(object RangeValueDataType, object value) { Value2 = value; }
-        public object get_Value(object RangeValueDataType = null) { return Value2; }
     }
 
     public class Font
