@@ -376,21 +376,30 @@ namespace Tests
         }
 
         [Fact]
-        public void GoodsRequestsAreListedAndApprovedAndARequestWithoutProductIsRefused()
+        public void GoodsRequestsAreListedApprovedAndDeleted()
         {
             Ui.Run(() =>
             {
-                FrmMalTalep form = Ui.Link<FrmMalTalep>(Stock("maltalep1", false), "btnInventory", "MAL TALEP LİSTESİ");
-                Ui.Click(form, "btnAdd_Click");
-                Assert.Contains("Talep için ürün seçip miktar girmeniz gerekmektedir.", Ui.Messages);
-                Assert.Empty(Grid(form, "gridControlMalTalep"));
-                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID; Ui.Get<SpinEdit>(form, "spinAmount").Value = 4; Ui.Click(form, "btnAdd_Click");
-                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = pear.InventoryID; Ui.Get<SpinEdit>(form, "spinAmount").Value = 5; Ui.Click(form, "btnAdd_Click");
+                FrmMain main = Stock("maltalep1", false);
+                using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(Session.AccessKey)))
+                {
+                    db.DataCommand.Parameters.Add("@Apple", SqlDbType.Int).Value = apple.InventoryID;
+                    db.DataCommand.Parameters.Add("@Pear", SqlDbType.Int).Value = pear.InventoryID;
+                    db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = CompanyInformation.CompanyInfo.CompanyID;
+                    db.DataCommand.Parameters.Add("@BranchID", SqlDbType.Int).Value = CompanyInformation.User.BranchID;
+                    db.DataCommand.Parameters.Add("@UserID", SqlDbType.Int).Value = CompanyInformation.User.UserID;
+                    Assert.Equal(2, db.RunCommand("insert into MalTalep(UrunAdi, Miktari, InventoryID, CompanyID, BranchID, UserID) values('Elma', 4, @Apple, @CompanyID, @BranchID, @UserID), ('Armut', 5, @Pear, @CompanyID, @BranchID, @UserID)"));
+                }
+                FrmMalTalep form = Ui.Link<FrmMalTalep>(main, "btnInventory", "MAL TALEP LİSTESİ");
                 Assert.Equal(new object[] { "Armut", "Elma" }, Column(form, "gridControlMalTalep", "UrunAdi"));
                 Focus(form, "gridViewMalTalep", r => (string)r["UrunAdi"] == "Elma");
                 Ui.Click(form, "btnApprove_Click");
                 Assert.True(Convert.ToBoolean(Grid(form, "gridControlMalTalep").Single(r => (string)r["UrunAdi"] == "Elma")["Durumu"]));
                 Assert.Equal(new object[] { "Armut" }, DataAccess.Inventory.MalTalep.GetMalTalepKontrol(Session.AccessKey).Rows.Cast<DataRow>().Select(r => r["UrunAdi"]).ToArray());
+                Focus(form, "gridViewMalTalep", r => (string)r["UrunAdi"] == "Armut");
+                Ui.Click(form, "btnDelete_Click");
+                Assert.Equal(new object[] { "Elma" }, Column(form, "gridControlMalTalep", "UrunAdi"));
+                Assert.Empty(DataAccess.Inventory.MalTalep.GetMalTalepKontrol(Session.AccessKey).Rows);
             });
         }
 

@@ -15,7 +15,6 @@ namespace Presentation
             InitializeComponent();
             MyControls.SetForm(this);
             MyControls.SetGridView(gridViewMalTalep);
-            LookUpEdits.FillLookUpInventory(lookUpInventory);
             dateStart.DateTime = DateTime.Today.AddDays(-7);
             dateFinish.DateTime = DateTime.Today;
             GetList();
@@ -48,19 +47,6 @@ namespace Presentation
                 MessageBox.Show("Başlangıç tarihi bitiş tarihinden büyük olamaz.");
             else
                 GetList();
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            int inventoryID = Utility.ToInt32(lookUpInventory.EditValue);
-            if (inventoryID <= 0 || spinAmount.Value <= 0)
-            {
-                MessageBox.Show("Talep için ürün seçip miktar girmeniz gerekmektedir.");
-                return;
-            }
-            MalTalep.AddMalTalep(Session.AccessKey, inventoryID, Model.Inventory.GetInventory(inventoryID).ProductName, Utility.ToDouble(spinAmount.Value), CompanyInformation.User.BranchID, CompanyInformation.User.UserID);
-            spinAmount.Value = 0;
-            GetList();
         }
 
         private void btnApprove_Click(object sender, EventArgs e)

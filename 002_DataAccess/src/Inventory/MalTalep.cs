@@ -28,21 +28,6 @@ namespace DataAccess.Inventory
             }
         }
 
-        public static int AddMalTalep(string accessKey, int inventoryID, string urunAdi, double miktari, int branchID, int userID)
-        {
-            using (DbManager dbMng = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
-            {
-                string q = "insert into MalTalep(UrunAdi, Miktari, Durumu, InventoryID, CompanyID, BranchID, UserID) values(@UrunAdi, @Miktari, 0, @InventoryID, @CompanyID, @BranchID, @UserID)";
-                dbMng.DataCommand.Parameters.Add("@UrunAdi", SqlDbType.VarChar).Value = urunAdi;
-                dbMng.DataCommand.Parameters.Add("@Miktari", SqlDbType.Float).Value = miktari;
-                dbMng.DataCommand.Parameters.Add("@InventoryID", SqlDbType.Int).Value = inventoryID;
-                dbMng.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
-                dbMng.DataCommand.Parameters.Add("@BranchID", SqlDbType.Int).Value = branchID;
-                dbMng.DataCommand.Parameters.Add("@UserID", SqlDbType.Int).Value = userID;
-                return dbMng.RunCommand(q);
-            }
-        }
-
         public static void SetMalTalep(string accessKey,bool onayla,int TalepID)
         {
             using (DbManager dbMng = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
