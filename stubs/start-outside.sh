@@ -3,7 +3,8 @@
 #   8740  e-invoice SOAP service   stubs/EInvoice   (client key EInvoiceUrl = http://127.0.0.1:8740/EFaturaEDM/EFaturaEDM.svc;
 #         sent invoices copied to $ROOT/einvoice/UUID.xml; registered e-invoice users read from $ROOT/gib-users.txt, "VKN;ALIAS;TITLE;UNIT" a line)
 #   8741  SMS gateway              stubs/Sms        (client key SmsGateway  = http://127.0.0.1:8741/sms/; messages in $ROOT/sms-messages.log)
-#   8742  HTTP files               stubs/UpdateServer, serves $ROOT/www (reports, dlls, images; put the exchange-rate file at kurlar/today.xml)
+#   8742  HTTP files               stubs/UpdateServer, serves $ROOT/www (reports, dlls, images; stubs/UpdateServer/www copied in without
+#         overwriting; put the exchange-rate file at kurlar/today.xml)
 #   2121  FTP image server         Debian python3-pyftpdlib, root $ROOT/ftp, user $FTP_USER / $FTP_PASSWORD
 #   2525  SMTP sink                Debian python3-aiosmtpd, messages printed to $ROOT/smtp.log
 #   9100  receipt/label printer    stubs/Printer (raw network printer; jobs saved in $ROOT/printer) behind the CUPS queue
