@@ -15,6 +15,12 @@ wait_for "$LOGS/sql.log" "listening on"
 mono 007_Service/bin/Debug/Service.exe < /dev/null > "$LOGS/service.log" 2>&1 &
 PIDS+=($!)
 wait_for "$LOGS/service.log" "listening on"
+# The file server (exchange rates, report layouts, button images) on the tests' UpdateServerUrl/ImageServerUrl/ExchangeRateUrl;
+# the e-invoice and SMS stand-ins are started by the tests that use them.
+mkdir -p "$LOGS/www" && cp -r stubs/UpdateServer/www/. tests/www/. "$LOGS/www"
+python3 -u stubs/UpdateServer/serve.py 127.0.0.1 18742 "$LOGS/www" > "$LOGS/files.log" 2>&1 &
+PIDS+=($!)
+wait_for "$LOGS/files.log" "file server on"
 RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 RESULT=$(mktemp)
 xvfb-run -a mono "$RUNNER" tests/bin/Debug/Tests.dll -noshadow -xml "$RESULT"

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -83,67 +80,36 @@ namespace Tests
             });
         }
 
-        /// <summary>
-        /// The central bank's exchange-rate file, served by stubs/UpdateServer on the address of the tests' ExchangeRateUrl.
-        /// </summary>
-        static Process ExchangeRates(string folder, string usd, string eur)
-        {
-            Directory.CreateDirectory(Path.Combine(folder, "kurlar"));
-            File.WriteAllText(Path.Combine(folder, "kurlar", "today.xml"), "<Tarih_Date><Currency Kod=\"USD\"><ForexBuying>" + usd + "</ForexBuying><ForexSelling>" + usd + "</ForexSelling></Currency>"
-                + "<Currency Kod=\"EUR\"><ForexBuying>" + eur + "</ForexBuying><ForexSelling>" + eur + "</ForexSelling></Currency></Tarih_Date>");
-            string serve = Path.Combine(Path.GetDirectoryName(typeof(CashKitchenFormTests).Assembly.Location), "../../../stubs/UpdateServer/serve.py");
-            Process process = Process.Start(new ProcessStartInfo("python3", "\"" + serve + "\" 127.0.0.1 18742 \"" + folder + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", 18742)) return process; }
-                catch (SocketException) { Thread.Sleep(200); }
-            }
-            process.Kill();
-            throw new TimeoutException("serve.py did not listen on 18742");
-        }
-
         [Fact]
         public void ADollarCashTransferAndAEuroTransferAreStoredAtTheRatesOfTheExchangeRateFile()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "kurlar-" + Guid.NewGuid().ToString("N"));
-            Process files = ExchangeRates(folder, "32.2500", "35.4000");
-            try
+            // The rates are those of tests/www/kurlar/today.xml, served by run-tests.sh on the tests' ExchangeRateUrl.
+            Ui.Run(() =>
             {
-                Ui.Run(() =>
-                {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-                    FrmMain main = ModuleCompany.Start("dovizkur1", c => c.Bank = true);
-                    FrmAddBankAccount add = Ui.Link<FrmAddBankAccount>(main, "BANKA HESABI TANIMLA");
-                    Ui.Get<LookUpEdit>(add, "lookUpBank").EditValue = Model.Bank.GetBank().First().BankID;
-                    Ui.Get<TextEdit>(add, "txtAccountName").Text = "Döviz Hesabı";
-                    Model.BankAccount account = Added(Model.BankAccount.GetBankAccount, () => Ui.Press(add, "btnSave")).Single();
-                    int customerID = NewCustomer("Ayşe", "Yılmaz");
-                    Send(() => account.BankAccountID > 0);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+                FrmMain main = ModuleCompany.Start("dovizkur1", c => c.Bank = true);
+                FrmAddBankAccount add = Ui.Link<FrmAddBankAccount>(main, "BANKA HESABI TANIMLA");
+                Ui.Get<LookUpEdit>(add, "lookUpBank").EditValue = Model.Bank.GetBank().First().BankID;
+                Ui.Get<TextEdit>(add, "txtAccountName").Text = "Döviz Hesabı";
+                Model.BankAccount account = Added(Model.BankAccount.GetBankAccount, () => Ui.Press(add, "btnSave")).Single();
+                int customerID = NewCustomer("Ayşe", "Yılmaz");
+                Send(() => account.BankAccountID > 0);
 
-                    FrmBankaKasaParaTransferi cash = Ui.Link<FrmBankaKasaParaTransferi>(main, "BANKA-KASA PARA TRANSFERİ");
-                    Ui.Get<LookUpEdit>(cash, "lookUpBankAccount").EditValue = account.BankAccountID;
-                    Ui.Get<LookUpEdit>(cash, "lookUpCurrency").EditValue = (int)Model.EnumEntity.Dolar;
-                    Ui.Get<SpinEdit>(cash, "spinTotal").Value = 100; Ui.Press(cash, "btnSave");
-                    FrmHavaleEFT transfer = Ui.Link<FrmHavaleEFT>(main, "HAVALE-EFT İŞLEMİ");
-                    Ui.Get<LookUpEdit>(transfer, "lookUpBankAccount").EditValue = account.BankAccountID;
-                    Ui.Get<LookUpEdit>(transfer, "lookUpCustomer").EditValue = customerID;
-                    Ui.Get<LookUpEdit>(transfer, "lookUpCurrency").EditValue = (int)Model.EnumEntity.Euro;
-                    Ui.Get<SpinEdit>(transfer, "spinTotal").Value = 50; Ui.Press(transfer, "btnSave");
-                    Func<decimal, decimal> rate = total => Convert.ToDecimal(DataAccess.BankCollection.BankTransaction.GetBankTransaction(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["Total"]) == total)["Currency"]);
-                    Send(() => DataAccess.BankCollection.BankTransaction.GetBankTransaction(Session.AccessKey).Tables[0].Rows.Count == 2);
-                    Assert.Equal(32.25m, rate(100m));
-                    Assert.Equal(35.40m, rate(50m));
-                    Assert.Equal(35.40m, Convert.ToDecimal(DataAccess.Customer.CustomerAccount.GetCustomerAccount(customerID, Session.AccessKey).Tables[0].Rows[0]["Currency"]));
-                });
-            }
-            finally
-            {
-                files.Kill();
-                files.WaitForExit(5000);
-                Directory.Delete(folder, true);
-            }
+                FrmBankaKasaParaTransferi cash = Ui.Link<FrmBankaKasaParaTransferi>(main, "BANKA-KASA PARA TRANSFERİ");
+                Ui.Get<LookUpEdit>(cash, "lookUpBankAccount").EditValue = account.BankAccountID;
+                Ui.Get<LookUpEdit>(cash, "lookUpCurrency").EditValue = (int)Model.EnumEntity.Dolar;
+                Ui.Get<SpinEdit>(cash, "spinTotal").Value = 100; Ui.Press(cash, "btnSave");
+                FrmHavaleEFT transfer = Ui.Link<FrmHavaleEFT>(main, "HAVALE-EFT İŞLEMİ");
+                Ui.Get<LookUpEdit>(transfer, "lookUpBankAccount").EditValue = account.BankAccountID;
+                Ui.Get<LookUpEdit>(transfer, "lookUpCustomer").EditValue = customerID;
+                Ui.Get<LookUpEdit>(transfer, "lookUpCurrency").EditValue = (int)Model.EnumEntity.Euro;
+                Ui.Get<SpinEdit>(transfer, "spinTotal").Value = 50; Ui.Press(transfer, "btnSave");
+                Func<decimal, decimal> rate = total => Convert.ToDecimal(DataAccess.BankCollection.BankTransaction.GetBankTransaction(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["Total"]) == total)["Currency"]);
+                Send(() => DataAccess.BankCollection.BankTransaction.GetBankTransaction(Session.AccessKey).Tables[0].Rows.Count == 2);
+                Assert.Equal(32.25m, rate(100m));
+                Assert.Equal(35.40m, rate(50m));
+                Assert.Equal(35.40m, Convert.ToDecimal(DataAccess.Customer.CustomerAccount.GetCustomerAccount(customerID, Session.AccessKey).Tables[0].Rows[0]["Currency"]));
+            });
         }
 
         /// <summary>
