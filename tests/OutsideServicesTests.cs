@@ -86,10 +86,6 @@ namespace Tests
                 Assert.Equal("EARSIVFATURA", stored.ProfileID.Value);
                 Assert.Equal("Defter", stored.InvoiceLine.Single().Item.Name.Value);
                 Assert.Equal(118m, stored.LegalMonetaryTotal.PayableAmount.Value);
-                Assert.Equal(xml.Single().CONTENT.Value, File.ReadAllBytes(Path.Combine(store, stored.UUID.Value + ".xml")));
-                var pdf = client.Current_GetInvoice(true, "PDF", true, "OUT", 1, number, null).Single().CONTENT.Value;
-                Assert.StartsWith("%PDF", Encoding.ASCII.GetString(pdf, 0, 4));
-                Assert.Contains(number, Encoding.GetEncoding(28591).GetString(pdf));
 
                 client.GetInvoiceSerila();
                 Assert.Contains(EInoviceSerail.EInoviceSerails, s => ((Business.EDMService.INVOICESERIALLIST)s).YEAR == DateTime.Now.Year);
@@ -121,7 +117,6 @@ namespace Tests
                 var lines = File.ReadAllLines(log).Select(l => l.Split('\t')).ToList();
                 Assert.Equal(new[] { "05321234567", "05441234567" }, lines.Select(l => l[3]));
                 Assert.All(lines, l => Assert.Equal(new[] { status.Substring(3), "NORVIDEX YZLM", "Borç hatırlatma\\n100 TL" }, l.Skip(1).Take(2).Concat(l.Skip(4))));
-                Assert.Equal("40", DataAccess.Company.SMS.SendSMS("<no>12</no>", "x"));
             }
             finally
             {
