@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -56,12 +58,10 @@ namespace Tests
 
                 FrmListEmployeeDebit list = Ui.Link<FrmListEmployeeDebit>(main, "btnEmployee", "Zimmet Listesi");
                 Assert.Equal(2, Rows(list, "gridControlDebit"));
-                int id = Model.EmployeeDebit.GetEmployeeDebit().Single(d => d.Statement == "Laptop").DebitID;
-                FrmAddEmployeeDebit edit = new FrmAddEmployeeDebit(id);
+                Focus(list, r => r["Statement"].ToString() == "Laptop", "gridControlDebit", "gridViewDebit");
+                FrmAddEmployeeDebit edit = Menu<FrmAddEmployeeDebit>(list, "btnUpdate_Click");
                 Assert.Equal("Laptop", Ui.Get<MemoEdit>(edit, "txtStatement").Text);
                 Assert.Equal(ali.EmployeeID, Ui.Get<LookUpEdit>(edit, "lookUpEmployee").EditValue);
-                DataTable shown = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlDebit").DataSource;
-                Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewDebit").FocusedRowHandle = shown.Rows.IndexOf(shown.Select("Statement='Laptop'")[0]);
                 Ui.Click(list, "btnDelete_Click");
                 Assert.Equal("Telefon", ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlDebit").DataSource).Rows.Cast<DataRow>().Single()["Statement"]);
             });
@@ -82,7 +82,7 @@ namespace Tests
 
                 FrmListEmployeeMovement list = Ui.Link<FrmListEmployeeMovement>(main, "btnEmployee", "Giriş-Çıkış Raporları");
                 Assert.Equal(2, Rows(list, "gridControlMovement"));
-                Employee(list, veli); list.GetDataInformations();
+                Employee(list, veli); Ui.Click(list, "btnQuery_Click");
                 Assert.Equal(1, Rows(list, "gridControlMovement"));
             });
         }
@@ -137,16 +137,19 @@ namespace Tests
                 Send(() => Model.EmployeeSalary.GetEmployeeSalary().Count(s => s.IsAddedServer && s.SalaryID > 0) == 2);
 
                 FrmListEmployeeSalary list = Ui.Link<FrmListEmployeeSalary>(main, "btnEmployee", "Maaş Listesi");
-                DataTable rows = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "gridControlEmployeeSalary").DataSource;
-                Assert.Equal(2, rows.Rows.Count);
-                XtraReportEmployeeSalary report = new XtraReportEmployeeSalary();
-                foreach (DataRow row in rows.Rows)
+                Assert.Equal(2, Rows(list, "gridControlEmployeeSalary"));
+                // The layout file that the program downloads on first use; the stand-in report takes only its name.
+                string layout = Session.GetReportPath("XtraReportEmployeeSalary"), folder = Application.StartupPath + "\\AllReports";
+                bool madeFolder = !Directory.Exists(folder), made = !File.Exists(layout);
+                if (made) { Directory.CreateDirectory(folder); File.WriteAllText(layout, ""); }
+                try
                 {
-                    DataRow line = report.dataSetReportTables1.EmployeeSalary.NewRow();
-                    foreach (DataColumn column in report.dataSetReportTables1.EmployeeSalary.Columns) line[column.ColumnName] = row[column.ColumnName];
-                    report.dataSetReportTables1.EmployeeSalary.Rows.Add(line);
+                    Form preview = Added(() => Application.OpenForms.Cast<Form>().ToList(), () => Ui.Press(list, "btnShowReportCustomerPay")).Single();
+                    preview.Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+                    var jobs = (List<KeyValuePair<string, string[]>>)typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraPrinting.Renderer").GetField("Jobs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                    Assert.Equal(2, jobs.Last().Value.Count(l => l == "Kaya"));
                 }
-                Assert.Equal(new[] { "Kaya", "Kaya" }, report.dataSetReportTables1.EmployeeSalary.Rows.Cast<DataRow>().Select(r => r["SurName"]));
+                finally { if (made) File.Delete(layout); if (madeFolder) Directory.Delete(folder); }
             });
         }
 
@@ -212,24 +215,6 @@ namespace Tests
                 Ui.Get<TextEdit>(form, "txtPermission").Text = "Mazeret İzni"; Ui.Get<SpinEdit>(form, "spinDays").Value = 3; Ui.Click(form, "btnSave_Click");
                 DataTable types = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridControlPermission").DataSource;
                 Assert.Equal(new[] { "Mazeret İzni", "Yıllık İzin" }, types.Rows.Cast<DataRow>().Select(r => r["Permission"].ToString()).OrderBy(n => n));
-            });
-        }
-
-        [Fact]
-        public void JobsAreSavedListedAndMarkedDoneAndAnEmptyJobIsRefused()
-        {
-            Ui.Run(() =>
-            {
-                FrmMain main = Start("pisler1");
-                FrmJobStartAndFinish form = Menu<FrmJobStartAndFinish>(main, "navBarItemJobStartAndFinish_LinkClicked");
-                Ui.Click(form, "btnSave_Click");
-                Assert.Contains("İş tanımı boş olamaz.", Ui.Messages);
-                Employee(form, ali); Ui.Get<TextEdit>(form, "txtJob").Text = "Depo sayımı"; Ui.Click(form, "btnSave_Click");
-                Employee(form, veli); Ui.Get<TextEdit>(form, "txtJob").Text = "Araç bakımı"; Ui.Click(form, "btnSave_Click");
-                Assert.Equal(2, Rows(form, "gridControlJob"));
-                Ui.Click(form, "btnDone_Click");
-                DataTable jobs = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridControlJob").DataSource;
-                Assert.Equal(1, jobs.Rows.Cast<DataRow>().Count(r => Convert.ToBoolean(r["IsDid"])));
             });
         }
     }

@@ -262,7 +262,7 @@ namespace Tests
                 Model.ItineraryDefination route = Itinerary("Sahil Hattı");
                 Send(() => employee.EmployeeID > 0 && bus.VehicleID > 0 && route.ItineraryID > 0);
 
-                FrmTour tours = Menu<FrmTour>(main, "navBarItemTour_LinkClicked");
+                FrmTour tours = Ui.Link<FrmTour>(main, "btnTransport", "TUR İŞLEMLERİ");
                 Ui.Click(tours, "btnAddNewDriver_Click");
                 FrmVehicleDriver drivers = Application.OpenForms.OfType<FrmVehicleDriver>().Last();
                 Ui.Get<LookUpEdit>(drivers, "lookUpEmployee").EditValue = employee.EmployeeID;
@@ -291,7 +291,7 @@ namespace Tests
                 DataRow[] stored = DataAccess.Transportation.VehicleTour.GetVehicleTour(Session.AccessKey).Tables[0].Select("", "TourName");
                 Assert.Equal(new[] { "Akşam Turu", "Sabah Turu" }, stored.Select(r => r["TourName"].ToString()));
                 Assert.All(stored, r => Assert.Equal(employee.EmployeeID, Convert.ToInt32(r["EmployeeID"])));
-                Assert.Equal(new[] { "Akşam Turu", "Sabah Turu" }, Modules.Column(Menu<FrmTour>(main, "navBarItemTour_LinkClicked"), "gridControlTour", "TourName"));
+                Assert.Equal(new[] { "Akşam Turu", "Sabah Turu" }, Modules.Column(Ui.Link<FrmTour>(main, "btnTransport", "TUR İŞLEMLERİ"), "gridControlTour", "TourName"));
             });
         }
     }

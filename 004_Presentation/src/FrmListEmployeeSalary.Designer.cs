@@ -213,7 +213,7 @@ namespace Presentation
             this.btnShowReportCustomerPay.Size = new System.Drawing.Size(124, 42);
             this.btnShowReportCustomerPay.TabIndex = 1;
             this.btnShowReportCustomerPay.Text = "Rapor";
-            this.btnShowReportCustomerPay.Click += new System.EventHandler(this.btnShowReportCustomerPay_Click);
+            this.btnShowReportCustomerPay.Click += new System.EventHandler(this.btnShowReport_Click);
             // 
             // btnCustomerPayQuery
             // 
