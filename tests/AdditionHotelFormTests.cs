@@ -20,18 +20,36 @@ namespace Tests
     public class AdditionHotelFormTests
     {
         /// <summary>
-        /// Logs in with the addition module and a waiter whose default rights the program creates, picked as FrmScreenLock does.
+        /// Logs in with the addition, hotel, car-park and reservation modules and a waiter with code 1234 whose default rights the program creates.
         /// </summary>
-        static FrmMain Restaurant(string user)
+        static FrmMain Restaurant(string user, out int waiter)
         {
-            int waiter = 0;
-            FrmMain main = ModuleCompany.Start(user, c => { c.AdditionModule = true; c.HotelModule = true; c.CarParkModule = true; c.ReservationModule = true; },
-                key => waiter = DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key).EmployeeID);
-            Model.Definitions.Objects.AdditionEmployeeID = waiter;
+            int id = 0;
+            FrmMain main = ModuleCompany.Start(user, c => { c.AdditionModule = true; c.HotelModule = true; c.CarParkModule = true; },
+                key => { Modules.Enable(key, "ReservationModule=1"); id = DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", EmployeeCode = "1234", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key).EmployeeID; });
+            waiter = id;
             return main;
         }
 
-        static void Link(FrmMain main, string handler) => main.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { null, null });
+        static FrmMain Restaurant(string user) => Restaurant(user, out _);
+
+        /// <summary>
+        /// Presses the addition module button and clicks its link as the waiter does, typing the waiter's code on each screen lock that comes up.
+        /// </summary>
+        static T Addition<T>(FrmMain main, string caption) where T : Form
+        {
+            using (Timer code = new Timer { Interval = 300 })
+            {
+                code.Tick += (s, e) =>
+                {
+                    FrmScreenLock screenLock = Application.OpenForms.OfType<FrmScreenLock>().FirstOrDefault(f => f.Visible);
+                    if (screenLock != null)
+                        foreach (string key in new[] { "btn1", "btn2", "btn3", "btn4", "btnEnter" }) Ui.Press(screenLock, key);
+                };
+                code.Start();
+                return Ui.Link<T>(main, "btnAddition", caption);
+            }
+        }
 
         static T Saved<T>(Func<System.Collections.Generic.List<T>> store, Action act, Func<T, bool> sent)
         {
@@ -45,10 +63,10 @@ namespace Tests
         /// </summary>
         static Model.AdditionTable[] Tables(FrmMain main, out Model.Inventory tea)
         {
-            FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
+            FrmAdditionCategoryList categories = Addition<FrmAdditionCategoryList>(main, "MASA KATEGORİSİ TANIMLA");
             Ui.Get<TextEdit>(categories, "txtCategoryName").Text = "Salon";
             Model.AdditionCategory salon = Saved(Model.AdditionCategory.GetAdditionCategory, () => Ui.Click(categories, "btnSave_Click"), c => c.IsAddedServer && c.AdditionCategoryID > 0);
-            FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
+            FrmAdditionTableList tables = Addition<FrmAdditionTableList>(main, "MASA TANIMLA");
             var added = Added(Model.AdditionTable.GetAdditionTable, () =>
             {
                 foreach (string name in new[] { "Masa 1", "Masa 2" })
@@ -71,19 +89,12 @@ namespace Tests
             return added.OrderBy(t => t.AdditionTableName).ToArray();
         }
 
-        static FrmTables TableScreen(Model.AdditionTable table)
+        static FrmTables TableScreen(FrmMain main, Model.AdditionTable table)
         {
-            FrmTables screen = new FrmTables();
-            screen.Show();
+            FrmTables screen = Addition<FrmTables>(main, "MASALAR");
             Ui.Get<LookUpEdit>(screen, "lookUpCategory").EditValue = table.AdditionCategoryID;
-            Open(screen, table);
+            ((Button)Ui.Get<FlowLayoutPanel>(screen, "flowTables").Controls.Cast<Control>().Single(b => (int)b.Tag == table.TableID)).PerformClick();
             return screen;
-        }
-
-        static void Open(FrmTables screen, Model.AdditionTable table)
-        {
-            Control button = Ui.Get<FlowLayoutPanel>(screen, "flowTables").Controls.Cast<Control>().Single(b => (int)b.Tag == table.TableID);
-            screen.GetType().GetMethod("tableButton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { button, EventArgs.Empty });
         }
 
         static void Order(FrmTables screen, Model.Inventory product, decimal amount)
@@ -98,16 +109,17 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                FrmMain main = Restaurant("yetki1");
+                FrmMain main = Restaurant("yetki1", out int waiter);
                 System.Windows.Forms.TextBox password = Ui.Get<System.Windows.Forms.TextBox>(main, "txtPass");
                 Func<int> open = () => Application.OpenForms.OfType<FrmEmployeeAuthority>().Count() * 100 + Application.OpenForms.OfType<FrmAdditionCategoryList>().Count();
                 int before = open();
+                Ui.Click(main, "barButtonItem1_ItemClick");
                 password.Text = "yanlis"; Ui.Click(main, "btnControl_Click");
                 Assert.Contains("Şifre Yanlış", Ui.Messages);
                 Assert.Equal(before, open());
                 password.Text = "sifre"; Ui.Click(main, "btnControl_Click");
                 FrmEmployeeAuthority form = Application.OpenForms.OfType<FrmEmployeeAuthority>().Last();
-                Ui.Get<LookUpEdit>(form, "lookUpEmployee").EditValue = Model.Definitions.Objects.AdditionEmployeeID;
+                Ui.Get<LookUpEdit>(form, "lookUpEmployee").EditValue = waiter;
                 DataTable rights = Table(form, "gridControlAuthority");
                 Assert.Equal(new[] { "Adisyon Girişi", "Kat Ekle", "Masa Ekle", "Yazıcı Ekle" }, rights.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
                 rights.Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "Kat Ekle")["Value"] = false;
@@ -115,10 +127,10 @@ namespace Tests
                 DataRow stored = DataAccess.Employee.Employee.GetEmployeeAuthority(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "Kat Ekle");
                 Assert.False((bool)stored["Value"]);
 
-                Link(main, "navBarItemAddAdditionCategory_LinkClicked");
+                Addition<Form>(main, "MASA KATEGORİSİ TANIMLA");
                 Assert.Contains("Bu işlemi yapmak için yetkili değilsiniz.", Ui.Messages);
                 Assert.Equal(before + 100, open());
-                Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
+                Addition<FrmAdditionTableList>(main, "MASA TANIMLA");
             });
         }
 
@@ -128,7 +140,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Restaurant("masa1");
-                FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
+                FrmAdditionCategoryList categories = Addition<FrmAdditionCategoryList>(main, "MASA KATEGORİSİ TANIMLA");
                 Ui.Click(categories, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Kategori Adı Giriniz!", Ui.Messages);
                 var added = Added(Model.AdditionCategory.GetAdditionCategory, () =>
@@ -140,7 +152,7 @@ namespace Tests
                 Send(() => added.All(c => c.IsAddedServer && c.AdditionCategoryID > 0));
                 Assert.Equal(new[] { "Bahçe", "Salon" }, DataAccess.Addition.AdditionCategory.GetAdditionCategory(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
 
-                FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
+                FrmAdditionTableList tables = Addition<FrmAdditionTableList>(main, "MASA TANIMLA");
                 Ui.Get<LookUpEdit>(tables, "lookUpCategory").EditValue = added.Single(c => c.AdditionCategoryName == "Bahçe").AdditionCategoryID;
                 Ui.Click(tables, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Masa Adı Giriniz!", Ui.Messages);
@@ -165,14 +177,14 @@ namespace Tests
             {
                 FrmMain main = Restaurant("siparis1");
                 Model.AdditionTable[] tables = Tables(main, out Model.Inventory tea);
-                FrmTables screen = TableScreen(tables[0]);
+                FrmTables screen = TableScreen(main, tables[0]);
                 Ui.Click(screen, "btnAdd_Click");
                 Assert.Contains("Lütfen Ürün ve Miktar Seçiniz!", Ui.Messages);
                 Order(screen, tea, 2);
                 Order(screen, tea, 1);
                 Assert.Equal(3m, Table(screen, "gridControlOrder").Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Amount"])));
                 Assert.True(tables[0].IsOpen);
-                FrmAdditionPrinters printers = Ui.Link<FrmAdditionPrinters>(main, "btnAddition", "ADİSYON YAZICILARI");
+                FrmAdditionPrinters printers = Addition<FrmAdditionPrinters>(main, "ADİSYON YAZICILARI");
                 Ui.Get<LookUpEdit>(printers, "lookUpInventoryCategory").EditValue = tea.CategoryID;
                 Ui.Click(printers, "btnSave_Click");
                 Assert.Contains("İşlemi Gerçekleştirmek İçin Yazıcı Seçiniz!", Ui.Messages);
@@ -192,7 +204,7 @@ namespace Tests
                 Assert.Equal(0, Rows(screen, "gridControlOrder"));
                 Assert.False(tables[1].IsOpen);
 
-                FrmAdditionGroupByInventoryReport report = Ui.Link<FrmAdditionGroupByInventoryReport>(main, "btnAddition", "Porsiyon Raporu");
+                FrmAdditionGroupByInventoryReport report = Addition<FrmAdditionGroupByInventoryReport>(main, "Porsiyon Raporu");
                 Ui.Click(report, "btnFilter_Click");
                 var rows = ((System.Collections.IList)Ui.Get<DevExpress.XtraGrid.GridControl>(report, "gridControlReport").DataSource).Cast<object>().ToList();
                 Assert.All(rows, r => Assert.Equal("Çay", r.GetType().GetProperty("InventoryName").GetValue(r)));
@@ -207,7 +219,7 @@ namespace Tests
             {
                 FrmMain main = Restaurant("iptal1");
                 Model.AdditionTable[] tables = Tables(main, out Model.Inventory tea);
-                FrmTables screen = TableScreen(tables[0]);
+                FrmTables screen = TableScreen(main, tables[0]);
                 Order(screen, tea, 2);
                 Ui.Click(screen, "btnCancel_Click");
                 Assert.Contains("İptal işlemi için lütfen iptal notunu giriniz!", Ui.Messages);
@@ -217,7 +229,7 @@ namespace Tests
                 Assert.Equal(0, Rows(screen, "gridControlOrder"));
                 Assert.False(tables[0].IsOpen);
 
-                FrmCancelList list = Ui.Link<FrmCancelList>(main, "btnAddition", "İptal Edilen Masalar");
+                FrmCancelList list = Addition<FrmCancelList>(main, "İptal Edilen Masalar");
                 DataRow cancelled = Table(list, "gridControlReport").Rows.Cast<DataRow>().Single();
                 Assert.Contains(cancelled.ItemArray, v => v.ToString() == "Müşteri vazgeçti");
             });
@@ -336,7 +348,7 @@ namespace Tests
                     tele.Close();
                 };
                 dialog.Start();
-                Link(main, "navBarItemTeleOrder_LinkClicked");
+                Addition<Form>(main, "TELE SİPARİŞ");
                 DataRow row = orders.Rows.Cast<DataRow>().Single();
                 Assert.Equal("Elif Su", row["Müşteri"]);
                 Assert.Equal("5551112233", row["Telefon"]);
@@ -354,11 +366,15 @@ namespace Tests
                 FrmMain main = Restaurant("otopark1");
                 Ui.Click(main, "btnCarPark_Click");
                 FrmCarPark park = Application.OpenForms.OfType<FrmCarPark>().Last();
+                DevExpress.XtraTab.XtraTabControl tabs = Ui.Get<DevExpress.XtraTab.XtraTabControl>(park, "tabControl");
+                tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(park, "tabHour");
                 Ui.Get<SpinEdit>(park, "spinStartHour").Value = 0; Ui.Get<SpinEdit>(park, "spinEndHour").Value = 24; Ui.Get<SpinEdit>(park, "spinHourPrice").Value = 20;
                 Model.CarParkHourDefinition hour = Saved(Model.CarParkHourDefinition.GetCarParkHourDefinition, () => Ui.Click(park, "btnHourSave_Click"), h => h.IsAddedServer);
+                tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(park, "tabService");
                 Ui.Get<TextEdit>(park, "txtServiceName").Text = "Yıkama"; Ui.Get<SpinEdit>(park, "spinServicePrice").Value = 50;
                 Model.CarParkServiceDefinition wash = Saved(Model.CarParkServiceDefinition.GetCarParkServiceDefinition, () => Ui.Click(park, "btnServiceSave_Click"), s => s.IsAddedServer && s.ServiceID > 0);
 
+                tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(park, "tabTransaction");
                 Ui.Click(park, "btnEnter_Click");
                 Assert.Contains("Lütfen Plaka Giriniz!", Ui.Messages);
                 TextEdit plate = Ui.Get<TextEdit>(park, "txtPlate");

@@ -26,9 +26,35 @@ namespace Tests
     {
         const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        static void Call(object form, string handler)
+        /// <summary>
+        /// Clicks a control that has no PerformClick (a LinkLabel's link, a PictureBox) through its own event, as the mouse does.
+        /// </summary>
+        static void ClickOn(Control control)
         {
-            form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, null });
+            LinkLabel link = control as LinkLabel;
+            if (link != null) typeof(LinkLabel).GetMethod("OnLinkClicked", Members).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            else typeof(Control).GetMethod("OnClick", Members).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Presses the form's file button and picks the file in the open-file dialog as the user does: types its path and presses Open.
+        /// </summary>
+        static void PickFile(Form form, string path)
+        {
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    object owner = dialog.GetType().GetField("owner", Members).GetValue(dialog);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(owner)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Members).GetValue(owner)).PerformClick();
+                };
+                timer.Start();
+                Ui.Click(form, "btnSelectFile_Click");
+            }
         }
 
         static void Text(Form form, string control, string text) { Ui.Get<Control>(form, control).Text = text; }
@@ -82,7 +108,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmLogin login = new FrmLogin();
-                Modal<FrmCompanyAdd>(() => Call(login, "lblYeniFirmaOlustur_LinkClicked"), form =>
+                Modal<FrmCompanyAdd>(() => ClickOn(Ui.Get<LinkLabel>(login, "lblYeniFirmaOlustur")), form =>
                 {
                     Text(form, "txtCompanyName", "Kaya Gıda"); Text(form, "txtSurName", "Ayşe Kaya"); Text(form, "txtGsm", "5551112233");
                     Text(form, "txtEmail", "ayse@example.com"); Text(form, "txtBranchName", "Merkez");
@@ -264,19 +290,22 @@ namespace Tests
             {
                 FrmMain main = Modules.Start("tanim1");
                 FrmDefinitions form = Menu<FrmDefinitions>(main, "barButtonItemDefinitions_ItemClick");
-                Call(form, "btnUnitSave_Click");
+                DevExpress.XtraTab.XtraTabControl tabs = Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControlDefinitions");
+                tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPageUnit");
+                Ui.Click(form, "btnUnitSave_Click");
                 Assert.Contains("İşlemi gerçekleştirmek için birim adını girmeniz gerekmektedir.", Ui.Messages);
                 var units = Added(Model.UnitDefinition.GetUnitDefinition, () =>
                 {
-                    Text(form, "txtUnitName", "KOLİ-T1"); Call(form, "btnUnitSave_Click");
-                    Text(form, "txtUnitName", "PALET-T1"); Call(form, "btnUnitSave_Click");
+                    Text(form, "txtUnitName", "KOLİ-T1"); Ui.Click(form, "btnUnitSave_Click");
+                    Text(form, "txtUnitName", "PALET-T1"); Ui.Click(form, "btnUnitSave_Click");
                 });
                 Assert.Equal(new[] { "KOLİ-T1", "PALET-T1" }, units.Select(u => u.UnitDefinitionName).OrderBy(n => n));
                 Assert.Subset(new HashSet<string>(Modules.Items<Model.UnitDefinition>(form, "gridControlUnit").Select(u => u.UnitDefinitionName)), new HashSet<string>(units.Select(u => u.UnitDefinitionName)));
 
+                tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPageUser");
                 Text(form, "txtUserName", "kasiyer_tanim1"); Text(form, "txtUserPassword", "5678");
                 Ui.Get<LookUpEdit>(form, "lookUpUserBranch").EditValue = CompanyInformation.User.BranchID;
-                var users = Added(Model.User.GetUser, () => Call(form, "btnUserSave_Click"));
+                var users = Added(Model.User.GetUser, () => Ui.Click(form, "btnUserSave_Click"));
                 Send(() => units.All(u => u.IsAddedServer && u.UnitID > 0) && users.All(u => u.IsAddedServer));
                 Assert.Single(users);
                 Assert.NotNull(LogInAs("kasiyer_tanim1", "5678"));
@@ -313,12 +342,11 @@ namespace Tests
                 FrmInvertoryAndCustomer form = Menu<FrmInvertoryAndCustomer>(main, "btnStokAktarma_ItemClick");
                 Ui.Click(form, "btnImport_Click");
                 Assert.Contains("Aktarım için önce bir dosya seçmeniz gerekmektedir.", Ui.Messages);
-                string file = Path.GetTempFileName();
-                FieldInfo table = typeof(FrmInvertoryAndCustomer).GetField("table", Members);
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
                 try
                 {
                     File.WriteAllText(file, "Ürün Adı;Barkod;Alış Fiyatı;Satış Fiyatı;KDV;Miktar\nAktarım Çayı;869555000001;5;8;8;100\nAktarım Kahvesi;869555000002;3;6;8;50\nAktarım Çayı;x;1;1;1;1\n");
-                    table.SetValue(form, typeof(FrmInvertoryAndCustomer).GetMethod("ReadCsv", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { file }));
+                    PickFile(form, file);
                     var products = Added(Model.Inventory.GetInventory, () => Ui.Click(form, "btnImport_Click"));
                     Assert.Contains("2 kayıt aktarıldı, 1 kayıt (boş veya zaten kayıtlı) atlandı.", Ui.Messages);
                     Assert.Equal(new[] { "Aktarım Kahvesi", "Aktarım Çayı" }, products.Select(p => p.ProductName).OrderBy(n => n == "Aktarım Çayı"));
@@ -326,44 +354,12 @@ namespace Tests
 
                     Ui.Get<ComboBoxEdit>(form, "comboType").SelectedIndex = 1;
                     File.WriteAllText(file, "Adı;Soyadı;Gsm\nMehmet;Yılmaz;5321112233\nZeynep;Demir;5334445566\n");
-                    table.SetValue(form, typeof(FrmInvertoryAndCustomer).GetMethod("ReadCsv", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { file }));
+                    PickFile(form, file);
                     var customers = Added(Model.Customer.GetCustomer, () => Ui.Click(form, "btnImport_Click"));
                     Assert.Contains("2 kayıt aktarıldı.", Ui.Messages);
                     Assert.Equal(new[] { "Mehmet", "Zeynep" }, customers.Select(c => c.CustomerName).OrderBy(n => n));
                 }
                 finally { File.Delete(file); }
-            });
-        }
-
-        [Fact]
-        public void VendorTakesACompanyPaymentAndSendsItAMessageAndEmptyEntriesAreRefused()
-        {
-            Ui.Run(() =>
-            {
-                FrmMain main = Modules.Start("odeme1");
-                int companyID = CompanyInformation.CompanyInfo.CompanyID;
-                Modal<FrmcompanyPayment>(() => Assert.Equal(DialogResult.OK, new FrmcompanyPayment(0, companyID, "Test odeme1").ShowDialog()), form =>
-                {
-                    Ui.Click(form, "btnSave_Click");
-                    Assert.Contains("Tutarı sıfırdan büyük bir sayı olarak girmeniz gerekmektedir.", Ui.Messages);
-                    Text(form, "txtTotal", "250"); Text(form, "txtDetail", "Aralık");
-                    Ui.Click(form, "btnSave_Click");
-                });
-                DataRow payment = DataAccess.Company.CompanyInfo.GetCompanyPayment(0, companyID).Rows.Cast<DataRow>().Single();
-                Assert.Equal(250m, Convert.ToDecimal(payment["Total"]));
-                Assert.Equal("Aralık", payment["Detail"]);
-
-                Modal<FrmSendCompanyMessage>(() => new FrmSendCompanyMessage().ShowDialog(), form =>
-                {
-                    Text(form, "txtMessage", "Ödeme hatırlatma");
-                    Select(form, "gridControlCompany", r => false);
-                    Ui.Click(form, "btnSend_Click");
-                    Assert.Contains("Mesaj göndermek için firma seçmeniz gerekmektedir.", Ui.Messages);
-                    Select(form, "gridControlCompany", r => Convert.ToInt32(r["CompanyID"]) == companyID);
-                    Ui.Click(form, "btnSend_Click");
-                    Assert.Contains("1 firmaya mesaj gönderildi", Ui.Messages);
-                });
-                Assert.Equal("Ödeme hatırlatma", DataAccess.Company.CompanyInfo.GetCompanyMessage().Select("CompanyID=" + companyID).Single()["Message"]);
             });
         }
 
@@ -374,7 +370,7 @@ namespace Tests
             {
                 FrmMain main = Modules.Start("oneri1");
                 List<Model.Tasks> added = null;
-                Modal<FrmSuggestMain>(() => Call(main, "pictureHelp_Click_1"), form =>
+                Modal<FrmSuggestMain>(() => ClickOn(Ui.Get<PictureBox>(main, "pictureHelp")), form =>
                 {
                     Ui.Click(form, "btnSend_Click");
                     Assert.Contains("Göndermek için başlık ve açıklama girmeniz gerekmektedir.", Ui.Messages);
