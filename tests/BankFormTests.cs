@@ -121,7 +121,7 @@ namespace Tests
                 Focus(report, r => (decimal)r["Total"] == 200m, "gridControlBankTransaction", "gridViewBankTransaction");
                 Ui.Click(report, "btnDelete_Click");
                 Assert.Equal(2, Rows(report, "gridControlBankTransaction"));
-                accounts.GetFillData();
+                accounts = Ui.Link<FrmBankAccounts>(main, "btnBank", "Banka Hesap Raporu");
                 Assert.Equal(1150m, balance());
             });
         }

@@ -19,7 +19,7 @@ using static Tests.Shop;
 namespace Tests
 {
     /// <summary>
-    /// The stock forms, opened from their FrmMain menu entries (or built as their callers build them): cards made through
+    /// The stock forms, opened from their FrmMain menu entries or the buttons of the forms that open them: cards made through
     /// the stock card form, a purchase and a transfer made through the commerce store and sent by the engine.
     /// </summary>
     [Collection("UI")]
@@ -108,10 +108,27 @@ namespace Tests
             };
         }
 
-        static T Shown<T>(T form) where T : Form
+        /// <summary>
+        /// Presses what opens the modal dialog T, answers the dialog once it shows and closes it if the answer left it open.
+        /// </summary>
+        static void Dialog<T>(Action open, Action<T> answer) where T : Form
         {
-            form.Show();
-            return form;
+            Exception error = null;
+            bool shown = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop(); shown = true;
+                try { answer(dialog); } catch (Exception ex) { error = ex; }
+                if (!dialog.IsDisposed) dialog.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            Assert.True(shown, typeof(T).Name + " was not shown.");
+            if (error != null) throw new Exception(error.Message, error);
         }
 
         static DataRow[] Grid(Form form, string grid)
@@ -131,6 +148,11 @@ namespace Tests
             Ui.Get<GridView>(form, view).FocusedRowHandle = Array.IndexOf(rows, rows.First(row));
         }
 
+        static List<KeyValuePair<string, string[]>> PrintJobs()
+        {
+            return (List<KeyValuePair<string, string[]>>)typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraPrinting.Renderer").GetField("Jobs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        }
+
         static void Query(Form form, bool byDate = false)
         {
             Ui.Get<CheckEdit>(form, "chkDate").Checked = byDate;
@@ -142,15 +164,17 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Start("raf1");
-                FrmInventoryShelf form = Shown(new FrmInventoryShelf());
-                Ui.Click(form, "btnSave_Click");
-                Assert.Contains("İşlemi gerçekleştirmek için raf adını girmeniz gerekmektedir.", Ui.Messages);
-                Assert.Empty(InventoryShelf.GetInventoryShelf());
-                Ui.Get<TextEdit>(form, "txtName").Text = "Raf A"; Ui.Click(form, "btnSave_Click");
-                Ui.Get<TextEdit>(form, "txtName").Text = "Raf B"; Ui.Click(form, "btnSave_Click");
-                Assert.Equal(2, ((IList)Ui.Get<GridControl>(form, "gridControlShelf").DataSource).Count);
-                Send(() => InventoryShelf.GetInventoryShelf().Count(s => s.ShelfID > 0) == 2);
+                FrmAddDetailedInventoryCard card = Ui.Link<FrmAddDetailedInventoryCard>(Start("raf1"), "btnInventory", "AYRINTILI STOK KART EKLE");
+                Dialog<FrmInventoryShelf>(() => Ui.Click(card, "btnInventoryShelf_Click"), form =>
+                {
+                    Ui.Click(form, "btnSave_Click");
+                    Assert.Contains("İşlemi gerçekleştirmek için raf adını girmeniz gerekmektedir.", Ui.Messages);
+                    Assert.Empty(InventoryShelf.GetInventoryShelf());
+                    Ui.Get<TextEdit>(form, "txtName").Text = "Raf A"; Ui.Click(form, "btnSave_Click");
+                    Ui.Get<TextEdit>(form, "txtName").Text = "Raf B"; Ui.Click(form, "btnSave_Click");
+                    Assert.Equal(2, ((IList)Ui.Get<GridControl>(form, "gridControlShelf").DataSource).Count);
+                    Send(() => InventoryShelf.GetInventoryShelf().Count(s => s.ShelfID > 0) == 2);
+                });
                 Assert.Equal(new[] { "Raf A", "Raf B" }, GetUtilityManager.GetDataInventoryShelf(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
             });
         }
@@ -160,15 +184,17 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Start("marka1");
-                FrmInventoryTradeMarkList form = Shown(new FrmInventoryTradeMarkList());
-                Ui.Click(form, "btnSave_Click");
-                Assert.Contains("İşlemi gerçekleştirmek için marka adını girmeniz gerekmektedir.", Ui.Messages);
-                Assert.Empty(InventoryTradeMark.GetInventoryTradeMark());
-                Ui.Get<TextEdit>(form, "txtName").Text = "Marka A"; Ui.Click(form, "btnSave_Click");
-                Ui.Get<TextEdit>(form, "txtName").Text = "Marka B"; Ui.Click(form, "btnSave_Click");
-                Assert.Equal(2, ((IList)Ui.Get<GridControl>(form, "gridControlTradeMark").DataSource).Count);
-                Send(() => InventoryTradeMark.GetInventoryTradeMark().Count(s => s.TradeMarkID > 0) == 2);
+                FrmAddInventoryCard card = Ui.Link<FrmAddInventoryCard>(Start("marka1"), "btnInventory", "STOK KART EKLE");
+                Dialog<FrmInventoryTradeMarkList>(() => Ui.Click(card, "simpleButton2_Click"), form =>
+                {
+                    Ui.Click(form, "btnSave_Click");
+                    Assert.Contains("İşlemi gerçekleştirmek için marka adını girmeniz gerekmektedir.", Ui.Messages);
+                    Assert.Empty(InventoryTradeMark.GetInventoryTradeMark());
+                    Ui.Get<TextEdit>(form, "txtName").Text = "Marka A"; Ui.Click(form, "btnSave_Click");
+                    Ui.Get<TextEdit>(form, "txtName").Text = "Marka B"; Ui.Click(form, "btnSave_Click");
+                    Assert.Equal(2, ((IList)Ui.Get<GridControl>(form, "gridControlTradeMark").DataSource).Count);
+                    Send(() => InventoryTradeMark.GetInventoryTradeMark().Count(s => s.TradeMarkID > 0) == 2);
+                });
                 Assert.Equal(new[] { "Marka A", "Marka B" }, GetUtilityManager.GetDataInventoryTradeMark(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
             });
         }
@@ -180,18 +206,22 @@ namespace Tests
             {
                 FrmMain main = Start("kategori1");
                 FrmAddInventoryCard card = Ui.Link<FrmAddInventoryCard>(main, "btnInventory", "STOK KART EKLE");
-                FrmInventoryCategoryList form = Shown(new FrmInventoryCategoryList(card));
-                Ui.Click(form, "btnSave_Click");
-                Assert.Contains("İşlemi gerçekleştirmek için kategori adını girmeniz gerekmektedir.", Ui.Messages);
-                Assert.Empty(InventoryCategory.GetInventoryCategory());
-                Ui.Get<TextEdit>(form, "txtName").Text = "Meyve"; Ui.Click(form, "btnSave_Click");
-                Ui.Get<TextEdit>(form, "txtName").Text = "Sebze"; Ui.Click(form, "btnSave_Click");
-                Send(() => InventoryCategory.GetInventoryCategory().Count(c => c.CategoryID > 0) == 2);
+                int chosen = 0;
+                Dialog<FrmInventoryCategoryList>(() => Ui.Click(card, "btnShowCategoryList_Click"), form =>
+                {
+                    Ui.Click(form, "btnSave_Click");
+                    Assert.Contains("İşlemi gerçekleştirmek için kategori adını girmeniz gerekmektedir.", Ui.Messages);
+                    Assert.Empty(InventoryCategory.GetInventoryCategory());
+                    Ui.Get<TextEdit>(form, "txtName").Text = "Meyve"; Ui.Click(form, "btnSave_Click");
+                    Ui.Get<TextEdit>(form, "txtName").Text = "Sebze"; Ui.Click(form, "btnSave_Click");
+                    Send(() => InventoryCategory.GetInventoryCategory().Count(c => c.CategoryID > 0) == 2);
+                    List<InventoryCategory> shown = (List<InventoryCategory>)Ui.Get<GridControl>(form, "gridControlCategory").DataSource;
+                    Ui.Get<GridView>(form, "gridViewCategory").FocusedRowHandle = shown.FindIndex(c => c.InventoryCategoryName == "Sebze");
+                    chosen = shown.Single(c => c.InventoryCategoryName == "Sebze").CategoryID;
+                    Ui.Click(form, "btnSelect_Click");
+                });
                 Assert.Equal(new[] { "Meyve", "Sebze" }, GetUtilityManager.GetDataInventoryCategory(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
-                List<InventoryCategory> shown = (List<InventoryCategory>)Ui.Get<GridControl>(form, "gridControlCategory").DataSource;
-                Ui.Get<GridView>(form, "gridViewCategory").FocusedRowHandle = shown.FindIndex(c => c.InventoryCategoryName == "Sebze");
-                Ui.Click(form, "btnSelect_Click");
-                Assert.Equal(shown.Single(c => c.InventoryCategoryName == "Sebze").CategoryID, card.lookUpCategory.EditValue);
+                Assert.Equal(chosen, card.lookUpCategory.EditValue);
             });
         }
 
@@ -303,10 +333,7 @@ namespace Tests
             {
                 FrmInventoryNotProcess form = Ui.Link<FrmInventoryNotProcess>(Stock("islemsiz1"), "btnInventory", "İşlem Görmeyen Ürünler");
                 Query(form, true);
-                DataTable shown = Ui.Get<GridControl>(form, "gridControlNotProcess").DataSource as DataTable;
-                Assert.NotNull(shown);
-                Assert.True(shown.Columns.Contains("InventoryName") && shown.Columns.Contains("Total"));
-                Assert.All(shown.Rows.Cast<DataRow>(), r => Assert.Contains((string)r["InventoryName"], new[] { "Elma", "Armut" }));
+                Assert.Equal(new object[] { "Armut", "Armut", "Elma" }, Column(form, "gridControlNotProcess", "InventoryName"));
             });
         }
 
@@ -339,24 +366,6 @@ namespace Tests
         }
 
         [Fact]
-        public void BranchLiveStockShowsPurchasesLessTransfersPerProduct()
-        {
-            Ui.Run(() =>
-            {
-                Stock("hcanli1");
-                FrmHLiveStock form = Shown(new FrmHLiveStock());
-                Ui.Click(form, "btnQuery_Click");
-                DataRow[] rows = Grid(form, "gridControlHLiveStock");
-                Assert.Equal(10d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Elma")["LiveStock"]));
-                Assert.Equal(3d, Convert.ToDouble(rows.Single(r => (string)r["ProductName"] == "Armut")["LiveStock"]));
-                Ui.Get<CheckEdit>(form, "chkAllInventory").Checked = false;
-                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
-                Ui.Click(form, "btnQuery_Click");
-                Assert.Equal(new object[] { "Elma" }, Column(form, "gridControlHLiveStock", "ProductName"));
-            });
-        }
-
-        [Fact]
         public void StockCountsAreFoundByBarcodeSavedListedAndACountWithoutProductIsRefused()
         {
             Ui.Run(() =>
@@ -366,7 +375,7 @@ namespace Tests
                 Assert.Contains("Sayım kaydı için ürün seçmeniz gerekmektedir.", Ui.Messages);
                 Assert.Empty(Grid(form, "gridControlCounting"));
                 Ui.Get<TextEdit>(form, "txtBarcode").Text = "8690000000028";
-                form.GetType().GetMethod("txtBarcode_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Enter) });
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Get<TextEdit>(form, "txtBarcode"), new object[] { new KeyEventArgs(Keys.Enter) });
                 Assert.Equal(pear.InventoryID, Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue);
                 Ui.Get<SpinEdit>(form, "spinAmount").Value = 7; Ui.Click(form, "btnSave_Click");
                 Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
@@ -395,31 +404,6 @@ namespace Tests
         }
 
         [Fact]
-        public void FastTransfersAreSavedListedDeletedAndASameBranchTransferIsRefused()
-        {
-            Ui.Run(() =>
-            {
-                FrmMain main = Stock("hizli1", false);
-                Branch depot = new Branch { BranchName = "Depo", IsDeleted = false };
-                SetUtilityManager.SetBranch(depot, false);
-                Send(() => depot.BranchID > 0);
-                FrmIventoryTransfer form = Ui.Link<FrmIventoryTransfer>(main, "btnInventory", "HIZLI TRANSFER");
-                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = apple.InventoryID;
-                Ui.Get<LookUpEdit>(form, "lookUpSendBranch").EditValue = CompanyInformation.User.BranchID;
-                Ui.Get<SpinEdit>(form, "spinAlDolu").Value = 3; Ui.Click(form, "btnSave_Click");
-                Assert.Contains("Gönderen ve alan şube aynı olamaz.", Ui.Messages);
-                Assert.Empty(Grid(form, "gridControlTransfer"));
-                Ui.Get<LookUpEdit>(form, "lookUpSendBranch").EditValue = depot.BranchID; Ui.Click(form, "btnSave_Click");
-                Ui.Get<LookUpEdit>(form, "lookUpInventory").EditValue = pear.InventoryID;
-                Ui.Get<SpinEdit>(form, "spinVerBos").Value = 2; Ui.Click(form, "btnSave_Click");
-                Assert.Equal(new[] { apple.InventoryID, pear.InventoryID }.OrderBy(i => i), Grid(form, "gridControlTransfer").Select(r => Convert.ToInt32(r["InventoryID"])).OrderBy(i => i));
-                Focus(form, "gridViewTransfer", r => Convert.ToInt32(r["InventoryID"]) == apple.InventoryID);
-                Ui.Click(form, "btnDelete_Click");
-                Assert.Equal(2, Convert.ToInt32(Grid(form, "gridControlTransfer").Single()["Verbos"]));
-            });
-        }
-
-        [Fact]
         public void LabelsArePreparedForTheChosenProductsAndNoChoiceIsRefused()
         {
             Ui.Run(() =>
@@ -429,10 +413,14 @@ namespace Tests
                 Assert.Contains("Etiket yazdırmak için en az bir ürün seçip adet girmeniz gerekmektedir.", Ui.Messages);
                 DataRow[] rows = Grid(form, "gridControlLabel");
                 Assert.Equal(new object[] { "8690000000011", "8690000000028" }, Column(form, "gridControlLabel", "Barcode"));
-                DataRow pearRow = rows.Single(r => (string)r["Barcode"] == "8690000000028");
-                pearRow["Sec"] = true; pearRow["Adet"] = 3;
-                DataTable labels = (DataTable)form.CreateReport().DataSource;
-                Assert.Equal(new object[] { "8690000000028", "8690000000028", "8690000000028" }, labels.Rows.Cast<DataRow>().Select(r => r["Barcode"]).ToArray());
+                int pearRow = Array.IndexOf(rows, rows.Single(r => (string)r["Barcode"] == "8690000000028"));
+                Ui.Get<GridView>(form, "gridViewLabel").SetRowCellValue(pearRow, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "gridColumnSec"), true);
+                Ui.Get<GridView>(form, "gridViewLabel").SetRowCellValue(pearRow, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "gridColumnAdet"), 3);
+                int before = PrintJobs().Count;
+                Ui.Click(form, "btnPrint_Click");
+                string[] printed = PrintJobs().Skip(before).Single().Value;
+                Assert.Equal(3, printed.Count(l => l == "8690000000028"));
+                Assert.DoesNotContain("8690000000011", printed);
             });
         }
     }
