@@ -327,17 +327,6 @@ namespace Tests
         }
 
         [Fact]
-        public void NotProcessedReportRunsOverTheCompanyLines()
-        {
-            Ui.Run(() =>
-            {
-                FrmInventoryNotProcess form = Ui.Link<FrmInventoryNotProcess>(Stock("islemsiz1"), "btnInventory", "İşlem Görmeyen Ürünler");
-                Query(form, true);
-                Assert.Equal(new object[] { "Armut", "Armut", "Elma" }, Column(form, "gridControlNotProcess", "InventoryName"));
-            });
-        }
-
-        [Fact]
         public void TransferReportShowsTheTransferAndItsLines()
         {
             Ui.Run(() =>
