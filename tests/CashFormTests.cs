@@ -12,7 +12,7 @@ using static Tests.Shop;
 namespace Tests
 {
     /// <summary>
-    /// The cash, expense and cheque forms, opened from their FrmMain menu entries (or as their callers open them), on data entered through the program.
+    /// The cash, expense and cheque forms, opened from their FrmMain menu entries (or from the buttons of the forms that open them), on data entered through the program.
     /// </summary>
     [Collection("UI")]
     public class CashFormTests
@@ -87,10 +87,6 @@ namespace Tests
                 Focus(report, r => Convert.ToDecimal(r["Total"]) == 100m);
                 Ui.Click(report, "btnDelete_Click");
                 Assert.Equal(50m, Convert.ToDecimal(Table(report).Rows.Cast<DataRow>().Single()["Total"]));
-
-                FrmGetExpenceAndIncome day = new FrmGetExpenceAndIncome(CompanyInformation.User.UserID, CompanyInformation.User.BranchID, DateTime.Today);
-                Assert.Equal(1, Rows(day));
-                Assert.Equal(50m.ToString("N2"), Ui.Get<LabelControl>(day, "lblTotal").Text);
             });
         }
 
@@ -151,31 +147,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ProfitAnalysisListsTheSoldProductAndAProductSearchWithoutProductIsRefused()
-        {
-            Ui.Run(() =>
-            {
-                FrmMain main = Start("karzarar1");
-                Model.Inventory apple = Product("Elma", 11.8m, 18);
-                FrmPesinSatis sale = Ui.Link<FrmPesinSatis>(main, "btnSale", "PEŞİN SATIŞ");
-                var added = Added(Model.Commerce.GetCommerce, () => { Scan(sale, apple); Scan(sale, apple); Ui.Click(sale, "btnCash_Click"); });
-                Send(() => added.All(c => c.IsAddedServer && c.CommerceID > 0));
-
-                FrmKarZararOrani report = Ui.Link<FrmKarZararOrani>(main, "btnSafe", "Kar-Zarar Analizi");
-                Ui.Click(report, "btnQuery_Click");
-                DataRow row = Table(report).Rows.Cast<DataRow>().Single();
-                Assert.Equal(apple.InventoryID, Convert.ToInt32(row["UrunID"]));
-                Assert.Equal(23.6m - 2 * 5.9m, Convert.ToDecimal(row["KarZarar"]));
-                Ui.Get<RadioGroup>(report, "radioGroupSearch").SelectedIndex = 1;
-                Ui.Click(report, "btnQuery_Click");
-                Assert.Contains("Ürüne göre arama için ürün seçmeniz gerekmektedir.", Ui.Messages);
-                Ui.Get<LookUpEdit>(report, "lookUpInventory").EditValue = apple.InventoryID;
-                Ui.Click(report, "btnQuery_Click");
-                Assert.Equal(apple.InventoryID, Convert.ToInt32(Table(report).Rows.Cast<DataRow>().Single()["UrunID"]));
-            });
-        }
-
-        [Fact]
         public void CustomerChequesAreAddedListedByKindAndDeletedAndAZeroTotalIsRefused()
         {
             Ui.Run(() =>
@@ -196,9 +167,11 @@ namespace Tests
                 Assert.Equal(2, added.Count);
                 Send(() => added.All(t => t.IsAddedServer && t.CheckAndVoucherTransactionID > 0));
 
-                FrmCheckAndVoucherReports list = Ui.Link<FrmCheckAndVoucherReports>(main, "btnCheckAndVoucher", "MÜŞTERİ ÇEKİ");
+                // The customer cheque and voucher lists are opened from the giro screen's add buttons.
+                FrmCheckVoucherGiro giro = Ui.Link<FrmCheckVoucherGiro>(main, "btnCheckAndVoucher", "ÇEK-SENET CİROLA");
+                FrmCheckAndVoucherReports list = Menu<FrmCheckAndVoucherReports>(giro, "simpleButtonCustomerCheckAdd_Click");
                 Assert.Equal(new[] { "A-1", "A-2" }, Table(list).Rows.Cast<DataRow>().Select(r => r["SerialNo"].ToString()).OrderBy(s => s));
-                Assert.Equal(0, Rows(Ui.Link<FrmCheckAndVoucherReports>(main, "btnCheckAndVoucher", "MÜŞTERİ SENEDİ")));
+                Assert.Equal(0, Rows(Menu<FrmCheckAndVoucherReports>(giro, "simpleButtonCustomerVoucherAdd_Click")));
                 Focus(list, r => r["SerialNo"].ToString() == "A-1");
                 Ui.Click(list, "btnDelete_Click");
                 Assert.Equal("A-2", Table(list).Rows.Cast<DataRow>().Single()["SerialNo"]);

@@ -192,9 +192,18 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                int waiter = 0;
-                FrmMain main = ModuleCompany.Start("mutfak1", c => c.AdditionModule = true, key => waiter = DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", EmployeeCode = "1234", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key).EmployeeID);
-                Model.Definitions.Objects.AdditionEmployeeID = waiter;
+                FrmMain main = ModuleCompany.Start("mutfak1", c => c.AdditionModule = true, key => DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", EmployeeCode = "1234", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key));
+                // The addition button and the tables entry each ask for an employee code on the screen lock: the waiter enters his.
+                System.Windows.Forms.Timer code = new System.Windows.Forms.Timer { Interval = 300 };
+                code.Tick += (s, e) =>
+                {
+                    FrmScreenLock screenLock = Application.OpenForms.OfType<FrmScreenLock>().FirstOrDefault(f => f.Visible);
+                    if (screenLock == null) return;
+                    code.Stop();
+                    foreach (string key in new[] { "btn1", "btn2", "btn3", "btn4", "btnEnter" }) Ui.Press(screenLock, key);
+                    code.Start();
+                };
+                code.Start();
                 FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
                 Ui.Get<TextEdit>(categories, "txtCategoryName").Text = "Salon";
                 Model.AdditionCategory salon = Added(Model.AdditionCategory.GetAdditionCategory, () => Ui.Press(categories, "btnSave")).Single();
@@ -212,15 +221,6 @@ namespace Tests
                 Send(() => added.Count == 2 && added.All(t => t.IsAddedServer && t.TableID > 0));
                 Model.Inventory tea = Dish(main, "Çay", "İçecek", "Bar"), soup = Dish(main, "Çorba", "Yemek", "Mutfak");
 
-                System.Windows.Forms.Timer code = new System.Windows.Forms.Timer { Interval = 300 };
-                code.Tick += (s, e) =>
-                {
-                    FrmScreenLock screenLock = Application.OpenForms.OfType<FrmScreenLock>().FirstOrDefault(f => f.Visible);
-                    if (screenLock == null) return;
-                    code.Stop();
-                    foreach (string key in new[] { "btn1", "btn2", "btn3", "btn4", "btnEnter" }) Ui.Press(screenLock, key);
-                };
-                code.Start();
                 FrmTables screen = Ui.Link<FrmTables>(main, "btnAddition", "MASALAR");
                 Ui.Get<LookUpEdit>(screen, "lookUpCategory").EditValue = salon.AdditionCategoryID;
                 int before = PrintJobs().Count;

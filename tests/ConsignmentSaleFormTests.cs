@@ -88,15 +88,17 @@ namespace Tests
 
         /// <summary>
         /// The fast sale screen opens only for company 9728 and books a vehicle's unlisted sales to that company's
-        /// miscellaneous customer 37044: the company's id is shown to the menu entry while it opens the screen, the customer
-        /// is in the company's records when its user logs in, and the vehicle's end of day is saved as its day-end tab saves it.
+        /// miscellaneous customer 37044: the company made for the test is given id 9728, the customer is in the company's
+        /// records when its user logs in, and the vehicle's end of day is saved as its day-end tab saves it.
         /// </summary>
         [Fact]
         public void AVehiclesUnlistedSalesAreBookedToTheMiscellaneousCustomerAndSent()
         {
             Ui.Run(() =>
             {
-                FrmMain main = ModuleCompany.Start("carihizli1", c => { }, key =>
+                using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey("0")))
+                    Assert.True(db.RunCommand("set identity_insert CompanyInfo on; insert into CompanyInfo (CompanyID, Name, IsDeleted) values (9727, 'Yer', 1); set identity_insert CompanyInfo off; delete from CompanyInfo where CompanyID=9727") > 0);
+                FrmMain main = ModuleCompany.Start("carihizli1", c => c.Sale = true, key =>
                 {
                     using (var db = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(key)))
                     {
@@ -111,10 +113,8 @@ namespace Tests
                 Model.EndOfTheDay.DeleteEndOfTheDay();
                 DataAccess.Inventory.Inventory.SetGeneral(Session.AccessKey, 0, 23.6, 0, 0, 0, 23.6, 0, 0, 0, 0, 0, 0, 0, userID, branchID, DateTime.Today);
 
-                int companyID = CompanyInformation.CompanyInfo.CompanyID;
-                CompanyInformation.CompanyInfo.CompanyID = 9728;
+                Assert.Equal(9728, CompanyInformation.CompanyInfo.CompanyID);
                 FrmFastSaleToCustomer1 sale = Ui.Link<FrmFastSaleToCustomer1>(main, "btnSale", "CARİ BAZLI HIZLI SATIŞ");
-                CompanyInformation.CompanyInfo.CompanyID = companyID;
                 Model.Commerce commerce = Added(Model.Commerce.GetCommerce, () => Ui.Get<LookUpEdit>(sale, "lookUpBranch").EditValue = branchID).Single();
                 Send(() => commerce.IsAddedServer && commerce.CommerceID > 0);
                 Assert.Equal(37044, commerce.CustomerID);

@@ -23,14 +23,6 @@ namespace Tests
         const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
         /// <summary>
-        /// Presses a key on the control, through its KeyDown wiring.
-        /// </summary>
-        static void Key(Control control, Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyDown", Members).Invoke(control, new object[] { new KeyEventArgs(key) });
-        }
-
-        /// <summary>
         /// Opens a document from its menu entry, picks the customer, turns the stock check off and scans the products into the barcode box.
         /// </summary>
         static FrmOrtakCariTransfer Document(FrmMain main, string module, string caption, int customerID, params Model.Inventory[] products)
@@ -39,12 +31,7 @@ namespace Tests
             if (customerID > 0) Ui.Get<LookUpEdit>(form, "lookUpCustomer").EditValue = customerID;
             // The stock check comes from a settings file beside the running program that other tests write; these products have no stock.
             Ui.Get<RadioButton>(form, "rdStokKontrolleriYapilmasin").Checked = true;
-            TextEdit barcode = Ui.Get<TextEdit>(form, "txtBarcode");
-            foreach (Model.Inventory product in products)
-            {
-                barcode.Text = product.ListInventoryUnit[0].Barcode;
-                Key(barcode, Keys.Enter);
-            }
+            foreach (Model.Inventory product in products) Scan(form, product);
             return form;
         }
 

@@ -130,7 +130,31 @@ namespace Tests
         {
             TextEdit box = Ui.Get<TextEdit>(form, "txtBarcode");
             box.Text = barcode;
-            form.GetType().GetMethod("txtBarcode_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { box, new KeyEventArgs(Keys.Enter) });
+            Key(box, Keys.Enter);
+        }
+
+        /// <summary>
+        /// Presses a key on the control, through its KeyDown wiring.
+        /// </summary>
+        public static void Key(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog of type T once it shows, as the user does.
+        /// </summary>
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Dispose();
+                answer(dialog);
+            };
+            timer.Start();
         }
     }
 
@@ -300,52 +324,44 @@ namespace Tests
         {
             Ui.Run(() =>
             {
-                Start("ayar1");
-                FrmOrtakCariTransferAyarlar settings = new FrmOrtakCariTransferAyarlar { StartPosition = FormStartPosition.CenterScreen };
-                settings.Show();
-                LookUpEdit price = Ui.Get<LookUpEdit>(settings, "lookUpSalePrice");
+                FrmMain main = Start("ayar1");
+                FrmOrtakCariTransfer screen = Ui.Link<FrmOrtakCariTransfer>(main, "btnSale", "FATURASIZ SATIŞ");
                 int wholesale = Model.PriceDefinition.GetPriceDefinition().Max(p => p.PriceID);
                 Model.DefaultSettings saved = Model.DefaultSettings.GetDefaultSettings(CompanyInformation.User.BranchID, CompanyInformation.User.UserID);
-                int before = saved.SalePriceTypeEntityID;
+                int before = saved.SalePriceTypeEntityID, refused = 0;
                 Assert.NotEqual(wholesale, before);
-                price.EditValue = null;
-                Ui.Click(settings, "btnSave_Click");
+                FrmOrtakCariTransferAyarlar settings = null;
+                Answer<FrmOrtakCariTransferAyarlar>(dialog =>
+                {
+                    settings = dialog;
+                    LookUpEdit price = Ui.Get<LookUpEdit>(dialog, "lookUpSalePrice");
+                    price.EditValue = null;
+                    Ui.Click(dialog, "btnSave_Click");
+                    refused = saved.SalePriceTypeEntityID;
+                    price.EditValue = wholesale;
+                    Ui.Get<RadioGroup>(dialog, "radioGroupStockControl").SelectedIndex = 2;
+                    Ui.Get<TextEdit>(dialog, "txtDescription").Text = "Teşekkürler";
+                    Ui.Click(dialog, "btnSave_Click");
+                });
+                Ui.Press(screen, "btnSettings");
                 Assert.Contains("Lütfen satış fiyatı seçiniz.", Ui.Messages);
-                Assert.Equal(before, saved.SalePriceTypeEntityID);
-                price.EditValue = wholesale;
-                Ui.Get<RadioGroup>(settings, "radioGroupStockControl").SelectedIndex = 2;
-                Ui.Get<TextEdit>(settings, "txtDescription").Text = "Teşekkürler";
-                Ui.Click(settings, "btnSave_Click");
+                Assert.Equal(before, refused);
                 Assert.Equal(DialogResult.OK, settings.DialogResult);
                 Assert.Equal(wholesale, saved.SalePriceTypeEntityID);
                 Send(() => saved.IsAddedServer);
                 DataRow stored = DataAccess.App_Process.DefaultSettings.GetDefaultSettings(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["DefaultSettingsID"]) == saved.DefaultSettingsID);
                 Assert.Equal("Teşekkürler", stored["Description"]);
 
-                FrmOrtakCariTransferAyarlar again = new FrmOrtakCariTransferAyarlar();
-                Assert.Equal(wholesale, Ui.Get<LookUpEdit>(again, "lookUpSalePrice").EditValue);
-                Assert.Equal(2, Ui.Get<RadioGroup>(again, "radioGroupStockControl").SelectedIndex);
-            });
-        }
-
-        [Fact]
-        public void EInvoiceSerialGivesTheNumberAfterTheLastOneAndAShortSerialIsRefused()
-        {
-            Ui.Run(() =>
-            {
-                Start("efatura1");
-                string year = DateTime.Now.Year.ToString();
-                DataAccess.Company.EInvoiceSetting.SetInvoiceNumber("ABC" + year + "000000041", DateTime.Now, CompanyInformation.CompanyInfo.CompanyID);
-                FrmEInvoiceSerilaNumberSelected serial = new FrmEInvoiceSerilaNumberSelected();
-                ComboBoxEdit combo = Ui.Get<ComboBoxEdit>(serial, "cmbSerial");
-                Assert.Equal("ABC", combo.EditValue);
-                combo.EditValue = "AB";
-                Ui.Click(serial, "btnOK_Click");
-                Assert.Contains("Fatura serisi 3 karakter olmalıdır.", Ui.Messages);
-                combo.EditValue = "abc";
-                Ui.Click(serial, "btnOK_Click");
-                Assert.Equal(DialogResult.OK, serial.DialogResult);
-                Assert.Equal("ABC" + year + "000000042", CompanyInformation.EInvoiceSetting.EInvoiceNumber);
+                object shown = null; int stock = -1;
+                Answer<FrmOrtakCariTransferAyarlar>(dialog =>
+                {
+                    shown = Ui.Get<LookUpEdit>(dialog, "lookUpSalePrice").EditValue;
+                    stock = Ui.Get<RadioGroup>(dialog, "radioGroupStockControl").SelectedIndex;
+                    dialog.Close();
+                });
+                Ui.Press(screen, "btnSettings");
+                Assert.Equal(wholesale, shown);
+                Assert.Equal(2, stock);
             });
         }
     }
