@@ -25,14 +25,15 @@ namespace Tests
             return (T)typeof(Presentation.Customer.FrmCustomerPrice).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
 
-        static void Bill(Model.Customer customer, string billNo)
+        /// <summary>
+        /// An invoice on an installment of a customer who is no student: «Fatura Kes» refuses such a customer, so
+        /// the record is stored as it would be.
+        /// </summary>
+        static void Other(int customerID, string billNo)
         {
-            Model.CustomerAccount account = new Model.CustomerAccount { CustomerID = customer.CustomerID, Receivable = 100, Debt = 0, Transaction1EntityID = (int)Model.EnumEntity.Installment, Transaction2EntityID = (int)Model.EnumEntity.Alacak, CurrencyEntityID = (int)Model.EnumEntity.TL, Currency = 1, RecordDate = DateTime.Now, PaymentDate = DateTime.Now, PromiseDate = DateTime.Now, LocationEntityID = (int)Model.EnumEntity.Ofis, IsActive = true, IsDeleted = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
-            int id = DataAccess.Customer.CustomerAccount.SetCustomerAccount(account, Session.AccessKey);
-            FrmCutBillDetail cut = new FrmCutBillDetail(0) { Customer = customer, DataInstallmentRow = DataAccess.Customer.CustomerAccount.GetCustomerAccount(customer.CustomerID, Session.AccessKey).Tables[0].Select("CustomerAccountID=" + id)[0] };
-            cut.Show();
-            Ui.Get<TextEdit>(cut, "txtBillNo").Text = billNo;
-            Ui.Press(cut, "btnSave");
+            Model.CustomerAccount account = new Model.CustomerAccount { CustomerID = customerID, Receivable = 100, Debt = 100, Transaction1EntityID = (int)Model.EnumEntity.Installment, Transaction2EntityID = (int)Model.EnumEntity.Alacak, CurrencyEntityID = (int)Model.EnumEntity.TL, Currency = 1, RecordDate = DateTime.Now, PaymentDate = DateTime.Now, PromiseDate = DateTime.Now, LocationEntityID = (int)Model.EnumEntity.Ofis, IsActive = true, IsDeleted = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            Model.CommerceDocument document = new Model.CommerceDocument { DocumentEntityID = (int)Model.EnumEntity.Fatura, Seri = "", DocumentNo = billNo, DocumentDate = DateTime.Now, DocumentTime = "10:00", ActualDeliveryDate = DateTime.Now, Description = "", CustomerAccountID = DataAccess.Customer.CustomerAccount.SetCustomerAccount(account, Session.AccessKey), BillTotal = 100, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+            Assert.True(DataAccess.Commerce.CommerceDocument.SetCommerceDocument(document, Session.AccessKey) > 0);
         }
 
         [Fact]
@@ -101,25 +102,10 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("ogrfatura24");
-                Model.ItineraryDefination route = new Model.ItineraryDefination(0, "Merkez Hattı", DateTime.Now, false, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, false);
-                Business.BusinessManager.UtilityManager.SetUtilityManager.SetItineraryDefination(route, false);
-                Send(() => route.ItineraryID > 0);
-                FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
-                var students = Added(Model.Student.GetStudent, () =>
-                {
-                    foreach (string name in new[] { "Elif", "Can" })
-                    {
-                        Ui.Press(card, "btnAdd");
-                        Ui.Get<TextEdit>(card, "txtStudentName").Text = name;
-                        Ui.Get<LookUpEdit>(card, "lookUpItinerary").EditValue = route.ItineraryID;
-                        Ui.Press(card, "btnSave");
-                    }
-                });
-                Assert.Equal(2, students.Count);
-                Send(() => students.All(s => s.IsAddedServer && s.CustomerID > 0));
-                Bill(Model.Customer.GetCustomer(students[0].CustomerID), "S1");
-                Bill(Model.Customer.GetCustomer(students[1].CustomerID), "S2");
-                Bill(Model.Customer.GetCustomer(NewCustomer("Veli", "Demir")), "C1");
+                int[] students = CustomerFormTests.Students(main, "Elif", "Can");
+                CustomerFormTests.CutBill(main, students[0], cut => { Ui.Get<TextEdit>(cut, "txtBillNo").Text = "S1"; Ui.Press(cut, "btnSave"); });
+                CustomerFormTests.CutBill(main, students[1], cut => { Ui.Get<TextEdit>(cut, "txtBillNo").Text = "S2"; Ui.Press(cut, "btnSave"); });
+                Other(NewCustomer("Veli", "Demir"), "C1");
 
                 FrmCustomerDocument list = Ui.Link<FrmCustomerDocument>(main, "btnTransport", "KESİLEN FATURALAR");
                 Assert.Equal(new[] { "S1", "S2" }, Table(list, "gridControlDocument").Rows.Cast<DataRow>().Select(r => r["DocumentNo"].ToString()).OrderBy(n => n));

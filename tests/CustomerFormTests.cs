@@ -60,7 +60,7 @@ namespace Tests
         {
             for (Type type = form.GetType(); ; type = type.BaseType)
             {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
                 if (field != null) return (T)field.GetValue(form);
             }
         }
@@ -70,11 +70,79 @@ namespace Tests
             return (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
         }
 
-        static void Press(Form form, string handler)
+        /// <summary>
+        /// Presses a button the form inherits (CustomerAddInventoryPrice keeps FrmCustomerPrice's), as the user does.
+        /// </summary>
+        static void Press(Form form, string button)
         {
-            Type type = form.GetType();
-            while (type.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly) == null) type = type.BaseType;
-            type.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).Invoke(form, new object[] { null, EventArgs.Empty });
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// «Rut» shows its group folded: the user opens it by its header, then clicks the link.
+        /// </summary>
+        static T Rut<T>(FrmMain main, string caption) where T : Form
+        {
+            Ui.Press(main, "btnRota");
+            Application.DoEvents();
+            Get<DevExpress.XtraNavBar.NavBarControl>(main, "navBarControl1").Controls.OfType<Button>().Single(b => b.Text == "RuT İŞLEMLERİ").PerformClick();
+            Application.DoEvents();
+            return Ui.Link<T>(main, "btnRota", caption);
+        }
+
+        /// <summary>
+        /// Students entered through «ÖĞRENCİ EKLE» on a route; returns their customer ids.
+        /// </summary>
+        internal static int[] Students(FrmMain main, params string[] names)
+        {
+            Model.ItineraryDefination route = new Model.ItineraryDefination(0, "Merkez Hattı", DateTime.Now, false, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, false);
+            SetUtilityManager.SetItineraryDefination(route, false);
+            Send(() => route.ItineraryID > 0);
+            FrmStudent2 card = Ui.Link<FrmStudent2>(main, "btnTransport", "ÖĞRENCİ EKLE");
+            var students = Added(Model.Student.GetStudent, () =>
+            {
+                foreach (string name in names)
+                {
+                    Ui.Press(card, "btnAdd");
+                    Ui.Get<TextEdit>(card, "txtStudentName").Text = name;
+                    Ui.Get<LookUpEdit>(card, "lookUpItinerary").EditValue = route.ItineraryID;
+                    Ui.Press(card, "btnSave");
+                }
+            });
+            Assert.Equal(names.Length, students.Count);
+            Send(() => students.All(s => s.IsAddedServer && s.CustomerID > 0));
+            return students.Select(s => s.CustomerID).ToArray();
+        }
+
+        /// <summary>
+        /// Gives the student a paid installment of 200 and opens «Fatura Kes» on it in «ÖĞRENCİ TAHSİLAT YAP»;
+        /// drive works the bill dialog. Returns the installment's account id.
+        /// </summary>
+        internal static int CutBill(FrmMain main, int customerID, Action<FrmCutBillDetail> drive)
+        {
+            int accountID = Post(Model.Customer.GetCustomer(customerID), 200, 200, EnumEntity.Installment, EnumEntity.Alacak);
+            FrmTaksitTahsilEt form = Ui.Link<FrmTaksitTahsilEt>(main, "btnTransport", "ÖĞRENCİ TAHSİLAT YAP");
+            Set(form, "lookUpCustomer", customerID);
+            Focus(form, r => Convert.ToInt32(r["CustomerAccountID"]) == accountID, "gridControlInstallmentPayment", "gridViewInstallmentPayment");
+            bool driven = false;
+            Exception error = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    FrmCutBillDetail cut = Application.OpenForms.OfType<FrmCutBillDetail>().LastOrDefault(f => f.Visible);
+                    if (cut == null) return;
+                    timer.Stop();
+                    driven = true;
+                    try { drive(cut); } catch (Exception ex) { error = ex; }
+                    if (!cut.IsDisposed && cut.Visible) cut.Close();
+                };
+                timer.Start();
+                Ui.Click(form, "barButtonItemCutBill_ItemClick");
+            }
+            if (error != null) throw new Exception(error.Message, error);
+            Assert.True(driven);
+            return accountID;
         }
 
         static void Set(Form form, string editor, object value)
@@ -100,7 +168,10 @@ namespace Tests
                 DataTable stored = DataAccess.Customer.Customer.GetCustomer(Session.AccessKey).Tables[0];
                 Assert.Equal(new[] { "Ayşe", "Fatma" }, stored.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
                 int id = Convert.ToInt32(stored.Select("Name='Ayşe'")[0]["CustomerID"]);
-                FrmAddCustomer edit = new FrmAddCustomer(id, main, false);
+                FrmCustomerListReports list = Ui.Link<FrmCustomerListReports>(main, "btnCustomer", "CARİ LİSTESİ");
+                Focus(list, r => Convert.ToInt32(r["CustomerID"]) == id);
+                Ui.Press(list, "btnCustomerUpdateInformations");
+                FrmAddCustomer edit = Application.OpenForms.OfType<FrmAddCustomer>().Last();
                 Assert.Equal("Yılmaz", Get<TextEdit>(edit, "txtSurName").Text);
                 Assert.Equal("5551112233", Get<TextEdit>(edit, "txtTel").Text);
             });
@@ -207,8 +278,11 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("taksit1");
-                FrmAddInstallment form = Menu<FrmAddInstallment>(main, "navBarItemPayment_LinkClicked");
-                Set(form, "lookUpCustomer", veli.CustomerID);
+                FrmCustomerReports card = Ui.Link<FrmCustomerReports>(main, "btnCustomer", "CARİ İŞLEMLERİ");
+                Set(card, "lookUpCustomer", veli.CustomerID);
+                card.xtraTabControl1.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(card, "xtraTabPage3");
+                Ui.Press(card, "btnInstallementDefinition");
+                FrmAddInstallment form = Application.OpenForms.OfType<FrmAddInstallment>().Last();
                 Ui.Click(form, "btnSave_Click");
                 Assert.Contains("Tutar sıfırdan büyük olmalıdır.", Ui.Messages);
                 Set(form, "txtTotal", "300"); Set(form, "txtCount", "3"); Ui.Click(form, "btnPreview_Click");
@@ -219,7 +293,7 @@ namespace Tests
                 Assert.Contains("3 adet taksit kaydedildi.", Ui.Messages);
                 Send(() => Model.CustomerAccount.GetCustomerAccount().Count(a => a.CustomerID == veli.CustomerID && a.IsAddedServer && a.CustomerAccountID > 0) == 3);
                 DataTable stored = GetUtilityManager.GetDataCustomerAccount(veli.CustomerID, (int)EnumEntity.Installment, Session.AccessKey).Tables[0];
-                Assert.Equal(300m, stored.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Debt"])));
+                Assert.Equal(300m, stored.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Receivable"])));
             });
         }
 
@@ -288,7 +362,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("hedef1");
-                FrmTargetPlasiyer form = Ui.Link<FrmTargetPlasiyer>(main, "btnRota", "HEDEF BELİRLE");
+                FrmTargetPlasiyer form = Rut<FrmTargetPlasiyer>(main, "HEDEF BELİRLE");
                 Set(form, "lookUpUser", CompanyInformation.User.UserID); Ui.Click(form, "btnAdd_Click");
                 Assert.Contains("Hedef tutarı sıfırdan büyük olmalıdır.", Ui.Messages);
                 Set(form, "txtAmount", "1000"); Ui.Click(form, "btnAdd_Click");
@@ -305,7 +379,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("rut1");
-                FrmRotaEkle form = Ui.Link<FrmRotaEkle>(main, "btnRota", "RUT TANIMLA");
+                FrmRotaEkle form = Rut<FrmRotaEkle>(main, "RUT TANIMLA");
                 Set(form, "lookUpCustomer", ali.CustomerID); Ui.Click(form, "btnAddCustomer_Click");
                 Assert.Contains("Rut adı boş bırakılamaz.", Ui.Messages);
                 Assert.Empty(Grid(form, "gridControlRoute").Rows);
@@ -323,7 +397,7 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("harita1");
-                FrmHarita form = Ui.Link<FrmHarita>(main, "btnRota", "RUT İZLE");
+                FrmHarita form = Rut<FrmHarita>(main, "RUT İZLE");
                 Ui.Click(form, "btnList_Click");
                 Assert.Contains("Seçilen tarihlerde konum kaydı bulunamadı.", Ui.Messages);
                 Assert.Equal(1, DataAccess.GoogleMaps.GoogleMaps.SetGoogleMaps("41.01", "28.97", ali.CustomerID, CompanyInformation.CompanyInfo.CompanyID, CompanyInformation.User.BranchID, CompanyInformation.User.UserID, Session.AccessKey));
@@ -347,38 +421,40 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Start("fiyat1");
+                Model.Inventory pen = NewInventory("Kalem", 10m, 18), book = NewInventory("Defter", 30m, 18);
+                Send(() => pen.InventoryID > 0 && book.InventoryID > 0);
                 Presentation.Customer.CustomerAddInventoryPrice form = Ui.Link<Presentation.Customer.CustomerAddInventoryPrice>(main, "btnCustomer", "CARİ FİYAT ATAMA");
-                Set(form, "lookUpCustomer", ali.CustomerID); Set(form, "txtPrice", "10"); Press(form, "btnSave_Click");
+                Set(form, "lookUpCustomer", ali.CustomerID); Set(form, "txtPrice", "10"); Press(form, "btnSave");
                 Assert.Contains("Lütfen cari ve ürün seçiniz.", Ui.Messages);
-                Set(form, "lookUpInventory", 7); Set(form, "txtPrice", "12"); Press(form, "btnSave_Click");
-                Set(form, "lookUpInventory", 8); Set(form, "txtPrice", "30"); Press(form, "btnSave_Click");
-                Set(form, "lookUpInventory", 7); Set(form, "txtPrice", "14"); Press(form, "btnSave_Click");
+                Set(form, "lookUpInventory", pen.InventoryID); Set(form, "txtPrice", "12"); Press(form, "btnSave");
+                Set(form, "lookUpInventory", book.InventoryID); Set(form, "txtPrice", "30"); Press(form, "btnSave");
+                Set(form, "lookUpInventory", pen.InventoryID); Set(form, "txtPrice", "14"); Press(form, "btnSave");
                 Assert.DoesNotContain("Hata Oluştu!", Ui.Messages);
                 DataTable rows = Grid(form, "gridControlPrice");
-                Assert.Equal(new[] { 14m, 30m }, rows.Rows.Cast<DataRow>().Select(r => (decimal)r["Price"]).OrderBy(p => p));
+                Assert.Equal(new[] { "Defter 30", "Kalem 14" }, rows.Rows.Cast<DataRow>().Select(r => r["ProductName"] + " " + ((decimal)r["Price"]).ToString("0")).OrderBy(p => p));
                 Assert.Equal(2, DataAccess.Customer.Customer.GetcustomerInventoryPrice(Session.AccessKey, ali.CustomerID, 0).Count);
-                Presentation.Customer.FrmCustomerPrice own = new Presentation.Customer.FrmCustomerPrice(veli.CustomerID);
-                Assert.Empty(Grid(own, "gridControlPrice").Rows);
+                Set(form, "lookUpCustomer", veli.CustomerID);
+                Assert.Empty(Grid(form, "gridControlPrice").Rows);
             });
         }
 
         [Fact]
-        public void BillsCutForInstallmentsAreListedAndDeletedAsIssuedDocumentsAndAnEmptyBillNoIsRefused()
+        public void BillsCutForPaidStudentInstallmentsAreListedAndDeletedAsIssuedDocumentsAndAnEmptyBillNoIsRefused()
         {
             Ui.Run(() =>
             {
-                FrmMain main = Start("fatura1");
-                int accountID = Post(ali, 200, 0, EnumEntity.Installment, EnumEntity.Alacak);
-                DataRow installment = DataAccess.Customer.CustomerAccount.GetCustomerAccount(ali.CustomerID, Session.AccessKey).Tables[0].Select("CustomerAccountID=" + accountID)[0];
-                FrmCutBillDetail cut = new FrmCutBillDetail(0) { Customer = Model.Customer.GetCustomer(ali.CustomerID), DataInstallmentRow = installment };
-                cut.Show();
-                Assert.Equal("200.00", Get<TextEdit>(cut, "txtTotal").Text.Replace(',', '.'));
-                Set(cut, "txtBillNo", ""); Ui.Click(cut, "btnSave_Click");
-                Assert.Contains("Fatura numarası boş bırakılamaz.", Ui.Messages);
-                Set(cut, "txtBillNo", "A1001"); Ui.Click(cut, "btnSave_Click");
-                Assert.Equal(DialogResult.OK, cut.DialogResult);
+                FrmMain main = Modules.Start("fatura1");
+                int student = Students(main, "Elif")[0];
+                int accountID = CutBill(main, student, cut =>
+                {
+                    Assert.Equal("200.00", Get<TextEdit>(cut, "txtTotal").Text.Replace(',', '.'));
+                    Set(cut, "txtBillNo", ""); Ui.Click(cut, "btnSave_Click");
+                    Assert.Contains("Fatura numarası boş bırakılamaz.", Ui.Messages);
+                    Set(cut, "txtBillNo", "A1001"); Ui.Click(cut, "btnSave_Click");
+                    Assert.Equal(DialogResult.OK, cut.DialogResult);
+                });
 
-                FrmCustomerDocument list = Menu<FrmCustomerDocument>(main, "navBarItemCustomerDocument_LinkClicked");
+                FrmCustomerDocument list = Ui.Link<FrmCustomerDocument>(main, "btnTransport", "KESİLEN FATURALAR");
                 DataRow document = Grid(list, "gridControlDocument").Rows.Cast<DataRow>().Single();
                 Assert.Equal("A1001", document["DocumentNo"]);
                 Assert.Equal(accountID, Convert.ToInt32(document["CustomerAccountID"]));
