@@ -115,7 +115,7 @@ namespace Tests
         /// <summary>
         /// The jobs the DevExpress print stand-in sent to a printer in this process: printer name and printed lines.
         /// </summary>
-        static List<KeyValuePair<string, string[]>> PrintJobs()
+        internal static List<KeyValuePair<string, string[]>> PrintJobs()
         {
             return (List<KeyValuePair<string, string[]>>)typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraPrinting.Renderer").GetField("Jobs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         }

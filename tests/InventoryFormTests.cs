@@ -148,11 +148,6 @@ namespace Tests
             Ui.Get<GridView>(form, view).FocusedRowHandle = Array.IndexOf(rows, rows.First(row));
         }
 
-        static List<KeyValuePair<string, string[]>> PrintJobs()
-        {
-            return (List<KeyValuePair<string, string[]>>)typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraPrinting.Renderer").GetField("Jobs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        }
-
         static void Query(Form form, bool byDate = false)
         {
             Ui.Get<CheckEdit>(form, "chkDate").Checked = byDate;
@@ -414,9 +409,9 @@ namespace Tests
                 int pearRow = Array.IndexOf(rows, rows.Single(r => (string)r["Barcode"] == "8690000000028"));
                 Ui.Get<GridView>(form, "gridViewLabel").SetRowCellValue(pearRow, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "gridColumnSec"), true);
                 Ui.Get<GridView>(form, "gridViewLabel").SetRowCellValue(pearRow, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "gridColumnAdet"), 3);
-                int before = PrintJobs().Count;
+                int before = CashKitchenFormTests.PrintJobs().Count;
                 Ui.Click(form, "btnPrint_Click");
-                string[] printed = PrintJobs().Skip(before).Single().Value;
+                string[] printed = CashKitchenFormTests.PrintJobs().Skip(before).Single().Value;
                 Assert.Equal(3, printed.Count(l => l == "8690000000028"));
                 Assert.DoesNotContain("8690000000011", printed);
             });

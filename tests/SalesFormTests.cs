@@ -196,17 +196,12 @@ namespace Tests
                 Assert.Equal(2m, Convert.ToDecimal(Table(sale).Rows.Cast<DataRow>().Single()["Amount"]));
                 Assert.Equal(23.6m.ToString("N2"), Ui.Get<LabelControl>(sale, "lblTotal").Text);
                 string change = null;
-                System.Windows.Forms.Timer paid = new System.Windows.Forms.Timer { Interval = 200 };
-                paid.Tick += (s, e) =>
+                Answer<FrmRemainingMoney>(dialog =>
                 {
-                    FrmRemainingMoney dialog = Application.OpenForms.OfType<FrmRemainingMoney>().FirstOrDefault();
-                    if (dialog == null) return;
-                    paid.Stop();
                     Ui.Get<TextEdit>(dialog, "txtPaid").EditValue = "50";
                     change = Ui.Get<LabelControl>(dialog, "lblRemaining").Text;
                     dialog.Close();
-                };
-                paid.Start();
+                });
                 Ui.Click(sale, "btnRemaining_Click");
                 Assert.Equal(26.4m.ToString("N2"), change);
                 Model.Commerce saved = Added(Model.Commerce.GetCommerce, () => Ui.Click(sale, "btnCash_Click")).Single();
