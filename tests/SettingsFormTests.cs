@@ -37,7 +37,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// Presses the form's file button and picks the file in the open-file dialog as the user does: types its path and presses Open.
+        /// Presses the form's file button and picks the file in the open-file dialog as the user does: types its folder and then its path, pressing Open after each
+        /// (the dialog opens in the last folder it showed, which may no longer exist).
         /// </summary>
         static void PickFile(Form form, string path)
         {
@@ -49,8 +50,11 @@ namespace Tests
                     if (dialog == null) return;
                     timer.Stop();
                     object owner = dialog.GetType().GetField("owner", Members).GetValue(dialog);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(owner)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Members).GetValue(owner)).PerformClick();
+                    foreach (string typed in new[] { Path.GetDirectoryName(path), path })
+                    {
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(owner)).Text = typed;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", Members).GetValue(owner)).PerformClick();
+                    }
                 };
                 timer.Start();
                 Ui.Click(form, "btnSelectFile_Click");
