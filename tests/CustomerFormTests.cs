@@ -124,24 +124,7 @@ namespace Tests
             FrmTaksitTahsilEt form = Ui.Link<FrmTaksitTahsilEt>(main, "btnTransport", "ÖĞRENCİ TAHSİLAT YAP");
             Set(form, "lookUpCustomer", customerID);
             Focus(form, r => Convert.ToInt32(r["CustomerAccountID"]) == accountID, "gridControlInstallmentPayment", "gridViewInstallmentPayment");
-            bool driven = false;
-            Exception error = null;
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    FrmCutBillDetail cut = Application.OpenForms.OfType<FrmCutBillDetail>().LastOrDefault(f => f.Visible);
-                    if (cut == null) return;
-                    timer.Stop();
-                    driven = true;
-                    try { drive(cut); } catch (Exception ex) { error = ex; }
-                    if (!cut.IsDisposed && cut.Visible) cut.Close();
-                };
-                timer.Start();
-                Ui.Click(form, "barButtonItemCutBill_ItemClick");
-            }
-            if (error != null) throw new Exception(error.Message, error);
-            Assert.True(driven);
+            SettingsFormTests.Modal(() => Ui.Click(form, "barButtonItemCutBill_ItemClick"), drive);
             return accountID;
         }
 

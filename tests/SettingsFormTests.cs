@@ -66,7 +66,7 @@ namespace Tests
         /// <summary>
         /// Runs open(), which shows T modally, and drives the dialog with drive() once it is up; closes it if drive() left it open.
         /// </summary>
-        static void Modal<T>(Action open, Action<T> drive) where T : Form
+        internal static void Modal<T>(Action open, Action<T> drive) where T : Form
         {
             Exception error = null;
             bool driven = false;
@@ -74,7 +74,7 @@ namespace Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    T form = Application.OpenForms.OfType<T>().LastOrDefault();
+                    T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
                     if (form == null || driven) return;
                     driven = true;
                     timer.Stop();
