@@ -27,6 +27,9 @@ namespace Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             Thread thread = new Thread(() =>
             {
+                // Mono's hover timer is one for all threads; the pointer is kept off the middle of the screen,
+                // where the engine thread shows its message boxes, so that thread never handles pointer events.
+                Cursor.Position = System.Drawing.Point.Empty;
                 HashSet<Form> seen = new HashSet<Form>();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
                 timer.Tick += (s, e) => { seen.UnionWith(Application.OpenForms.Cast<Form>()); AnswerMessageBoxes(); };
@@ -68,7 +71,10 @@ namespace Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
             {
                 Messages.Add((string)form.GetType().GetField("msgbox_text", Members).GetValue(form));
-                ((Button[])form.GetType().GetField("buttons", Members).GetValue(form)).First(b => b != null).PerformClick();
+                Button button = ((Button[])form.GetType().GetField("buttons", Members).GetValue(form)).First(b => b != null);
+                // A box of the engine thread is pressed on that thread.
+                if (!form.InvokeRequired) button.PerformClick();
+                else if (form.IsHandleCreated) form.BeginInvoke((MethodInvoker)button.PerformClick);
             }
         }
 
