@@ -36,7 +36,7 @@ namespace Tests
         /// <summary>
         /// Presses the addition module button and clicks its link as the waiter does, typing the waiter's code on each screen lock that comes up.
         /// </summary>
-        static T Addition<T>(FrmMain main, string caption) where T : Form
+        internal static T Addition<T>(FrmMain main, string caption) where T : Form
         {
             using (Timer code = new Timer { Interval = 300 })
             {

@@ -134,7 +134,7 @@ namespace Tests
             Send(() => dish.InventoryID > 0 && dish.ListInventoryUnit[0].InventoryUnitID > 0);
             foreach (Model.InventoryUnit unit in dish.ListInventoryUnit) { unit.InventoryID = dish.InventoryID; SetUtilityManager.SetInventoryUnit(unit, true); }
             foreach (Model.InventoryPrice price in dish.ListInventoryPrice) { price.InventoryID = dish.InventoryID; SetUtilityManager.SetInventoryPrice(price, true); }
-            FrmAdditionPrinters printers = Ui.Link<FrmAdditionPrinters>(main, "btnAddition", "ADİSYON YAZICILARI");
+            FrmAdditionPrinters printers = AdditionHotelFormTests.Addition<FrmAdditionPrinters>(main, "ADİSYON YAZICILARI");
             Ui.Get<LookUpEdit>(printers, "lookUpInventoryCategory").EditValue = group.CategoryID;
             Ui.Get<ComboBoxEdit>(printers, "cmbPrinter").Text = printer;
             Ui.Press(printers, "btnSave");
@@ -159,21 +159,10 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = ModuleCompany.Start("mutfak1", c => c.AdditionModule = true, key => DataAccess.Employee.Employee.SetEmployee(new Model.Employee { Name = "Garson", SurName = "Bir", EmployeeCode = "1234", UserID = 1, BranchID = 1, RelatedUserID = 1, IsDeleted = false }, key));
-                // The addition button and the tables entry each ask for an employee code on the screen lock: the waiter enters his.
-                System.Windows.Forms.Timer code = new System.Windows.Forms.Timer { Interval = 300 };
-                code.Tick += (s, e) =>
-                {
-                    FrmScreenLock screenLock = Application.OpenForms.OfType<FrmScreenLock>().FirstOrDefault(f => f.Visible);
-                    if (screenLock == null) return;
-                    code.Stop();
-                    foreach (string key in new[] { "btn1", "btn2", "btn3", "btn4", "btnEnter" }) Ui.Press(screenLock, key);
-                    code.Start();
-                };
-                code.Start();
-                FrmAdditionCategoryList categories = Ui.Link<FrmAdditionCategoryList>(main, "btnAddition", "MASA KATEGORİSİ TANIMLA");
+                FrmAdditionCategoryList categories = AdditionHotelFormTests.Addition<FrmAdditionCategoryList>(main, "MASA KATEGORİSİ TANIMLA");
                 Ui.Get<TextEdit>(categories, "txtCategoryName").Text = "Salon";
                 Model.AdditionCategory salon = Added(Model.AdditionCategory.GetAdditionCategory, () => Ui.Press(categories, "btnSave")).Single();
-                FrmAdditionTableList tables = Ui.Link<FrmAdditionTableList>(main, "btnAddition", "MASA TANIMLA");
+                FrmAdditionTableList tables = AdditionHotelFormTests.Addition<FrmAdditionTableList>(main, "MASA TANIMLA");
                 Send(() => salon.IsAddedServer && salon.AdditionCategoryID > 0);
                 var added = Added(Model.AdditionTable.GetAdditionTable, () =>
                 {
@@ -187,7 +176,7 @@ namespace Tests
                 Send(() => added.Count == 2 && added.All(t => t.IsAddedServer && t.TableID > 0));
                 Model.Inventory tea = Dish(main, "Çay", "İçecek", "Bar"), soup = Dish(main, "Çorba", "Yemek", "Mutfak");
 
-                FrmTables screen = Ui.Link<FrmTables>(main, "btnAddition", "MASALAR");
+                FrmTables screen = AdditionHotelFormTests.Addition<FrmTables>(main, "MASALAR");
                 Ui.Get<LookUpEdit>(screen, "lookUpCategory").EditValue = salon.AdditionCategoryID;
                 int before = PrintJobs().Count;
                 Order(screen, "Masa 1", 2, tea, soup);
