@@ -21,6 +21,7 @@ if [ "${1:-}" = stop ]; then
 fi
 mkdir -p "$ROOT/www/kurlar" "$ROOT/www/erpnew/Update/DefaultReports" "$ROOT/www/erpnew/Update/Dll" "$ROOT/www/erp/update/Images" \
   "$ROOT/www/erpset/Update" "$ROOT/ftp/ProgramImages" "$ROOT/einvoice"
+cp -rn stubs/UpdateServer/www/. "$ROOT/www"
 for p in EInvoice Sms; do
   [ -f "stubs/$p/bin/Debug/$p.exe" ] || dotnet build "stubs/$p/$p.csproj" -nologo -v q >/dev/null || exit 1
 done

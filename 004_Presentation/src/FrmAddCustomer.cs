@@ -102,7 +102,7 @@ namespace Presentation
             {
                 Model.Customer customer = _CustomerID > 0 ? Model.Customer.GetCustomer(_CustomerID) : null;
                 if (customer == null)
-                    customer = new Model.Customer { CustomerID = 0, CreatedDate = DateTime.Now, IsDeleted = false, IsShowOnWeb = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
+                    customer = new Model.Customer { CustomerID = 0, CreatedDate = DateTime.Now, IsDeleted = false, IsValidated = true, IsShowOnWeb = false, UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID };
                 customer.CustomerCode = txtCustomerCode.Text.Trim();
                 customer.CustomerName = txtName.Text.Trim();
                 customer.SurName = txtSurName.Text.Trim();

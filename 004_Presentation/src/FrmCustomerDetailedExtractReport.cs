@@ -74,7 +74,7 @@ namespace Presentation
         private void btnShowReport_Click(object sender, EventArgs e)
         {
             int customerID = Utility.ToInt32(lookUpCustomer.EditValue);
-            if (customerID == -1 && radioGroupCustomer.SelectedIndex == 1)
+            if (customerID == -1 && radioGroupCustomer.SelectedIndex == 2)
             {
                 MessageBox.Show("Cari Seçin!");
                 return;
@@ -111,7 +111,7 @@ namespace Presentation
                 orderBy = '2';
             else if (radioGroupFilter.SelectedIndex == 3)
                 orderBy = '3';
-            string customerCode = (radioGroupCustomer.SelectedIndex == 0) ? "" : Model.Customer.GetCustomer(customerID).CustomerCode;
+            string customerCode = (radioGroupCustomer.SelectedIndex != 2) ? "" : Model.Customer.GetCustomer(customerID).CustomerCode;
             // -1 is the lookups' "nothing chosen" value, set in FillLookUpEdits and the radio
             // handler. The data call gets 0 instead.
             int customerGroupID = (radioGroupCustomer.SelectedIndex == 0 && Utility.ToInt32(lookUpCustomerGroup.EditValue) == -1) ? 0 : Utility.ToInt32(lookUpCustomerGroup.EditValue);

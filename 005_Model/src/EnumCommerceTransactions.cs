@@ -39,7 +39,7 @@ namespace Model
         AlisFaturasizFatura = FaturasizAlis,
         FaturasızSatış = FaturasizSatis,
         WithoutBillSale = FaturasizSatis,
-        WaybillSales = FaturasizSatis,
+        WaybillSales = FaturaliSatis,
         AyrintiliSatisFaturasizStatis = FaturasizSatis,
         Perakende = FaturasizSatis,
         Walking = FaturasizSatis,

@@ -7,7 +7,7 @@ namespace Model
     {
         Gelir,
         Gider,
-        ExpenceAndIncome = 2,
+        ExpenceAndIncome = Gelir,
 
         // Names the callers use for the members above.
         Income = Gelir,

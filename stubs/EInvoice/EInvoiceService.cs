@@ -150,10 +150,15 @@ namespace EInvoice
             }
         }
 
-        string NextNumber(string user, List<Stored> batch)
+        static string Prefix()
         {
             string prefix = Setting("SerialPrefix");
-            if (prefix.Length != 3) prefix = "EDM";
+            return prefix.Length == 3 ? prefix : "EDM";
+        }
+
+        string NextNumber(string user, List<Stored> batch)
+        {
+            string prefix = Prefix();
             string year = DateTime.Now.Year.ToString();
             long last = invoices.Concat(batch).Where(s => s.Owner == user).Select(s => serialPattern.Match(s.ID ?? ""))
                 .Where(m => m.Success && m.Groups[1].Value == prefix && m.Groups[2].Value == year)
@@ -167,7 +172,8 @@ namespace EInvoice
             {
                 string user = User(request.REQUEST_HEADER);
                 var serials = invoices.Where(s => s.Owner == user).Select(s => serialPattern.Match(s.ID ?? "")).Where(m => m.Success)
-                    .Select(m => new { Prefix = m.Groups[1].Value, Year = int.Parse(m.Groups[2].Value) }).Distinct()
+                    .Select(m => new { Prefix = m.Groups[1].Value, Year = int.Parse(m.Groups[2].Value) })
+                    .Concat(new[] { new { Prefix = Prefix(), Year = DateTime.Now.Year } }).Distinct()
                     .OrderBy(x => x.Year).ThenBy(x => x.Prefix);
                 return new GetInvoiceSerialResponse { Items = serials.Select(x => new INVOICESERIALLIST { YEAR = x.Year }).ToArray() };
             }
