@@ -59,6 +59,7 @@ namespace Tests
                 SetUtilityManager.SetExpenceAndIncomeCard(card, false);
                 Send(() => card.ExpenceAndIncomeCardID > 0);
                 FrmGiderlerMasraflar income = Ui.Link<FrmGiderlerMasraflar>(main, "btnSafe", "GELİR KARTLARI");
+                Assert.Equal("Gelir Kartları", income.Text);
                 income.lookUpExpenseCard.EditValue = card.ExpenceAndIncomeCardID;
                 Ui.Get<TextEdit>(income, "txtTotal").Text = "100";
                 Model.ExpenceAndIncome saved = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => Ui.Press(income, "btnSave")).Single();
@@ -77,6 +78,7 @@ namespace Tests
                 DataRow row = Table(report).Rows.Cast<DataRow>().Single();
                 Assert.Equal(120m, Convert.ToDecimal(row["Total"]));
                 Assert.False(Convert.ToBoolean(row["IsExpence"]));
+                Assert.Equal((int)Model.EnumEntity.FirmaGeliri, Convert.ToInt32(row["TransactionEntityID"]));
             });
         }
 

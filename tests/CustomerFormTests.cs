@@ -115,14 +115,22 @@ namespace Tests
         }
 
         /// <summary>
-        /// Gives the student a paid installment of 200 and opens «Fatura Kes» on it in «ÖĞRENCİ TAHSİLAT YAP»;
+        /// Gives the student a plan of three installments of 200 in «ÖĞRENCİ ÖDEME TANIMLAMA», collects the first in cash
+        /// in «ÖĞRENCİ TAHSİLAT YAP», where more than the open total is refused, and opens «Fatura Kes» on it;
         /// drive works the bill dialog. Returns the installment's account id.
         /// </summary>
         internal static int CutBill(FrmMain main, int customerID, Action<FrmCutBillDetail> drive)
         {
-            int accountID = Post(Model.Customer.GetCustomer(customerID), 200, 200, EnumEntity.Installment, EnumEntity.Alacak);
+            FrmAddInstallment plan = Ui.Link<FrmAddInstallment>(main, "btnTransport", "ÖĞRENCİ ÖDEME TANIMLAMA");
+            Set(plan, "lookUpCustomer", customerID); Set(plan, "txtTotal", "600"); Set(plan, "txtCount", "3"); Ui.Click(plan, "btnSave_Click");
+            Send(() => Model.CustomerAccount.GetCustomerAccount().Count(a => a.CustomerID == customerID && a.IsAddedServer && a.CustomerAccountID > 0) == 3);
             FrmTaksitTahsilEt form = Ui.Link<FrmTaksitTahsilEt>(main, "btnTransport", "ÖĞRENCİ TAHSİLAT YAP");
             Set(form, "lookUpCustomer", customerID);
+            Get<RadioGroup>(form, "radioGroup1").SelectedIndex = 0;
+            Set(form, "txtTotal", "601"); Ui.Click(form, "btnSave_Click");
+            Assert.Contains("Toplam Taksit Tutarından Fazla Para Girdiniz.", Ui.Messages);
+            Set(form, "txtTotal", "200"); Ui.Click(form, "btnSave_Click");
+            int accountID = Convert.ToInt32(Grid(form, "gridControlInstallmentPayment").Select("PaymentState='Ödendi'").Single()["CustomerAccountID"]);
             Focus(form, r => Convert.ToInt32(r["CustomerAccountID"]) == accountID, "gridControlInstallmentPayment", "gridViewInstallmentPayment");
             SettingsFormTests.Modal(() => Ui.Click(form, "barButtonItemCutBill_ItemClick"), drive);
             return accountID;
@@ -152,6 +160,7 @@ namespace Tests
                 Assert.Equal(new[] { "Ayşe", "Fatma" }, stored.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).OrderBy(n => n));
                 int id = Convert.ToInt32(stored.Select("Name='Ayşe'")[0]["CustomerID"]);
                 FrmCustomerListReports list = Ui.Link<FrmCustomerListReports>(main, "btnCustomer", "CARİ LİSTESİ");
+                Ui.Click(list, "btnQuery_Click");
                 Focus(list, r => Convert.ToInt32(r["CustomerID"]) == id);
                 Ui.Press(list, "btnCustomerUpdateInformations");
                 FrmAddCustomer edit = Application.OpenForms.OfType<FrmAddCustomer>().Last();
@@ -277,6 +286,29 @@ namespace Tests
                 Send(() => Model.CustomerAccount.GetCustomerAccount().Count(a => a.CustomerID == veli.CustomerID && a.IsAddedServer && a.CustomerAccountID > 0) == 3);
                 DataTable stored = GetUtilityManager.GetDataCustomerAccount(veli.CustomerID, (int)EnumEntity.Installment, Session.AccessKey).Tables[0];
                 Assert.Equal(300m, stored.Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["Receivable"])));
+
+                Ui.Press(card, "btnPayInstallement");
+                FrmTaksitTahsilEt pay = Application.OpenForms.OfType<FrmTaksitTahsilEt>().Last();
+                Get<RadioGroup>(pay, "radioGroupTransactionType").SelectedIndex = 0;
+                Get<RadioGroup>(pay, "radioGroup1").SelectedIndex = 0;
+                Set(pay, "txtTotal", "100"); Ui.Click(pay, "btnSave_Click");
+                Assert.Single(Grid(pay, "gridControlInstallmentPayment").Select("PaymentState='Ödendi'"));
+            });
+        }
+
+        [Fact]
+        public void DetailedExtractListsTheChosenGroupsCustomersAndAsksForACustomerWhenNoneIsChosen()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Start("detayekstre1");
+                Model.Customer other = NewCustomer("Can", "Ak", "Kuzey", DataAccess.Customer.CustomerGroup.SetCustomerGroup(new Model.CustomerGroup { Name = "Perakende", UserID = CompanyInformation.User.UserID, BranchID = CompanyInformation.User.BranchID }, Session.AccessKey));
+                foreach (Model.Customer customer in new[] { ali, veli, other }) Post(customer, 0, 50, EnumEntity.Devir, EnumEntity.Borc);
+                FrmCustomerDetailedExtractReport report = Ui.Link<FrmCustomerDetailedExtractReport>(main, "btnCustomer", "Detaylı Cari Ekstre Raporu");
+                Get<RadioGroup>(report, "radioGroupCustomer").SelectedIndex = 2; Ui.Click(report, "btnShowReport_Click");
+                Assert.Contains("Cari Seçin!", Ui.Messages);
+                Get<RadioGroup>(report, "radioGroupCustomer").SelectedIndex = 1; Set(report, "lookUpCustomerGroup", ali.GroupID); Ui.Click(report, "btnShowReport_Click");
+                Assert.Equal(new[] { ali.CustomerID, veli.CustomerID }, Grid(report, "gridControl1").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CustomerID"])).OrderBy(i => i));
             });
         }
 

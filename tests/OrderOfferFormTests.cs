@@ -72,7 +72,12 @@ namespace Tests
                 Key(Document(main, "btnSale", "FATURASIZ SATIŞ", 0, apple, pear), Keys.F4);
                 DataRow sale = Stored(Model.EnumEntity.FaturasizSatis).Single();
                 Assert.True((bool)sale["IsActive"]);
+                Key(Document(main, "btnInventory", "FATURASIZ ALIŞ", customerID, apple), Keys.F4);
+                DataRow purchase = Stored(Model.EnumEntity.FaturasizAlis).Single();
                 FrmCommerce report = Ui.Link<FrmCommerce>(main, "btnInventory", "Alış Raporları");
+                Ui.Press(report, "btnQuery");
+                Assert.Equal(new[] { Convert.ToInt32(purchase["CommerceID"]) }, Listed(report));
+                report = Ui.Link<FrmCommerce>(main, "btnSale", "Satış Raporları");
                 Ui.Press(report, "btnQuery");
                 Assert.Equal(new[] { Convert.ToInt32(sale["CommerceID"]) }, Listed(report));
                 Ui.Get<CheckEdit>(report, "checkUnHandledRecordsAccount").Checked = true;
