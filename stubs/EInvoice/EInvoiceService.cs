@@ -175,7 +175,7 @@ namespace EInvoice
                     .Select(m => new { Prefix = m.Groups[1].Value, Year = int.Parse(m.Groups[2].Value) })
                     .Concat(new[] { new { Prefix = Prefix(), Year = DateTime.Now.Year } }).Distinct()
                     .OrderBy(x => x.Year).ThenBy(x => x.Prefix);
-                return new GetInvoiceSerialResponse { Items = serials.Select(x => new INVOICESERIALLIST { YEAR = x.Year }).ToArray() };
+                return new GetInvoiceSerialResponse { Items = serials.Select(x => new INVOICESERIALLIST { SERIAL = x.Prefix, YEAR = x.Year }).ToArray() };
             }
         }
 

@@ -390,6 +390,8 @@ namespace Business.EDMService
     public class INVOICESERIALLIST
     {
         [XmlElement]
+        public string SERIAL { get; set; }
+        [XmlElement]
         public int YEAR { get; set; }
     }
 
