@@ -522,7 +522,16 @@ namespace Presentation
                         var fileName = CompanyInformation.EInvoiceSetting.EInvoiceNumber + ".PDF";
 
                         File.WriteAllBytes(fileName, invoice[0].CONTENT.Value);
-                        Process.Start(fileName);
+                        try
+                        {
+                            Process.Start(fileName);
+                        }
+                        catch (Win32Exception)
+                        {
+                            // No program opens it (Mono runs none for a document); the PDF stays where it was written.
+                            MessageBox.Show("Fatura PDF dosyası açılamadı: " + Path.GetFullPath(fileName), "Uyarı",
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
                     }
                     else
                         MessageBox.Show(FormValues.getInvoiceEnter + "\n" + FormValues.ifHaveError, "Uyarı",
