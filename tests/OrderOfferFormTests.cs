@@ -25,7 +25,7 @@ namespace Tests
         /// <summary>
         /// Opens a document from its menu entry, picks the customer, turns the stock check off and scans the products into the barcode box.
         /// </summary>
-        static FrmOrtakCariTransfer Document(FrmMain main, string module, string caption, int customerID, params Model.Inventory[] products)
+        internal static FrmOrtakCariTransfer Document(FrmMain main, string module, string caption, int customerID, params Model.Inventory[] products)
         {
             FrmOrtakCariTransfer form = Ui.Link<FrmOrtakCariTransfer>(main, module, caption);
             if (customerID > 0) Ui.Get<LookUpEdit>(form, "lookUpCustomer").EditValue = customerID;
@@ -38,7 +38,7 @@ namespace Tests
         /// <summary>
         /// Today's stored documents of one kind.
         /// </summary>
-        static DataRow[] Stored(Model.EnumEntity kind)
+        internal static DataRow[] Stored(Model.EnumEntity kind)
         {
             return DataAccess.Commerce.Commerce.GetCommerce1(Session.AccessKey, DateTime.Today, DateTime.Today).Tables[0].Rows.Cast<DataRow>()
                 .Where(r => Convert.ToInt32(r["TransactionEntityID"]) == (int)kind).ToArray();

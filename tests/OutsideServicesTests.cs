@@ -20,7 +20,7 @@ namespace Tests
     /// </summary>
     public class OutsideServicesTests
     {
-        private static Process Start(string exe, string address, params string[] more)
+        internal static Process Start(string exe, string address, params string[] more)
         {
             string path = Path.Combine(Path.GetDirectoryName(typeof(OutsideServicesTests).Assembly.Location), exe);
             var process = Process.Start(new ProcessStartInfo("mono", "\"" + path + "\" " + string.Join(" ", new[] { address }.Concat(more).Select(a => "\"" + a + "\"")))
@@ -40,7 +40,7 @@ namespace Tests
             throw new TimeoutException(exe + " did not listen on " + address);
         }
 
-        private static void Stop(Process process)
+        internal static void Stop(Process process)
         {
             if (!process.HasExited) process.Kill();
             process.WaitForExit(5000);

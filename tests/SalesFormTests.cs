@@ -1,7 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -312,6 +315,70 @@ namespace Tests
                 DataTable rows = Table(report);
                 Assert.Equal(8m, Sum(rows, "Amount"));
             });
+        }
+
+        /// <summary>
+        /// One invoiced sale sent as an e-invoice, with the number the serial dialog gives it.
+        /// </summary>
+        static string EInvoiceSale(FrmMain main, int customerID, Model.Inventory product)
+        {
+            FrmOrtakCariTransfer sale = OrderOfferFormTests.Document(main, "btnSale", "FATURALI SATIŞ", customerID, product);
+            Assert.Equal("Faturalı Satış", sale.Text);
+            sale.txtTaxNumber.Text = "9876543210";
+            Ui.Get<CheckEdit>(sale, "chbEFatura").Checked = true;
+            string number = null;
+            Answer<FrmEInvoiceSerilaNumberSelected>(dialog =>
+            {
+                number = Ui.Get<TextEdit>(dialog, "txtInvoiceNumber").Text;
+                Ui.Click(dialog, "btnOK_Click");
+            });
+            Key(sale, Keys.F4);
+            Assert.Contains("Fatura Gönderildi\n Lütfen bekleyiniz fatura önizleme yapılıyor", Ui.Messages);
+            // The invoice's PDF is fetched and kept, as no program opens it here.
+            Assert.StartsWith("%PDF", File.ReadAllText(number + ".PDF"));
+            return number;
+        }
+
+        [Fact]
+        public void InvoicedSaleIsStoredAsInvoicedAndSendsEInvoicesNumberedOneAfterAnother()
+        {
+            string users = Path.GetTempFileName(), store = users + ".d";
+            File.WriteAllText(users, "9876543210;urn:mail:pk@alici.example;ALICI AS;PK\n");
+            Process service = OutsideServicesTests.Start("EInvoice.exe", ConfigurationManager.AppSettings["EInvoiceUrl"], store, users);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    // The e-invoice account is set up by the vendor; no form writes it.
+                    FrmMain main = ModuleCompany.Start("efatura1", c => c.Sale = true, key => DataAccess.Company.EInvoiceSetting.SetEInvoiceSetting(new Model.EInvoiceSetting
+                    {
+                        UserName = "efatura1", Password = "sifre", Gb = "urn:mail:defaultgb@satici.example", TaxNumber = "1234567890", TaxOffice = "Kadıköy", Address = "Moda Cad. 1", Note = "", WebSite = "",
+                        Phone = "", Mail = "", Mno = "", Tsc = "", CompanyName = "Deneme Ltd", City = "İstanbul", CompanyID = int.Parse(key)
+                    }));
+                    for (int i = 0; i < 40 && !CompanyInformation.EInvoiceSetting.LoginOK; i++) Pump(250);
+                    FrmAddCustomer card = Ui.Link<FrmAddCustomer>(main, "btnCustomer", "CARİ KART EKLE");
+                    Ui.Get<TextEdit>(card, "txtName").Text = "Alıcı"; Ui.Get<TextEdit>(card, "txtSurName").Text = "AŞ";
+                    Ui.Get<TextEdit>(card, "txtTaxNumber").Text = "9876543210"; Ui.Get<TextEdit>(card, "txtAddress").Text = "Bağdat Cad. 2";
+                    int customerID = Added(Model.Customer.GetCustomer, () => Ui.Click(card, "btnSave_Click")).Single().CustomerID;
+                    Model.Inventory book = Product("Defter", 11.8m, 18);
+
+                    string first = EInvoiceSale(main, customerID, book);
+                    Assert.Equal("EDM" + DateTime.Now.Year + "000000001", first);
+                    Assert.Equal(first, DataAccess.Company.EInvoiceSetting.GetEInvoiceNumber(CompanyInformation.CompanyInfo.CompanyID));
+                    Assert.Contains(first, File.ReadAllText(Directory.GetFiles(store, "*.xml").Single()));
+                    Assert.Single(OrderOfferFormTests.Stored(Model.EnumEntity.FaturaliSatis));
+
+                    string second = EInvoiceSale(main, customerID, book);
+                    Assert.Equal("EDM" + DateTime.Now.Year + "000000002", second);
+                    Assert.Equal(2, Directory.GetFiles(store, "*.xml").Length);
+                });
+            }
+            finally
+            {
+                OutsideServicesTests.Stop(service);
+                File.Delete(users);
+                if (Directory.Exists(store)) Directory.Delete(store, true);
+            }
         }
 
         [Fact]
