@@ -51,6 +51,28 @@ namespace Tests
 
         static DataRow[] Transactions() => DataAccess.BankCollection.BankTransaction.GetBankTransaction(Session.AccessKey).Tables[0].Rows.Cast<DataRow>().ToArray();
 
+        /// <summary>
+        /// The customer's balance as «NAKİT TAHSİLAT-ÖDEME» shows it (Receivable − Debt).
+        /// </summary>
+        static string Balance(FrmMain main, int customerID)
+        {
+            FrmCustomerNakitTahsilat form = Ui.Link<FrmCustomerNakitTahsilat>(main, "btnCustomer", "NAKİT TAHSİLAT-ÖDEME");
+            Ui.Get<LookUpEdit>(form, "lookUpCustomer").EditValue = customerID;
+            return Ui.Get<LabelControl>(form, "lblBalance").Text;
+        }
+
+        /// <summary>
+        /// The collection and payment totals that «Tahsilat-Ödeme Raporları» lists.
+        /// </summary>
+        static string Collections(FrmMain main)
+        {
+            FrmCustomerTahsilatOdemeReport report = Ui.Link<FrmCustomerTahsilatOdemeReport>(main, "btnCustomer", "Tahsilat-Ödeme Raporları");
+            Ui.Click(report, "btnList_Click");
+            return Ui.Get<LabelControl>(report, "lblBalance").Text;
+        }
+
+        static string Totals(decimal collection, decimal payment) => "Tahsilat: " + Design.Utility.ToFormatMoney(collection) + "   Ödeme: " + Design.Utility.ToFormatMoney(payment);
+
         [Fact]
         public void BankAccountsAreAddedListedAndDeletedAndAnEmptyNameIsRefused()
         {
@@ -109,6 +131,7 @@ namespace Tests
                 Ui.Get<SpinEdit>(cash, "spinTotal").Value = 200; Ui.Click(cash, "btnSave_Click");
                 Send(() => Transactions().Length == 3);
                 Assert.Equal(customerID, (int)Transactions().Single(r => Convert.ToDecimal(r["Total"]) == 150m)["CustomerID"]);
+                Assert.Equal("Bakiye: " + Design.Utility.ToFormatMoney(150m), Balance(main, customerID));
 
                 FrmBankTransaction report = Ui.Link<FrmBankTransaction>(main, "btnBank", "Banka İşlem Raporu");
                 DataTable rows = Table(report, "gridControlBankTransaction");
@@ -159,6 +182,7 @@ namespace Tests
                 Focus(list, r => (int)r["CreditCardID"] == card.CreditCardID, "gridControlCards", "gridViewCards");
                 DataRow payment = Table(list, "gridControlPayments").Rows.Cast<DataRow>().Single();
                 Assert.Equal("Mehmet Demir", payment["CustomerName"]);
+                Assert.StartsWith(Totals(0m, 75m), Collections(main));
             });
         }
 
@@ -216,6 +240,8 @@ namespace Tests
                 Assert.Equal(300m, Convert.ToDecimal(stored["Total"]));
                 Assert.Equal(customerID, (int)stored["CustomerID"]);
                 Assert.Equal((int)Model.EnumEntity.PosReceipt, (int)stored["TransactionEntityID"]);
+                Assert.Equal("Bakiye: " + Design.Utility.ToFormatMoney(300m), Balance(main, customerID));
+                Assert.StartsWith(Totals(300m, 0m), Collections(main));
             });
         }
     }

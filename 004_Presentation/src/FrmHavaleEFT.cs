@@ -121,12 +121,12 @@ namespace Presentation
             customerAccount.Transaction1EntityID = Utility.ToInt32(eft ? EnumEntity.EFT : EnumEntity.Havale);
             if (incoming)
             {
-                customerAccount.Debt = bankTransaction.Total;
+                customerAccount.Receivable = bankTransaction.Total;
                 customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.Tahsilat);
             }
             else
             {
-                customerAccount.Receivable = bankTransaction.Total;
+                customerAccount.Debt = bankTransaction.Total;
                 customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.Odeme);
             }
             customerAccount.LocationEntityID = Utility.ToInt32(EnumEntity.Banka);

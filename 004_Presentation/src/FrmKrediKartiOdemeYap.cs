@@ -77,7 +77,7 @@ namespace Presentation
             customerAccount.RecordDate = date;
             customerAccount.PaymentDate = date;
             customerAccount.PromiseDate = date;
-            customerAccount.Receivable = bankTransaction.Total;
+            customerAccount.Debt = bankTransaction.Total;
             customerAccount.Transaction1EntityID = Utility.ToInt32(EnumEntity.KrediKarti);
             customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.Odeme);
             customerAccount.LocationEntityID = Utility.ToInt32(EnumEntity.Banka);

@@ -153,7 +153,7 @@ namespace Presentation
             customerAccount.RecordDate = date;
             customerAccount.PaymentDate = date;
             customerAccount.PromiseDate = date;
-            customerAccount.Debt = bankTransaction.Total;
+            customerAccount.Receivable = bankTransaction.Total;
             customerAccount.Transaction1EntityID = Utility.ToInt32(EnumEntity.Pos);
             customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.Tahsilat);
             customerAccount.LocationEntityID = Utility.ToInt32(EnumEntity.Banka);
