@@ -181,7 +181,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CashCollectionsAndPaymentsReachTheServerAndTheCollectionReportAndAZeroAmountIsRefused()
+        public void CashCollectionsAndPaymentsReachTheServerTheCollectionReportAndTheDailySafeAndAZeroAmountIsRefused()
         {
             Ui.Run(() =>
             {
@@ -200,6 +200,10 @@ namespace Tests
                 Assert.Equal(40m, rows.Select("CustomerID=" + ali.CustomerID).Sum(r => Convert.ToDecimal(r["Receivable"])));
                 Assert.Equal(10m, rows.Select("CustomerID=" + veli.CustomerID).Sum(r => Convert.ToDecimal(r["Debt"])));
                 Assert.Equal(2, rows.Rows.Count);
+
+                FrmDailySafe safe = Ui.Link<FrmDailySafe>(main, "btnSafe", "GÜNLÜK KASA");
+                Func<string, decimal> item = name => Convert.ToDecimal(Grid(safe, "gridControlSummary").Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == name)["Total"]);
+                Assert.Equal(new[] { 40m, 40m, 10m }, new[] { item("Nakit Tahsilat"), item("Kasa Nakit Tahsilat"), item("Nakit Ödeme") });
             });
         }
 
