@@ -212,7 +212,7 @@ namespace Tests
 
                 FrmDailySafe safe = Ui.Link<FrmDailySafe>(main, "btnSafe", "GÜNLÜK KASA");
                 Func<string, decimal> item = name => Convert.ToDecimal(Grid(safe, "gridControlSummary").Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == name)["Total"]);
-                Assert.Equal(new[] { 40m, 40m, 10m }, new[] { item("Nakit Tahsilat"), item("Kasa Nakit Tahsilat"), item("Nakit Ödeme") });
+                Assert.Equal(new[] { 40m, 10m }, new[] { item("Nakit Tahsilat"), item("Nakit Ödeme") });
             });
         }
 

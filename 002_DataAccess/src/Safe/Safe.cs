@@ -149,7 +149,7 @@ namespace DataAccess.Safe
             using (DbManager dbManager = new DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
             {
                 string sqlCommand = @" SELECT 
-			            SUM(Receivable)
+			            SUM(Debt)
                        	FROM CustomerAccount
                        	WHERE (PaymentDate Between @StartDate AND @FinishDate) 
                               AND (BranchID = @BranchID OR @BranchID = 0)		 
