@@ -16,10 +16,9 @@ namespace Presentation
             InitializeComponent();
             MyControls.SetForm(this);
             lblYear.Text = _Year.ToString();
-            foreach (object item in EInoviceSerail.EInoviceSerails)
+            foreach (Business.EDMService.INVOICESERIALLIST item in EInoviceSerail.EInoviceSerails)
             {
-                var property = item?.GetType().GetProperty("SERIAL");
-                string serial = property == null ? null : Convert.ToString(property.GetValue(item, null));
+                string serial = item.SERIAL;
                 if (!string.IsNullOrEmpty(serial) && !cmbSerial.Properties.Items.Contains(serial))
                     cmbSerial.Properties.Items.Add(serial);
             }
