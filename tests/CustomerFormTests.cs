@@ -293,7 +293,8 @@ namespace Tests
 
                 Ui.Press(card, "btnPayInstallement");
                 FrmTaksitTahsilEt pay = Application.OpenForms.OfType<FrmTaksitTahsilEt>().Last();
-                Get<RadioGroup>(pay, "radioGroupTransactionType").SelectedIndex = 0;
+                Assert.Equal("Veli Demir", Get<LookUpEdit>(pay, "lookUpCustomer").Text);
+                Assert.Equal(0, Get<RadioGroup>(pay, "radioGroupTransactionType").SelectedIndex);
                 Get<RadioGroup>(pay, "radioGroup1").SelectedIndex = 0;
                 Set(pay, "txtTotal", "100"); Ui.Click(pay, "btnSave_Click");
                 Assert.Single(Grid(pay, "gridControlInstallmentPayment").Select("PaymentState='Ödendi'"));

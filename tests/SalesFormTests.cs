@@ -320,11 +320,15 @@ namespace Tests
         /// <summary>
         /// One invoiced sale sent as an e-invoice, with the number the serial dialog gives it.
         /// </summary>
-        static string EInvoiceSale(FrmMain main, int customerID, Model.Inventory product)
+        static string EInvoiceSale(FrmMain main, int customerID, Model.Inventory product, params string[] taxNumbers)
         {
             FrmOrtakCariTransfer sale = OrderOfferFormTests.Document(main, "btnSale", "FATURALI SATIŞ", customerID, product);
             Assert.Equal("Faturalı Satış", sale.Text);
-            sale.txtTaxNumber.Text = "9876543210";
+            foreach (string taxNumber in taxNumbers)
+            {
+                sale.txtTaxNumber.Text = taxNumber;
+                for (int i = 0; i < 40 && Ui.Get<System.ComponentModel.BackgroundWorker>(sale, "backgroundWorker1").IsBusy; i++) Pump(250);
+            }
             Ui.Get<CheckEdit>(sale, "chbEFatura").Checked = true;
             string number = null;
             Answer<FrmEInvoiceSerilaNumberSelected>(dialog =>
@@ -362,15 +366,17 @@ namespace Tests
                     int customerID = Added(Model.Customer.GetCustomer, () => Ui.Click(card, "btnSave_Click")).Single().CustomerID;
                     Model.Inventory book = Product("Defter", 11.8m, 18);
 
-                    string first = EInvoiceSale(main, customerID, book);
+                    // A registered user's number gets a commercial e-invoice; an unregistered one, typed after it, an e-archive invoice.
+                    string first = EInvoiceSale(main, customerID, book, "9876543210");
                     Assert.Equal("EDM" + DateTime.Now.Year + "000000001", first);
                     Assert.Equal(first, DataAccess.Company.EInvoiceSetting.GetEInvoiceNumber(CompanyInformation.CompanyInfo.CompanyID));
-                    Assert.Contains(first, File.ReadAllText(Directory.GetFiles(store, "*.xml").Single()));
+                    string xml = File.ReadAllText(Directory.GetFiles(store, "*.xml").Single());
+                    Assert.Contains(first, xml); Assert.Contains(">TICARIFATURA<", xml);
                     Assert.Single(OrderOfferFormTests.Stored(Model.EnumEntity.FaturaliSatis));
 
-                    string second = EInvoiceSale(main, customerID, book);
+                    string second = EInvoiceSale(main, customerID, book, "9876543210", "1111111111");
                     Assert.Equal("EDM" + DateTime.Now.Year + "000000002", second);
-                    Assert.Equal(2, Directory.GetFiles(store, "*.xml").Length);
+                    Assert.Contains(">EARSIVFATURA<", Directory.GetFiles(store, "*.xml").Select(File.ReadAllText).Single(x => x.Contains(second)));
                 });
             }
             finally

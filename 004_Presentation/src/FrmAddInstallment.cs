@@ -116,7 +116,7 @@ namespace Presentation
                 account.IsActive = true;
                 account.IsDeleted = false;
                 decimal amount = Utility.ToDecimal(row["Amount"]);
-                if (_Installment == EnumInstallment.Purchase)
+                if (_CommerceType == EnumCommerceTypes.ChangePrice)
                 {
                     account.Receivable = amount;
                     account.Debt = 0;

@@ -49,7 +49,6 @@ namespace Presentation
                     for (int i = 0; i < SummaryItems.GetLength(0); i++)
                         if (dtSafeBankDetail.Columns.Contains(SummaryItems[i, 0]))
                             summary.Rows.Add(SummaryItems[i, 1], Utility.ToDecimal(dtSafeBankDetail.Rows[0][SummaryItems[i, 0]]));
-                summary.Rows.Add("Kasa Nakit Tahsilat", DataAccess.Safe.Safe.GetDataDailyCash(Session.AccessKey, userID, branchID, date));
                 gridControlSummary.DataSource = summary;
             }
             catch (Exception)

@@ -280,7 +280,8 @@ namespace Presentation
 
         private void txtTaxNumber_EditValueChanged(object sender, EventArgs e)
         {
-
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>
@@ -403,6 +404,7 @@ namespace Presentation
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             var value = txtTaxNumber.Text;
+            e.Result = value;
             var parameters = Business.EDMFaturaManager.SEFatura.EDMServiceClient.Current_CheckUser_byIdentifier(value);
             if (parameters != null)
                 foreach (FormParameters parameter in parameters)
@@ -429,6 +431,9 @@ namespace Presentation
                     CompanyInformation.EInvoiceSetting.ReceiverGB = "";
             }
             else CompanyInformation.EInvoiceSetting.ReceiverGB = "";
+            // A change made while the lookup ran is looked up again.
+            if (e.Error == null && (string)e.Result != txtTaxNumber.Text)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>

@@ -7,12 +7,12 @@ namespace Model
     {
         Cari,
         Ogrenci,
-        Purchase = 2,
         Taksit = 3,
 
         // Names the callers use for the members above.
         Customer = Cari,
         Installmentforcustomer = Cari,
+        Purchase = Cari,
         Student = Ogrenci,
         Installmentforstudent = Ogrenci
     }

@@ -445,6 +445,8 @@ namespace DevExpress.XtraEditors
             SuspendLayout();
             foreach (var b in buttons) { Controls.Remove(b); b.Dispose(); }
             buttons.Clear();
+            // The edit value starts as null, which selects the first item whose value is null.
+            if (selectedIndex == -1) selectedIndex = properties.Items.TakeWhile(i => i.Value != null).Count();
             for (int i = 0; i < properties.Items.Count; i++)
             {
                 var item = properties.Items[i];
