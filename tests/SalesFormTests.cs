@@ -376,6 +376,7 @@ namespace Tests
 
                     string second = EInvoiceSale(main, customerID, book, "9876543210", "1111111111");
                     Assert.Equal("EDM" + DateTime.Now.Year + "000000002", second);
+                    Assert.Equal(2, Directory.GetFiles(store, "*.xml").Length);
                     Assert.Contains(">EARSIVFATURA<", Directory.GetFiles(store, "*.xml").Select(File.ReadAllText).Single(x => x.Contains(second)));
                 });
             }
