@@ -347,9 +347,9 @@ namespace Business
                     // rule above.
                     if (customerPack.ListCustomerAdressesID[i] != -1)
                         customer.ListAddress[i].AddressID = customerPack.ListCustomerAdressesID[i];
-                    // Assigned from the pack even when it is -1, unlike the guarded CustomerID
-                    // update above.
-                    customer.ListAddress[i].CustomerID = customerPack.CustomerID;
+                    // Taken from the customer, so the guarded CustomerID update above applies here
+                    // too.
+                    customer.ListAddress[i].CustomerID = customer.CustomerID;
                     // Passing true records that this address now exists on the server, so it is
                     // not sent again.
                     BusinessManager.UtilityManager.SetUtilityManager.SetCustomerAddress(customer.ListAddress[i], true);
