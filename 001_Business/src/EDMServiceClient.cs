@@ -267,7 +267,7 @@ namespace Business
 					content = System.Text.Encoding.UTF8.GetBytes(content2);
 
 					//Güncelleme
-					string receiver = ublTRInvoice.AccountingSupplierParty.Party.PartyIdentification.Where(t => t.ID.schemeID == "VKN" || t.ID.schemeID == "TCKN").First().ID.Value;
+					string receiver = ublTRInvoice.AccountingCustomerParty.Party.PartyIdentification.Where(t => t.ID.schemeID == "VKN" || t.ID.schemeID == "TCKN").First().ID.Value;
 
 					EDMService.CheckUserRequest request = new EDMService.CheckUserRequest();
 					request.USER = new EDMService.GIBUSER();
@@ -1386,19 +1386,19 @@ namespace Business
 							unitCode = unitDepinition.UnitDefinitionName;
 
 						// Order matters because the checks are substring tests. "METREKÜP" and
-						// "METREKARE" both contain "K", so they become "BX" before their own
-						// branches are reached. A name containing "L", "P" or "S" also matches
+						// "METREKARE" are tested before the "P" and "K" branches, which they would
+						// otherwise match. A name containing "L", "P" or "S" also matches
 						// before the later tests. Any name that matches nothing is sent unchanged
 						// as the unit code.
 						if (unitCode.ToUpper().Contains("ADET")) unitCode = "C62";
 						else if (unitCode.ToUpper().Contains("KG")) unitCode = "KGM";
 						else if (unitCode.ToUpper().Equals("METRE")) unitCode = "MTR";
+						else if (unitCode.ToUpper().Contains("METREKÜP")) unitCode = "MTQ";
+						else if (unitCode.ToUpper().Contains("METREKARE")) unitCode = "MTK";
 						else if (unitCode.ToUpper().Contains("L")) unitCode = "LTR";
 						else if (unitCode.ToUpper().Contains("P")) unitCode = "PA";
 						else if (unitCode.ToUpper().Contains("K")) unitCode = "BX";
 						else if (unitCode.ToUpper().Contains("S")) unitCode = "CMT";
-						else if (unitCode.ToUpper().Contains("METREKÜP")) unitCode = "MTQ";
-						else if (unitCode.ToUpper().Contains("METREKARE")) unitCode = "MTK";
 
 						hm.common.Ubltr.Invoice21.InvoiceLineType r1 = new hm.common.Ubltr.Invoice21.InvoiceLineType()
 						{
