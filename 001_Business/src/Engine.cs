@@ -64,9 +64,8 @@ namespace Business
 
         private static void EngineProcess()
         {
-            // One client is kept for the thread's whole life. A faulted channel is not recreated,
-            // so any uncaught exception in the loop ends synchronisation until StartEngine is
-            // called again.
+            // One client is kept until a pass throws. The failed client is then aborted and a new
+            // one is created, and synchronisation goes on with the next pass.
             CydaZoSetClient client = new CydaZoSetClient();
             // A 5 minute timeout allows large packs, such as orders or inventory with images, to
             // complete in one call.
@@ -77,6 +76,8 @@ namespace Business
                 // seconds after start, and passes are at least 3 seconds apart.
                 Thread.Sleep(3000);
 
+                try
+                {
                 // When there is no connection, the whole pass is skipped and every record stays
                 // unsent until a later pass sees the connection.
                 if (Utility.IsInternet())
@@ -663,7 +664,7 @@ namespace Business
                                 d.InventoryID = retunpack.InventoryID;
                             // Images, prices and units are each matched by position with their
                             // reply ID lists. Each local list needs at least as many items as its
-                            // reply list, or indexing throws and ends the thread.
+                            // reply list, or indexing throws and the rest of the pass is skipped.
                             for (int i = 0; i < retunpack.ListInventoryImagesID.Count; i++)
                             {
                                 if (retunpack.ListInventoryImagesID[i] > 0)
@@ -830,10 +831,7 @@ namespace Business
                                     {
                                         if (returnPack.CustomerPack.ListCustomerAdressesID[i] > 0)
                                             d.Customer.ListAddress[i].AddressID = returnPack.CustomerPack.ListCustomerAdressesID[i];
-                                        // The address CustomerID is set even when the returned
-                                        // CustomerID is not positive, unlike the customer itself
-                                        // above.
-                                        d.Customer.ListAddress[i].CustomerID = returnPack.CustomerPack.CustomerID;
+                                        d.Customer.ListAddress[i].CustomerID = d.Customer.CustomerID;
                                         BusinessManager.UtilityManager.SetUtilityManager.SetCustomerAddress(d.Customer.ListAddress[i], true);
                                     }
                             }
@@ -1218,8 +1216,15 @@ namespace Business
                     // and reply packs are released before the next sleep.
                     GC.Collect();
                 }
+                }
+                catch (Exception)
+                {
+                    client.Abort();
+                    client = new CydaZoSetClient();
+                    client.InnerChannel.OperationTimeout = new TimeSpan(0, 5, 0);
+                }
             }
-            // Reached only when IsRunning becomes false. An exception leaves the client unclosed.
+            // Reached only when IsRunning becomes false. A failed pass replaces the client, so the current one is closed here.
             client.Close();
         }
 
