@@ -59,7 +59,7 @@ namespace DataAccess.BankCollection
                 dbManager.DataCommand.Parameters.Add("@paymentDay", SqlDbType.TinyInt).Value = bankPosAccount.PaymentDay ?? (object)DBNull.Value;
                 // A null IsVirtualPos is stored as false.
                 dbManager.DataCommand.Parameters.Add("@IsVirtualPos", SqlDbType.Bit).Value = bankPosAccount.IsVirtualPos ?? false;
-                dbManager.DataCommand.Parameters.Add("@Detail", SqlDbType.VarChar).Value = bankPosAccount.Detail;
+                dbManager.DataCommand.Parameters.Add("@Detail", SqlDbType.VarChar).Value = bankPosAccount.Detail ?? (object)DBNull.Value;
                 
                 dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.VarChar).Value = Utility.ToInt32(accessKey);
                
