@@ -152,8 +152,8 @@ namespace DataAccess.BankCollection
         }
 
         /// <summary>
-        /// Returns undeleted transactions of one customer on one date; this query has no CompanyID
-        /// filter.
+        /// Returns undeleted transactions of one customer on one date, limited to the caller's
+        /// company.
         /// </summary>
         public static DataTable GetBankTransaction(string accessKey, int customerID, DateTime dateTime)
         {
@@ -161,7 +161,7 @@ namespace DataAccess.BankCollection
             {
                 string query;
 
-                query = "Select * From ViewBankTransaction  where IsDeleted=0 and CustomerID=@customerID and TransactionDate=@dt";
+                query = "Select * From ViewBankTransaction  where IsDeleted=0 and CustomerID=@customerID and TransactionDate=@dt and CompanyID=" + Design.Utility.ToInt32(accessKey);
 
                 dbManager.DataCommand.Parameters.Add("@customerID", SqlDbType.Int).Value = customerID;
 
@@ -183,7 +183,7 @@ namespace DataAccess.BankCollection
             {
                 string query;
 
-                query = "Select * From ViewBankTransaction  where TransactionEntityID=22 and IsDeleted=0  and BranchID=@branchID AND TransactionDate Between @dtStart AND  @dtFinish";
+                query = "Select * From ViewBankTransaction  where TransactionEntityID=22 and IsDeleted=0  and BranchID=@branchID AND TransactionDate Between @dtStart AND  @dtFinish and CompanyID=" + Design.Utility.ToInt32(accessKey);
 
                 dbManager.DataCommand.Parameters.Add("@branchID", SqlDbType.Int).Value = branchID;
                 // Start and finish are the same midnight, so BETWEEN matches only rows whose
