@@ -20,7 +20,7 @@ namespace DataAccess.CarPark
             {
                 // CustomerName stays null for walk-in entries, because the subscriber and customer
                 // joins are left outer joins.
-                string query = @"SELECT     dbo.CarParkTransaction.CarParkTransactionID, dbo.CarParkTransaction.SubscriberID, dbo.Customer.Name + ' ' + dbo.Customer.SurName AS CustomerName, 
+                string query = @"SELECT DISTINCT    dbo.CarParkTransaction.CarParkTransactionID, dbo.CarParkTransaction.SubscriberID, dbo.Customer.Name + ' ' + dbo.Customer.SurName AS CustomerName, 
                       dbo.CarParkTransaction.Plate, dbo.CarParkTransaction.StartDate, dbo.CarParkTransaction.StartTime, dbo.CarParkTransaction.EndDate, 
                       dbo.CarParkTransaction.EndTime, dbo.CarParkTransaction.TimePrice, dbo.CarParkTransaction.UserID, dbo.[User].Name AS UserName, 
                       dbo.CarParkTransaction.BranchID, dbo.Branch.Name AS BranchName, dbo.CarParkTransaction.IsDeleted, dbo.CarParkTransaction.CreatedDate
@@ -45,7 +45,7 @@ namespace DataAccess.CarPark
 
             {
                 DataSet ds = new DataSet();
-                string query = @"SELECT     dbo.CarParkTransaction.CarParkTransactionID, dbo.CarParkTransaction.SubscriberID, dbo.Customer.Name + ' ' + dbo.Customer.SurName AS CustomerName, 
+                string query = @"SELECT DISTINCT    dbo.CarParkTransaction.CarParkTransactionID, dbo.CarParkTransaction.SubscriberID, dbo.Customer.Name + ' ' + dbo.Customer.SurName AS CustomerName, 
                       dbo.CarParkTransaction.Plate, dbo.CarParkTransaction.StartDate, dbo.CarParkTransaction.StartTime, dbo.CarParkTransaction.EndDate, 
                       dbo.CarParkTransaction.EndTime, dbo.CarParkTransaction.TimePrice, dbo.CarParkTransaction.UserID, dbo.[User].Name AS UserName,
                       dbo.CarParkTransaction.BranchID, dbo.Branch.Name AS BranchName, dbo.CarParkTransaction.IsDeleted, dbo.CarParkTransaction.CreatedDate
@@ -156,10 +156,13 @@ namespace DataAccess.CarPark
                 {
                     Model.CustomerAccount customerAccount = new Model.CustomerAccount();
                     customerAccount.BranchID = carParkTransaction.BranchID;
-                    customerAccount.CarParkTransactionID = carParkTransaction.CarParkTransactionID;
+                    int accountTransactionID = carParkTransactionID > 0 ? carParkTransactionID : carParkTransaction.CarParkTransactionID;
+                    customerAccount.CarParkTransactionID = accountTransactionID;
                     customerAccount.Currency = currencyType;
                     customerAccount.CurrencyEntityID = Convert.ToInt32(Model.EnumEntity.CurrencyType);
-                    customerAccount.CustomerAccountID = 0;
+                    dbManager.DataCommand.Parameters.Add("@AccountTransactionID", SqlDbType.Int).Value = accountTransactionID;
+                    DataTable dtAccount = dbManager.GetDataTable("select CustomerAccountID from CustomerAccount where CarParkTransactionID=@AccountTransactionID");
+                    customerAccount.CustomerAccountID = dtAccount.Rows.Count > 0 ? Convert.ToInt32(dtAccount.Rows[0]["CustomerAccountID"]) : 0;
                     // Only subscribers are linked to a customer; for walk-ins CustomerID is left
                     // unset.
                     if (carParkTransaction.SubscriberID>0 && carParkTransaction.SubscriberID != null)
