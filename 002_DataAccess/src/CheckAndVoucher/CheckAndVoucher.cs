@@ -49,8 +49,6 @@ namespace DataAccess.CheckAndVoucher
 
                query = "Update CheckAndVoucher set IsDeleted=0 where CheckAndVoucherID=@CheckAndVoucherID and CompanyID=" + Utility.ToInt32(accessKey);
 
-               // This adds @CheckAndVoucherID to the same collection a second time, so the command
-               // then holds two parameters with that name.
                dbManager.DataCommand.Parameters.Add("@CheckAndVoucherID", SqlDbType.Int).Value = checkAndVoucherID;
 
                return dbManager.RunCommand(query);
@@ -118,9 +116,9 @@ namespace DataAccess.CheckAndVoucher
                 dbManager.DataCommand.Parameters.Add("@paidPrice", SqlDbType.Money).Value = (object)checkAndVoucher.PaidPrice ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@currencyEntityID", SqlDbType.Int).Value = (object)checkAndVoucher.CurrencyEntityID ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@currencyValue", SqlDbType.Money).Value = (object)checkAndVoucher.CurrencyValue ?? DBNull.Value;
-                // Detail and the ID fields below are not mapped to DBNull when null, unlike the
+                // The user and branch ID fields below are not mapped to DBNull when null, unlike the
                 // nullable fields above.
-                dbManager.DataCommand.Parameters.Add("@detail", SqlDbType.VarChar).Value = checkAndVoucher.Detail;
+                dbManager.DataCommand.Parameters.Add("@detail", SqlDbType.VarChar).Value = (object)checkAndVoucher.Detail ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@recordTypeEntityID", SqlDbType.Int).Value = (object)checkAndVoucher.RecordTypeEntityID ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@locationEntityID", SqlDbType.Int).Value = (object)checkAndVoucher.LocationEntityID ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@userID", SqlDbType.Int).Value = checkAndVoucher.UserID;
