@@ -67,7 +67,7 @@ namespace DataAccess.CheckAndVoucher
                 dbManager.DataCommand.Parameters.Add("@transactionDate", SqlDbType.Date).Value = (object)checkAndVoucherTransaction.TransactionDate ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@transactionTime", SqlDbType.Time).Value = (object)checkAndVoucherTransaction.TransactionTime ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@transactionEntityTypeID", SqlDbType.Int).Value = checkAndVoucherTransaction.TransactionEntityTypeID;
-                dbManager.DataCommand.Parameters.Add("@Statement", SqlDbType.VarChar).Value = checkAndVoucherTransaction.Statement;
+                dbManager.DataCommand.Parameters.Add("@Statement", SqlDbType.VarChar).Value = (object)checkAndVoucherTransaction.Statement ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@userID", SqlDbType.Int).Value = checkAndVoucherTransaction.UserID;
                 dbManager.DataCommand.Parameters.Add("@branchID", SqlDbType.Int).Value = checkAndVoucherTransaction.BranchID;
                 dbManager.DataCommand.Parameters.Add("@isDeleted", SqlDbType.Bit).Value = checkAndVoucherTransaction.IsDeleted ?? false;
