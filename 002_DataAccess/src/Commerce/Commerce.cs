@@ -18,7 +18,7 @@ namespace DataAccess.Commerce
             using (DbManager dbManager = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
                 string query = "select * from ViewCommerce where exists " +
-                              "(select * from commerceDocument where documentNo=@documentNo and FirmaID=" + accessKey.ToInt32() + ")";
+                              "(select * from commerceDocument where commerceDocument.CommerceID=ViewCommerce.CommerceID and commerceDocument.DocumentEntityID=@documentEntityID and documentNo=@documentNo and FirmaID=" + accessKey.ToInt32() + ")";
                 dbManager.DataCommand.Parameters.Add("@documentEntityID", SqlDbType.Int).Value = documentEntityID;
                 dbManager.DataCommand.Parameters.Add("@documentNo", SqlDbType.VarChar).Value = documentNo;
                 return dbManager.GetDataSet(query);
@@ -338,9 +338,14 @@ namespace DataAccess.Commerce
                     for (int i = 0; i < dtCommerce.Rows.Count; i++)
                     {
                         query = "update CommerceDetail set IsDeleted=1,CreatedDate='" + DateTime.Now + "' where commerceID=@commerceID";
-                        DbManager.DataCommand.Parameters.Add("@commerceID", SqlDbType.Int).Value = dtCommerce.Rows[0][i].ToInt32();
-                        return DbManager.RunCommand(query);
+                        DbManager.DataCommand.Parameters.Clear();
+                        DbManager.DataCommand.Parameters.Add("@commerceID", SqlDbType.Int).Value = dtCommerce.Rows[i][0].ToInt32();
+                        DbManager.RunCommand(query);
                     }
+                    DbManager.DataCommand.Parameters.Clear();
+                    DbManager.DataCommand.Parameters.Add("@CustomerID", SqlDbType.Int).Value = customerID;
+                    query = "update Commerce set IsDeleted=1 where CustomerID=@CustomerID";
+                    return DbManager.RunCommand(query);
                 }
                 else
                 {
@@ -349,10 +354,15 @@ namespace DataAccess.Commerce
                     dtCommerce = DbManager.GetDataTable(query);
                     for (int i = 0; i < dtCommerce.Rows.Count; i++)
                     {
-                        query = "update CommerceDetail set IsDeleted=1,CreatedDate='" + DateTime.Now + "' where commerceID=@commerceID";
-                        DbManager.DataCommand.Parameters.Add("@commerceID", SqlDbType.Int).Value = dtCommerce.Rows[0][i].ToInt32();
-                        return DbManager.RunCommand(query);
+                        query = "update CommerceDetail set IsDeleted=0,CreatedDate='" + DateTime.Now + "' where commerceID=@commerceID";
+                        DbManager.DataCommand.Parameters.Clear();
+                        DbManager.DataCommand.Parameters.Add("@commerceID", SqlDbType.Int).Value = dtCommerce.Rows[i][0].ToInt32();
+                        DbManager.RunCommand(query);
                     }
+                    DbManager.DataCommand.Parameters.Clear();
+                    DbManager.DataCommand.Parameters.Add("@CustomerID", SqlDbType.Int).Value = customerID;
+                    query = "update Commerce set IsDeleted=0 where CustomerID=@CustomerID";
+                    return DbManager.RunCommand(query);
                 }
 
                 return 1;
@@ -583,7 +593,7 @@ namespace DataAccess.Commerce
 
                 commerceDetailsIDs = new List<int>();
                 string query;
-                if (commerce.CustomerID == 0 || commerce.CustomerID == -1) commerce.CustomerID = null;
+                if (commerce.CustomerID == 0) commerce.CustomerID = null;
                 if (commerce.CustomerID == -1)
                     commerce.CustomerID = Customer.Customer.SetCustomer(commerce.CommerceCustomer, accessKey).CustomerID;
                 DbManager.DataCommand.Parameters.Add("@commerceID", SqlDbType.Int).Value = commerce.CommerceID;
