@@ -104,7 +104,7 @@ namespace DataAccess.Commerce
                 db.DataCommand.Parameters.Add("@expenseAndIncomeCardID", SqlDbType.Int).Value = expenceAndIncome.ExpenseAndIncomeCardID ?? (object)DBNull.Value;
                 db.DataCommand.Parameters.Add("@customerID", SqlDbType.Int).Value = expenceAndIncome.CustomerID ?? (object)DBNull.Value;
                 db.DataCommand.Parameters.Add("@employeeID", SqlDbType.Int).Value = expenceAndIncome.EmployeeID ?? (object)DBNull.Value;
-                db.DataCommand.Parameters.Add("@vehicleID", SqlDbType.Int).Value = expenceAndIncome.EmployeeID ?? (object)DBNull.Value;
+                db.DataCommand.Parameters.Add("@vehicleID", SqlDbType.Int).Value = DBNull.Value;
                 // Money columns hold four decimal places, so values with more decimals are rounded
                 // on the server.
                 db.DataCommand.Parameters.Add("@total", SqlDbType.Money).Value = expenceAndIncome.Total ?? (object)DBNull.Value;
