@@ -1,6 +1,7 @@
 #region USING
 using System;
 using System.Linq;
+using System.Globalization;
 using System.Data;
 using Model;
 using Design;
@@ -68,8 +69,8 @@ namespace DataAccess.Company
         {
             using (DbManager db = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                // StartDate and FinishDate go in as text in the current culture's DateTime format,
-                // and SQL Server must parse that text. BETWEEN includes both ends. Only customers
+                // StartDate and FinishDate go in as ISO 8601 text, which SQL Server reads the same
+                // under any language setting. BETWEEN includes both ends. Only customers
                 // with an Address row appear. A customer with two addresses appears twice. A null
                 // Debt is shown as 0.
                 String sqlString = @"SELECT dbo.Customer.CustomerID, dbo.Customer.Name + ' ' + dbo.Customer.SurName AS Adi, dbo.CustomerAccount.RecordDate, dbo.CustomerAccount.PromiseDate AS VadeTarihi, 
@@ -78,7 +79,7 @@ namespace DataAccess.Company
                                 dbo.Customer ON dbo.CustomerAccount.CustomerID = dbo.Customer.CustomerID INNER JOIN
                                 dbo.CompanyInfo ON dbo.CustomerAccount.CompanyID = dbo.CompanyInfo.CompanyID INNER JOIN
                                 dbo.Address ON dbo.Customer.CustomerID = dbo.Address.CustomerID
-                                WHERE(dbo.CustomerAccount.PromiseDate between '" + StartDate + "' and '" + FinishDate + "') " +
+                                WHERE(dbo.CustomerAccount.PromiseDate between '" + StartDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + FinishDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "') " +
                                 "AND dbo.CompanyInfo.CompanyID=" + accessKey.ToInt32();
                 return db.GetDataTable(sqlString);
             }
