@@ -185,7 +185,7 @@ namespace DataAccess.Company
         {
             using (DbManager dbManager = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string query = "update TargetPlasiyer set IsDeleted=1 where TargetID=" + targetID + "";
+                string query = "update TargetPlasiyer set IsDeleted=1 where TargetID=" + targetID + " and CompanyID=" + Design.Utility.ToInt32(accessKey) + "";
                 return dbManager.GetDataSet(query);
             }
         }
@@ -273,7 +273,7 @@ namespace DataAccess.Company
         {
             using (DbManager dbManager = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string query = "update Route set IsDeleted=1 where ID="+id+"";
+                string query = "update Route set IsDeleted=1 where ID="+id+" and CompanyID=" + Design.Utility.ToInt32(accessKey);
                 dbManager.RunCommand(query);
                 return dbManager.CommitTransaction();
             }
