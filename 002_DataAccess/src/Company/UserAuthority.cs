@@ -22,13 +22,13 @@ namespace DataAccess.Company
         }
 
         /// <summary>
-        /// Filters by user only, with no CompanyID condition.
+        /// Filters by user within the company of the access key.
         /// </summary>
         public static DataSet GetUserAuthority(string accessKey, int UserID)
         {
             using (DbManager dbManager = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string query = @"Select * From UserAuthority where  UserID=" + UserID + "" ?? "";
+                string query = @"Select * From UserAuthority where  UserID=" + UserID + " and  CompanyID=" + Utility.ToInt32(accessKey) + "" ?? "";
                 return dbManager.GetDataSet(query);
             }
         }
