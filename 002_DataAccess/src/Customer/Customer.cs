@@ -503,7 +503,7 @@ namespace DataAccess.Customer
                     foreach (var adress in customer.ListAddress)
                     {
                         if(Utility.ToInt32( adress.CustomerID)<1) adress.CustomerID = customerID;
-                        int ID= Address.SetAddress(adress,Security.ConnectionString);
+                        int ID= Address.SetAddress(adress,accessKey);
                         adresses.Add(ID);
                     }
                 }
@@ -518,8 +518,9 @@ namespace DataAccess.Customer
         {
             using (DbManager dbm = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string sql = @"SELECT CustomerID FROM Customer WHERE Name=@name";
+                string sql = @"SELECT CustomerID FROM Customer WHERE Name=@name and CompanyID=@CompanyID";
                 dbm.DataCommand.Parameters.Add("name", SqlDbType.NVarChar).Value = customerName;
+                dbm.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
                 DataTable dt = dbm.GetDataTable(sql);
                 if (dt.Rows.Count > 0)
                     return Convert.ToInt32(dt.Rows[0][0].ToString());
