@@ -132,8 +132,11 @@ namespace DataAccess.Customer
 
                     case (int)EnumEntity.BankCashOutwardReceipt:
                     case (int)EnumEntity.PosReceipt:
-                        int bankTransactionID = Convert.ToInt32(dr["BankTransactionID"].ToString());
-                         BankCollection.BankTransaction.CancelDeleteBankTransaction(bankTransactionID, accessKey);
+                        if (!string.IsNullOrEmpty(dr["BankTransactionID"].ToString()))
+                        {
+                            int bankTransactionID = Convert.ToInt32(dr["BankTransactionID"].ToString());
+                            BankCollection.BankTransaction.CancelDeleteBankTransaction(bankTransactionID, accessKey);
+                        }
                         break;
                     case (int)EnumEntity.CheckAndVoucher:
                         int checkAndVoucherID = Convert.ToInt32(dr["CheckAndVoucherID"].ToString());
@@ -363,8 +366,9 @@ namespace DataAccess.Customer
                 {
                     BankTransaction bankTransaction =
                         customerAccount.ListTransactionCustomerAccount.FirstOrDefault(
-                        u => u.BankTransaction.TransactionEntityID == Utility.ToInt32(EnumEntity.PosReceipt)).BankTransaction;
-                    bankTransactionID = BankCollection.BankTransaction.SetBankTransaction(bankTransaction, accessKey);
+                        u => u.BankTransaction != null && u.BankTransaction.TransactionEntityID == Utility.ToInt32(EnumEntity.PosReceipt))?.BankTransaction;
+                    if (bankTransaction != null)
+                        bankTransactionID = BankCollection.BankTransaction.SetBankTransaction(bankTransaction, accessKey);
                 }
                 string sqlCode = @"select CustomerAccountID, Isnull(Receivable, 0) as Receivable, Isnull(Debt, 0) as Debt, 
                                abs(isnull(Receivable, 0) - isnull(debt, 0)) as Remaining from ViewcustomerAccount 
