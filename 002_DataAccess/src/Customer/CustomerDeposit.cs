@@ -29,20 +29,20 @@ namespace DataAccess.Customer
 Values(@CustomerID, @Deposit,@Emanet,@Alinan,@Yabanci,@Hurda, @IsCame, @DateTransactionDate, @DateTransactionDateDelivery,@Detail, @UserID, @BranchID, @CompanyID)";
 
                 if (customerDeposit.DepositID > 0)
-                    query = @"Update CustomerDeposit set CustomerID=@CustomerID,Detail=@Detail, Deposit=@Deposit,Emanet=Emanet+@Emanet,Alinan=Alinan+@Alinan,Yabanci=@Yabanci,Hurda=@Hurda, IsCame=@IsCame, DateTransactionDate=@DateTransactionDate, DateTransactionDateDelivery=@DateTransactionDateDelivery, UserID=@UserID, BranchID=@BranchID, CompanyID=@CompanyID
-where DepositID=@DepositID";
+                    query = @"Update CustomerDeposit set CustomerID=@CustomerID,Detail=@Detail, Deposit=@Deposit,Emanet=@Emanet,Alinan=@Alinan,Yabanci=@Yabanci,Hurda=@Hurda, IsCame=@IsCame, DateTransactionDate=@DateTransactionDate, DateTransactionDateDelivery=@DateTransactionDateDelivery, UserID=@UserID, BranchID=@BranchID, CompanyID=@CompanyID
+where DepositID=@DepositID and CompanyID=@CompanyID";
 
                 // @DepositID is bound on every path. The insert statement does not reference it.
                 dbManager.DataCommand.Parameters.Add("@DepositID", SqlDbType.Int).Value = customerDeposit.DepositID;
                 dbManager.DataCommand.Parameters.Add("@CustomerID", SqlDbType.Int).Value = customerDeposit.CustomerID;
-                dbManager.DataCommand.Parameters.Add("@Deposit", SqlDbType.VarChar).Value = customerDeposit.Deposit;
+                dbManager.DataCommand.Parameters.Add("@Deposit", SqlDbType.VarChar).Value = (object)customerDeposit.Deposit ?? DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@IsCame", SqlDbType.Bit).Value = customerDeposit.IsCame;
                 dbManager.DataCommand.Parameters.Add("@DateTransactionDate", SqlDbType.Date).Value = customerDeposit.DateTransactionDate;
                 dbManager.DataCommand.Parameters.Add("@DateTransactionDateDelivery", SqlDbType.Date).Value = customerDeposit.DateTransactionDateDelivery;
                 dbManager.DataCommand.Parameters.Add("@UserID", SqlDbType.Int).Value =customerDeposit.UserID;
                 dbManager.DataCommand.Parameters.Add("@Detail", SqlDbType.NVarChar).Value =customerDeposit.Detail;
                 dbManager.DataCommand.Parameters.Add("@BranchID", SqlDbType.Int).Value =customerDeposit.BranchID;
-                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value =customerDeposit.CompanyID;
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value =Design.Utility.ToInt32(accessKey);
                 dbManager.DataCommand.Parameters.Add("@Yabanci", SqlDbType.Int).Value =customerDeposit.Yabanci;
                 dbManager.DataCommand.Parameters.Add("@Hurda", SqlDbType.Int).Value =customerDeposit.Hurda;
                 
@@ -91,9 +91,9 @@ where DepositID=@DepositID";
              
                // A false flag marks the deposit as returned (IsCame=1). A true flag physically
                // deletes the row instead of setting IsDeleted.
-               string query ="update CustomerDeposit set IsCame=1 where DepositID="+depositID;
+               string query ="update CustomerDeposit set IsCame=1 where DepositID="+depositID + " and CompanyID=" + Design.Utility.ToInt32(accessKey);
                if(v)
-                   query = "delete CustomerDeposit where DepositID=" + depositID;
+                   query = "delete CustomerDeposit where DepositID=" + depositID + " and CompanyID=" + Design.Utility.ToInt32(accessKey);
                 return dbManager.RunCommand(query);
             }
         }
@@ -105,8 +105,9 @@ where DepositID=@DepositID";
                 // Net balance, computed as the sum of Emanet minus Alinan over the customer's live
                 // rows. When there are no rows, SUM yields NULL, which is then converted to an
                 // integer.
-                string query = "SELECT sum(Emanet-Alinan) FROM customerDeposit where IsDeleted=0 and CustomerID=@CustomerID";
+                string query = "SELECT sum(Emanet-Alinan) FROM customerDeposit where IsDeleted=0 and CustomerID=@CustomerID and CompanyID=@CompanyID";
                 dbManager.DataCommand.Parameters.Add("CustomerID", SqlDbType.Int).Value = customerID;
+                dbManager.DataCommand.Parameters.Add("CompanyID", SqlDbType.Int).Value = Design.Utility.ToInt32(accessKey);
                 return Design.Utility.ToInt32(dbManager.GetExecuteScalar(query));
                
             }
@@ -119,9 +120,10 @@ where DepositID=@DepositID";
 
                 // ISNULL makes both sums 0 when no rows match, so the single result row always
                 // holds numbers. Only deposits not yet returned (IsCame=0) are counted.
-                string query = "SELECT ISNULL(sum(Emanet),0) as Emanet, ISNULL(sum(Alinan),0) as Alinan FROM customerDeposit where IsDeleted=0 and IsCame=0 and  BranchID=@branchID and DateTransactionDate=@dt";
+                string query = "SELECT ISNULL(sum(Emanet),0) as Emanet, ISNULL(sum(Alinan),0) as Alinan FROM customerDeposit where IsDeleted=0 and IsCame=0 and  BranchID=@branchID and DateTransactionDate=@dt and CompanyID=@CompanyID";
                 dbManager.DataCommand.Parameters.Add("branchID", SqlDbType.Int).Value = branchID;
                 dbManager.DataCommand.Parameters.Add("dt", SqlDbType.Date).Value = Design.Utility.ToShortDate(dt);
+                dbManager.DataCommand.Parameters.Add("CompanyID", SqlDbType.Int).Value = Design.Utility.ToInt32(accessKey);
                 return dbManager.GetDataTable(query);
 
             }
