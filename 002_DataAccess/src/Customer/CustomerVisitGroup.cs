@@ -28,8 +28,7 @@ namespace DataAccess.Customer
         }
         public static int SetCustomerVisitGroup(string Name,int companyID,int branchID,int userID)
         {
-           // This manager is not in a using block, so it is never disposed within this method.
-           DataLibrary.DbManager dbManager =new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(companyID.ToString()));
+           using (DataLibrary.DbManager dbManager =new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(companyID.ToString())))
             {
                 string query = "insert into CustomerVisitGroups (Name,CompanyID,BranchID,UserID) values(@Name,@CompanyID,@BranchID,@UserID)";
 
@@ -47,10 +46,11 @@ namespace DataAccess.Customer
 
         public static DataTable GetCustomerVisitGroupList(string accessKey,int id)
         {
-            DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
+            using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
             {
-                // This reads by group ID only, without a company condition.
-                string query = "select * from ViewCariZiyaretGroupBilgisi where CustomerVisitGroupID ="+id;
+                // This reads by group ID, limited to groups of the access key's company.
+                string query = "select * from ViewCariZiyaretGroupBilgisi where CustomerVisitGroupID ="+id+" and CustomerVisitGroupID in (select CustomerVisitGroupID from CustomerVisitGroups where CompanyID=@CompanyID)";
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.VarChar).Value = accessKey;
                  
                 return dbManager.GetDataTable(query);
             }
@@ -58,13 +58,16 @@ namespace DataAccess.Customer
 
         public static int UpdateCustomerVisitGroup(string accessKey,int CustomerVisitGroupID, string name)
         {
-            DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
+            using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
+            {
            
-                string query = "update CustomerVisitGroups set Name=@Name where CustomerVisitGroupID="+CustomerVisitGroupID;
+                string query = "update CustomerVisitGroups set Name=@Name where CustomerVisitGroupID="+CustomerVisitGroupID+" and CompanyID=@CompanyID";
                 // A null name is written as NULL.
                 dbManager.DataCommand.Parameters.Add("@Name", SqlDbType.VarChar).Value = (object)name ?? DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.VarChar).Value = accessKey;
                 int SC=dbManager.RunCommand(query);
                 return SC; 
+            }
             
 
         }
@@ -94,11 +97,12 @@ namespace DataAccess.Customer
 
         public static int DeleteCustomerVisitGroup(string accessKey,int CustomerVisitGroupID)
         {
-            DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey));
+            using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
             {
                 // Soft delete, so GetCustomerVisitGroup stops listing the group because it filters
                 // on IsDeleted=0.
-                string query = " update CustomerVisitGroups set IsDeleted=1 where CustomerVisitGroupID="+CustomerVisitGroupID;
+                string query = " update CustomerVisitGroups set IsDeleted=1 where CustomerVisitGroupID="+CustomerVisitGroupID+" and CompanyID=@CompanyID";
+                dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.VarChar).Value = accessKey;
                 int SC=dbManager.RunCommand(query);
                 return SC;
             }
