@@ -77,7 +77,7 @@ namespace DataAccess.Employee
                 // The update rewrites every column, including company, branch and user, from the
                 // current Security values.
                 if (jobID > 0)
-                    sql = @"update EmployeeJobFollowUp set EmployeeID=@p,Job=@p1,StartDate=@p2,FinishDate=@p3,IsDid=@p4,CompanyID=@p5,BranchID=@p6,UserID=@p7 where JobID=" + jobID;
+                    sql = @"update EmployeeJobFollowUp set EmployeeID=@p,Job=@p1,StartDate=@p2,FinishDate=@p3,IsDid=@p4,CompanyID=@p5,BranchID=@p6,UserID=@p7 where JobID=" + jobID + " and CompanyID=" + Design.Utility.ToInt32(accessKey);
 
                 db.DataCommand.Parameters.Add("@p", SqlDbType.Int).Value = employeeID;
                 db.DataCommand.Parameters.Add("@p1", SqlDbType.NVarChar).Value = job;
@@ -118,7 +118,7 @@ namespace DataAccess.Employee
         {
             using (DbManager db = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string sql = @"update EmployeeJobFollowUp set IsDid='" + isDid + @"' where JobID=" + jobID;
+                string sql = @"update EmployeeJobFollowUp set IsDid='" + isDid + @"' where JobID=" + jobID + " and CompanyID=" + Design.Utility.ToInt32(accessKey);
 
                 return db.RunCommand(sql);
             }
@@ -143,8 +143,8 @@ namespace DataAccess.Employee
                          dbo.Branch.BranchID = dbo.[User].BranchID INNER JOIN
                          dbo.EmployeeJobFollowUp ON dbo.Employee.EmployeeID = dbo.EmployeeJobFollowUp.EmployeeID where CompanyInfo.CompanyID=" + Design.Utility.ToInt32(accessKey);
 
-                // When an employee is given, this query replaces the company filter with a filter
-                // on EmployeeID alone.
+                // When an employee is given, this query filters on EmployeeID as well as the
+                // company.
                 if (_employeeID > 0)
                     sql = @"SELECT dbo.EmployeeJobFollowUp.JobID, dbo.EmployeeJobFollowUp.EmployeeID,  dbo.Employee.Name +' '+ dbo.Employee.SurName as Employee, dbo.EmployeeJobFollowUp.Job, dbo.EmployeeJobFollowUp.StartDate, dbo.EmployeeJobFollowUp.FinishDate, dbo.EmployeeJobFollowUp.IsDid, 
                          dbo.CompanyInfo.Name AS CompanyName, dbo.Branch.Name AS BranchName, dbo.[User].Name AS UserName
@@ -153,7 +153,7 @@ namespace DataAccess.Employee
                          dbo.Branch ON dbo.Employee.BranchID = dbo.Branch.BranchID AND dbo.CompanyInfo.CompanyID = dbo.Branch.CompanyID INNER JOIN
                          dbo.[User] ON dbo.Employee.RelatedUserID = dbo.[User].UserID AND dbo.Employee.UserID = dbo.[User].UserID AND dbo.CompanyInfo.CompanyID = dbo.[User].CompanyID AND 
                          dbo.Branch.BranchID = dbo.[User].BranchID INNER JOIN
-                         dbo.EmployeeJobFollowUp ON dbo.Employee.EmployeeID = dbo.EmployeeJobFollowUp.EmployeeID where EmployeeJobFollowUp.EmployeeID=" + _employeeID;
+                         dbo.EmployeeJobFollowUp ON dbo.Employee.EmployeeID = dbo.EmployeeJobFollowUp.EmployeeID where EmployeeJobFollowUp.EmployeeID=" + _employeeID + " and CompanyInfo.CompanyID=" + Design.Utility.ToInt32(accessKey);
 
                 return db.GetDataTable(sql);
             }
