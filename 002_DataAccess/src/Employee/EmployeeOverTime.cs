@@ -75,7 +75,8 @@ namespace DataAccess.Employee
                 oDbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Design.Utility.ToInt32(accessKey);
                 int returnValue = oDbManager.RunCommand(query);
 
-                if (returnValue > 0) query = "update Employee set MonhlySalary=MonhlySalary+ @total where EmployeeID=@EmployeeID";
+                if (returnValue <= 0 || employeeOverTime.OvertimeID != 0) return returnValue;
+                query = "update Employee set MonhlySalary=MonhlySalary+ @total where EmployeeID=@EmployeeID";
 
                 oDbManager.DataCommand.Parameters.Add("@EmployeeID", SqlDbType.Int).Value = employeeOverTime.EmployeeID;
                 oDbManager.DataCommand.Parameters.Add("@total", SqlDbType.Money).Value = employeeOverTime.Total;
