@@ -36,9 +36,8 @@ namespace DataAccess.Employee
         {
             using (DataLibrary.DbManager dbManager = new DataLibrary.DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string query = "Select * From ViewEmployeeSalary where SalaryID=" + salaryID;
-                // This query has no company filter, so the company boundary rests only on the
-                // connection string chosen by the access key.
+                string query = "Select * From ViewEmployeeSalary where SalaryID=" + salaryID + " and FirmaID=" + Design.Utility.ToInt32(accessKey);
+                // Like the sibling queries, this query filters on the company taken from the access key.
                 SqlDataReader dr = dbManager.GetDataReader(query);
                 Model.EmployeeSalary employeeSalary = new Model.EmployeeSalary();
                 // Each row read is mapped and passed to Model.EmployeeSalary.SetEmployeeSalary as
