@@ -22,6 +22,7 @@ namespace DataAccess.Functions
         public DataSet LoginControl(string userName, string userPass,string accessKey)
         {
 
+            this.accessKey = accessKey;
             AccessKeyFromDatabaseLogin(userName, userPass);
 
             conn = new SqlConnection(); cmd = new SqlCommand(); adp = new SqlDataAdapter();
