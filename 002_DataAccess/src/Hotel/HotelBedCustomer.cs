@@ -60,10 +60,10 @@ namespace DataAccess.Hotel
 
                 int bedCustomerID = dbManager.RunCommand(sqlCommand);
 
-                int currCustomerAccountBedID = bedCustomerID > 0 ? bedCustomerID : hotelBedCustomer.BedCustomerID;
+                int currCustomerAccountBedID = hotelBedCustomer.BedCustomerID > 0 ? hotelBedCustomer.BedCustomerID : bedCustomerID;
                 CustomerAccount customerAccount = new CustomerAccount();
                 customerAccount.BranchID=hotelBedCustomer.BranchID;
-                customerAccount.HotelBedCustomerID = bedCustomerID;
+                customerAccount.HotelBedCustomerID = currCustomerAccountBedID;
                 customerAccount.Currency = kur;
                 customerAccount.CurrencyEntityID = Convert.ToInt32(EnumEntity.CURRENCY_LOCAL);
                 customerAccount.CustomerAccountID = GetCustomerAccountID(currCustomerAccountBedID,accessKey);
