@@ -104,7 +104,9 @@ namespace DataAccess.Inventory
                           FROM  dbo.Inventory INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where  dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + " and dbo.CommerceDetail.Amount>0  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + "' and dbo.CommerceDetail.BranchID=" + Branch + @" GROUP BY  dbo.CommerceDetail.CommerceDatailID,dbo.UnitDefinition.Name, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.InventoryName, dbo.CommerceDetail.UnitID, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.KDV, dbo.CommerceDetail.Amount, dbo.CommerceDetail.CreatedDate";
+                         where  dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + " and dbo.CommerceDetail.Amount>0  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish and dbo.CommerceDetail.BranchID=" + Branch + @" GROUP BY  dbo.CommerceDetail.CommerceDatailID,dbo.UnitDefinition.Name, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.InventoryName, dbo.CommerceDetail.UnitID, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.KDV, dbo.CommerceDetail.Amount, dbo.CommerceDetail.CreatedDate";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -117,7 +119,9 @@ namespace DataAccess.Inventory
                           FROM  dbo.Inventory INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + " and dbo.CommerceDetail.Amount>0  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + @"'  GROUP BY   dbo.CommerceDetail.CommerceDatailID,dbo.UnitDefinition.Name, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.InventoryName, dbo.CommerceDetail.UnitID, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.KDV, dbo.CommerceDetail.Amount, dbo.CommerceDetail.CreatedDate";
+                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + " and dbo.CommerceDetail.Amount>0  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish  GROUP BY   dbo.CommerceDetail.CommerceDatailID,dbo.UnitDefinition.Name, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.InventoryName, dbo.CommerceDetail.UnitID, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.KDV, dbo.CommerceDetail.Amount, dbo.CommerceDetail.CreatedDate";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -144,7 +148,9 @@ namespace DataAccess.Inventory
                           FROM  dbo.Inventory INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + @"'   GROUP BY  dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish   GROUP BY  dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -157,7 +163,9 @@ namespace DataAccess.Inventory
                           FROM  dbo.Inventory INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + "' and dbo.CommerceDetail.BranchID=" + Branch + @"   GROUP BY  dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish and dbo.CommerceDetail.BranchID=" + Branch + @"   GROUP BY  dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -184,7 +192,9 @@ namespace DataAccess.Inventory
                           FROM  dbo.Inventory INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where not CommerceDatailID in (select InventoryID from Inventory) and dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + @"'   GROUP BY  dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                         where not CommerceDatailID in (select InventoryID from Inventory) and dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish   GROUP BY  dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -197,7 +207,9 @@ namespace DataAccess.Inventory
                           FROM  dbo.Inventory INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where  not CommerceDatailID in (select InventoryID from Inventory) and dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + "' and dbo.CommerceDetail.BranchID=" + Branch + @"   GROUP BY dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                         where  not CommerceDatailID in (select InventoryID from Inventory) and dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish and dbo.CommerceDetail.BranchID=" + Branch + @"   GROUP BY dbo.Inventory.PurchasePrice, dbo.Inventory.KDV, dbo.CommerceDetail.InventoryName, dbo.UnitDefinition.Name, dbo.CommerceDetail.CommerceDatailID, dbo.CommerceDetail.Barcode, dbo.CommerceDetail.Amount, dbo.CommerceDetail.UnitPrice,dbo.CommerceDetail.UnitID,dbo.CommerceDetail.KDV,dbo.CommerceDetail.CreatedDate";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -226,7 +238,9 @@ namespace DataAccess.Inventory
                          dbo.InventoryCategory ON dbo.Inventory.CategoryID = dbo.InventoryCategory.CategoryID INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + "'";
+                         where dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish";
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -240,7 +254,9 @@ namespace DataAccess.Inventory
                          dbo.InventoryCategory ON dbo.Inventory.CategoryID = dbo.InventoryCategory.CategoryID INNER JOIN
                          dbo.CommerceDetail ON dbo.Inventory.InventoryID = dbo.CommerceDetail.InventoryID INNER JOIN
                          dbo.UnitDefinition ON dbo.CommerceDetail.UnitID = dbo.UnitDefinition.UnitID
-                         where  dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >='" + Utility.ToDateTime(Start) + "' and dbo.CommerceDetail.CreatedDate<='" + Utility.ToDateTime(Finish) + "' and dbo.CommerceDetail.BranchID=" + Branch;
+                         where  dbo.CommerceDetail.IsDeleted=0 and dbo.CommerceDetail.CompanyID=" + Utility.ToInt32(accessKey) + "  and dbo.CommerceDetail.CreatedDate >=@start and dbo.CommerceDetail.CreatedDate<=@finish and dbo.CommerceDetail.BranchID=" + Branch;
+                dbManager.DataCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = Utility.ToDateTime(Start);
+                dbManager.DataCommand.Parameters.Add("@finish", SqlDbType.DateTime).Value = Utility.ToDateTime(Finish);
                 return dbManager.GetDataTable(comm);
             }
         }
@@ -529,9 +545,8 @@ namespace DataAccess.Inventory
                     // itself with the looser filter.
                     for (int i = 0; i < 10; i++)
                     {
-                        // The loop stops when the date's string form equals this literal. That
-                        // comparison depends on the current culture's date format.
-                        if (dateTime.ToString() == "1.01.0001 00:00:00")
+                        // The loop stops when no date was given.
+                        if (dateTime == DateTime.MinValue)
                         {
                             break;
                         }
@@ -747,9 +762,8 @@ namespace DataAccess.Inventory
 
 
 
-                        // Values fill the columns by position: InventoryID, Sayilan, then BranchID
-                        // into the UserID column and UserID into the BranchID column, then the
-                        // shifted date and the company.
+                        // Values fill the columns by position: InventoryID, Sayilan, BranchID, UserID,
+                        // then the shifted date and the company.
                         table.Rows.Add(
                             inventoryTransfer.InventoryID,
                             inventoryTransfer.Sayilan,
@@ -796,7 +810,7 @@ namespace DataAccess.Inventory
                     for (int i = 1; i < 10; i++)
                     {
 
-                        if (dateTime.ToString() == "1.01.0001 00:00:00")
+                        if (dateTime == DateTime.MinValue)
                         {
                             break;
                         }
