@@ -58,9 +58,8 @@ namespace DataAccess.Inventory
                 dbManager.DataCommand.Parameters.Add("@branchID", System.Data.SqlDbType.Int).Value = inventoryUnit.BranchID;
                 dbManager.DataCommand.Parameters.Add("@InventoryUnitID", System.Data.SqlDbType.Int).Value = inventoryUnit.InventoryUnitID;
                 dbManager.DataCommand.Parameters.Add("@isDeleted", System.Data.SqlDbType.Bit).Value = inventoryUnit.IsDeleted ?? false;
-                // Unlike the other savers, the inserted company comes from the model's CompanyID,
-                // while the update filter uses the access key.
-                dbManager.DataCommand.Parameters.Add("@CompanyID", System.Data.SqlDbType.Int).Value = inventoryUnit.CompanyID;
+                // As with the update filter, the inserted company comes from the access key.
+                dbManager.DataCommand.Parameters.Add("@CompanyID", System.Data.SqlDbType.Int).Value = Utility.ToInt32(accessKey);
 
 
                 // A unit must belong to a product; when InventoryID is 0 the command never runs
