@@ -73,7 +73,7 @@ namespace DataAccess.Production
                 dbMng.DataCommand.Parameters.Add("@WorkmanShip", SqlDbType.Money).Value = (recipe.WorkmanShip == null) ? (object)DBNull.Value : recipe.WorkmanShip;
                 dbMng.DataCommand.Parameters.Add("@OtherExpense", SqlDbType.Money).Value = (recipe.OtherExpense == null) ? (object)DBNull.Value : recipe.OtherExpense;
                 dbMng.DataCommand.Parameters.Add("@total", SqlDbType.Money).Value = (recipe.Total == null) ? (object)DBNull.Value : recipe.Total;
-                dbMng.DataCommand.Parameters.Add("@Description", SqlDbType.VarChar).Value = recipe.Description;
+                dbMng.DataCommand.Parameters.Add("@Description", SqlDbType.VarChar).Value = (recipe.Description == null) ? (object)DBNull.Value : recipe.Description;
                 dbMng.DataCommand.Parameters.Add("@userID", SqlDbType.Int).Value = recipe.UserID;
                 dbMng.DataCommand.Parameters.Add("@branchID", SqlDbType.Int).Value = recipe.BranchID;
                 dbMng.DataCommand.Parameters.Add("@IsDeleted", SqlDbType.Bit).Value = (recipe.IsDeleted == null) ? false : recipe.IsDeleted;
