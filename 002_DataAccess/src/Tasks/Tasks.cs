@@ -11,10 +11,7 @@ namespace DataAccess.Tasks
         private static SqlCommand cmd;
         private static SqlDataAdapter adp;
         private static DataSet ds;
-        private const string connStr = @"Server = 203.0.113.10;
-                                 Database = dbCydaZoTasks;
-                                 user id=<db-user>;
-                                 Password=<db-password>";
+        private static readonly string connStr = System.Configuration.ConfigurationManager.AppSettings["TasksConnectionString"];
 
 
         private static void CreateObjects()
