@@ -45,7 +45,7 @@ namespace DataAccess.Transportation
                                (Select Sum(ISNULL(Receivable,0)) - Sum(ISNULL(Debt,0)) From CustomerAccount where CustomerID=Student.CustomerID AND IsDeleted=0) as Balance, PromiseDate
                                From Student
 							   INNER JOIN CustomerAccount ON  Student.CustomerID = CustomerAccount.CustomerID
-                               Where exists (Select CustomerID From CustomerAccount Where IsDeleted=0 AND  DateDiff(Day, PromiseDate, GetDate()) > 0 AND PaymentDate is null AND Student.CustomerID = CustomerAccount.CustomerID) AND CustomerAccount.IsDeleted=0 AND Student.IsDeleted=0
+                               Where exists (Select CustomerID From CustomerAccount Where IsDeleted=0 AND  DateDiff(Day, PromiseDate, GetDate()) > 0 AND PaymentDate is null AND Student.CustomerID = CustomerAccount.CustomerID) AND CustomerAccount.IsDeleted=0 AND CustomerAccount.PaymentDate is null AND DateDiff(Day, CustomerAccount.PromiseDate, GetDate()) > 0 AND Student.IsDeleted=0
                                AND Student.CompanyID=" + Utility.ToInt32(accessKey) + @"
                                Order By Name, Surname";
                 return dbManager.GetDataSet(sql);
@@ -82,7 +82,7 @@ namespace DataAccess.Transportation
             Model.ReturnLists.StudentPack studentPack = new Model.ReturnLists.StudentPack();
             using (DbManager dbManager = new DbManager(DataAccess.Functions.Security.GetConnStrFromAccessKey(accessKey)))
             {
-                string sql = @"update Student set CustomerID=@CustomerID, StudentCode=@StudentCode, Name=@Name, 
+                string sql = @"update Student set CustomerID=@CustomerID, StudentCode=@StudentCode, StudentCardNumber=@StudentCardNumber, Name=@Name, 
                            Surname=@Surname, BirthDay=@BirthDay, ItineraryID=@ItineraryID, EducationInfo=@EducationInfo,
                            EducationStatusEntityID=@EducationStatusEntityID, SchoolID=@SchoolID, ClassID=@ClassID, 
                            StudentPartEntityType=@StudentPartEntityType, BloudGroupEntityID=@BloudGroupEntityID, 
@@ -158,11 +158,12 @@ namespace DataAccess.Transportation
                 dbManager.DataCommand.Parameters.Add("@CreatedDate", SqlDbType.DateTime).Value = student.CreatedDate ?? (object)System.DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
                 int returnValue = dbManager.RunCommand(sql);
-                // A result of -2 means the student command failed. The customer saved just before
-                // is deleted again, so no orphan customer remains.
+                // A result of -2 means the student command failed. For a new student, the customer
+                // saved just before is deleted again, so no orphan customer remains.
                 if (returnValue == -2)
                 {
-                    DataAccess.Customer.Customer.DeleteCustomer(customerID, accessKey);
+                    if (student.StudentID == 0)
+                        DataAccess.Customer.Customer.DeleteCustomer(customerID, accessKey);
                     returnValue = customerID = addressID = -2;
                 }
                 else
