@@ -56,16 +56,16 @@ namespace DataAccess.Transportation
                 // @VehicleID, and the update does not use @CompanyID.
                 Db.DataCommand.Parameters.Add("@Plate", SqlDbType.VarChar).Value = vehicle.Plate;
                 Db.DataCommand.Parameters.Add("@Name", SqlDbType.VarChar).Value = vehicle.Name;
-                // A null nullable field is sent as DBNull, so the column is stored as NULL. The
-                // VarChar fields are passed as given.
+                // A null nullable field is sent as DBNull, so the column is stored as NULL. Plate,
+                // Name, Model and EngineNo are passed as given.
                 Db.DataCommand.Parameters.Add("@Capasity", SqlDbType.TinyInt).Value = vehicle.Capasity == null ? (object)DBNull.Value : vehicle.Capasity;
                 Db.DataCommand.Parameters.Add("@Model", SqlDbType.VarChar).Value = vehicle.Model;
                 Db.DataCommand.Parameters.Add("@EngineNo", SqlDbType.VarChar).Value = vehicle.EngineNo;
                 Db.DataCommand.Parameters.Add("@IsRent", SqlDbType.Bit).Value = vehicle.IsRent == null ? (object)DBNull.Value : vehicle.IsRent;
                 Db.DataCommand.Parameters.Add("@BuyDate", SqlDbType.Date).Value = vehicle.BuyDate == null ? (object)DBNull.Value : vehicle.BuyDate;
                 Db.DataCommand.Parameters.Add("@SellDate", SqlDbType.Date).Value = vehicle.SellDate == null ? (object)DBNull.Value : vehicle.SellDate;
-                Db.DataCommand.Parameters.Add("@SuppilierInfo", SqlDbType.VarChar).Value = vehicle.SuppilierInfo;
-                Db.DataCommand.Parameters.Add("@Detail", SqlDbType.VarChar).Value = vehicle.Detail;
+                Db.DataCommand.Parameters.Add("@SuppilierInfo", SqlDbType.VarChar).Value = vehicle.SuppilierInfo == null ? (object)DBNull.Value : vehicle.SuppilierInfo;
+                Db.DataCommand.Parameters.Add("@Detail", SqlDbType.VarChar).Value = vehicle.Detail == null ? (object)DBNull.Value : vehicle.Detail;
                 Db.DataCommand.Parameters.Add("@UserID", SqlDbType.Int).Value = vehicle.UserID;
                 Db.DataCommand.Parameters.Add("@BranchID", SqlDbType.Int).Value = vehicle.BranchID;
                 // A null IsDeleted is stored as false, not NULL, so a new vehicle counts as not
