@@ -36,14 +36,14 @@ namespace DataAccess.Transportation
             using (DataLibrary.DbManager Db = new DataLibrary.DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
 
-                string strSql = @"update VehicleDriver set name=@name, logo=@logo where VehicleDriverID=@VehicleDriverID and CompanyID=" + Utility.ToInt32(accessKey);
+                string strSql = @"update VehicleDriver set EmployeeID=@EmployeeID where DriverID=@DriverID and CompanyID=" + Utility.ToInt32(accessKey);
 
 
                 if (vehicleDriver.DriverID == 0)
-                    strSql = @"Insert Into VehicleDriver (DriverID,EmployeeID,CompanyID) values(@EmployeeID,@CompanyID)";
+                    strSql = @"Insert Into VehicleDriver (DriverID,EmployeeID,CompanyID) values(@EmployeeID,@EmployeeID,@CompanyID)";
 
 
-                Db.DataCommand.Parameters.Add("@VehicleID", SqlDbType.Int).Value = vehicleDriver.DriverID;
+                Db.DataCommand.Parameters.Add("@DriverID", SqlDbType.Int).Value = vehicleDriver.DriverID;
                 Db.DataCommand.Parameters.Add("@CompanyID", SqlDbType.Int).Value = Utility.ToInt32(accessKey);
                 Db.DataCommand.Parameters.Add("@EmployeeID", SqlDbType.Int).Value = vehicleDriver.VehicleID;
 
