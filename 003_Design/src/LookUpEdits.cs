@@ -659,10 +659,10 @@ namespace Design
         }
         public static LookUpEdit FillLookUpUser(LookUpEdit lookUpEdit, int branchID)
         {
-            // When a branch ID above zero is given, users are filtered by branch alone. IsDeleted
-            // is not checked in that branch. With zero or a negative ID, all non-deleted users of
+            // When a branch ID above zero is given, only non-deleted users of that branch are
+            // listed. With zero or a negative ID, all non-deleted users of
             // every branch are listed.
-            var user = branchID > 0 ? Model.User.GetUser().Where(u => u.BranchID == branchID) : Model.User.GetUser().Where(u => !Utility.ToBoolean(u.IsDeleted));
+            var user = branchID > 0 ? Model.User.GetUser().Where(u => u.BranchID == branchID && !Utility.ToBoolean(u.IsDeleted)) : Model.User.GetUser().Where(u => !Utility.ToBoolean(u.IsDeleted));
             var list = user.OrderBy(u => u.UserName).ToList();
             lookUpEdit.Properties.DataSource = list;
             lookUpEdit.Properties.DisplayMember = "UserName";
