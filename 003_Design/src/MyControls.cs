@@ -22,7 +22,6 @@ namespace Design
         {
             sb.BackColor = Color.White;
             sb.ForeColor = Color.Blue;
-            sb.Text = "asdasd";
             sb.Font = new Font("Microsoft Sans Serif", 10, FontStyle.Bold, GraphicsUnit.Pixel);
             sb.Size = new Size(80, 60);
             sb.Appearance.BackColor = Color.RoyalBlue;
