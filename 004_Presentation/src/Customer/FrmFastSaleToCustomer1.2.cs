@@ -144,9 +144,8 @@ namespace Presentation.Customer
         }
         private void GetDataCommerce()
         {
-            // This text is how DateTime.MinValue prints under the current culture's date format,
-            // which means no date has been chosen.
-            if (dateEditTransactionDate.EditValue.ToString() == "1.01.0001 00:00:00")
+            // An empty value or DateTime.MinValue means no date has been chosen.
+            if (dateEditTransactionDate.EditValue == null || Utility.ToDateTime(dateEditTransactionDate.EditValue) == DateTime.MinValue)
             {
                 MessageBox.Show(@"Tarih Seçimi Yapınız..!", @"", MessageBoxButtons.OK,
                                          MessageBoxIcon.Warning);
@@ -200,7 +199,7 @@ namespace Presentation.Customer
             txtCollection.Clear();
             txtPlasiyerAcigi.Text = "0";
 
-            if (dtStart.ToString() == "1.01.0001 00:00:00")
+            if (dtStart == DateTime.MinValue)
                 return;
             if (Utility.ToInt32(lookUpBranch1.EditValue) == 0)
                 return;
@@ -392,7 +391,7 @@ namespace Presentation.Customer
         }
         private void GetLiveStock()
         {
-            if(dtEdit.ToString() == "1.01.0001 00:00:00")
+            if(dtEdit.EditValue == null || Utility.ToDateTime(dtEdit.EditValue) == DateTime.MinValue)
                 return ;
             // The focus is moved before the data source is cleared.
             gridView2.FocusedRowHandle = gridView2.RowCount - 1;
