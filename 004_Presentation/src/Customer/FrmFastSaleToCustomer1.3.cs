@@ -514,7 +514,7 @@ namespace Presentation.Customer
                 commerceDocument.BranchID = Utility.ToInt32(dr["BranchID"]);
                 commerceDocument.CommerceID = _CommerceID;
                 commerceDocument.Description = dr["Description"].ToString();
-                commerceDocument.DocumentDate = dr["Description"] as DateTime?;
+                commerceDocument.DocumentDate = dr["DocumentDate"] as DateTime?;
                 commerceDocument.DocumentEntityID = Utility.ToInt32(dr["DocumentEntityID"]);
                 commerceDocument.DocumentID = Utility.ToInt32(dr["DocumentID"]);
                 commerceDocument.DocumentNo = dr["DocumentNo"].ToString();
