@@ -528,7 +528,7 @@ namespace Presentation.Customer
                 // The cash-box total is the delivered cash of the day plus the daily safe amount,
                 // shown in Turkish currency format.
                 txtSafe.Text = TRMoneyFormat((total + dailySafe()).ToString());
-                txtKasaAcigi.Text = DataAccess.Inventory.Inventory.GetHSafe(Business.Session.AccessKey, Utility.ToDateTime(dtEdit.EditValue));
+                txtKasaAcigi.Text = DataAccess.Inventory.Inventory.GetHSafe(Business.Session.AccessKey, Utility.ToDateTime(dateEditSafe.EditValue));
 
                 GetSafeDetail();
             
