@@ -42,6 +42,8 @@ namespace Presentation.Customer
                 return;
 
             var UrunAdi = Model.Inventory.GetInventory().Where(u => u.ProductName == gridViewPCTransfer.GetFocusedRowCellValue(gridColumnPCProductName).ToString()).FirstOrDefault();
+            if (UrunAdi == null)
+                return;
 
             gridViewPCTransfer.SetFocusedRowCellValue(gridColumngridColumnPCInventoryID, UrunAdi.InventoryID.ToInt32());
         }
@@ -270,8 +272,7 @@ namespace Presentation.Customer
 
 
                     // SendBranchID and CommerceID are overwritten on every row. After the loop
-                    // they hold the last row's values, and those values become the header's branch
-                    // and ID.
+                    // they hold the last row's values, and the branch becomes the header's branch.
                     SendBranchID = Utility.ToInt32(gridViewUrunTransfer.GetRowCellValue(i, gridColumnBranchID1));
                     CommerceID = Utility.ToInt32(gridViewUrunTransfer.GetRowCellValue(i, gridColumnCommerceID1));
                     if (SendBranchID == 0)
@@ -353,7 +354,7 @@ namespace Presentation.Customer
 
                 ////////Commerce Datası setleniyor...///////
                 Commerce commerce = new Commerce();
-                commerce.CommerceID = CommerceID;
+                commerce.CommerceID = 0;
                 commerce.CashDiscount = 0;
                 commerce.CommerceCustomer = null;
                 commerce.Description = "";
