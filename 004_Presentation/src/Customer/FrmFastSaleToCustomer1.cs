@@ -439,7 +439,7 @@ namespace Presentation.Customer
 
                 // When no stored price exists, or the typed price differs from it, the typed price
                 // in txtPrice replaces any earlier value on the next steps.
-                if (price == 0 | Design.Utility.ToInt32(txtPrice.Text) != price)
+                if (price == 0 | (txtPrice.Text != "" && Design.Utility.ToInt32(txtPrice.Text) != price))
                 {
                     var customerInventory = Model.InventoryPrice.GetInventoryPrice().FirstOrDefault(u => u.InventoryID == inventory.InventoryID);
                     if (customerInventory != null)
@@ -577,9 +577,9 @@ namespace Presentation.Customer
             double kdv = Design.Utility.ToDouble(gridView1.GetFocusedRowCellValue(gridColumnKDV));
             string KDVKind = gridView1.GetFocusedRowCellValue(gridColumnKDVKind).ToString();
 
-            // The gross total is treated as VAT-inclusive and split back to net. For example 2 ×
-            // 59 × 1 at 18% gives 118 / 1.18 = 100.
-            subTotal = totalAmount / (1 + (kdv / 100));
+            // A VAT-inclusive gross total is split back to net, and a VAT-excluding one is already
+            // net. For example 2 × 59 × 1 at 18% inclusive gives 118 / 1.18 = 100.
+            subTotal = (KDVKind == "Hariç") ? totalAmount : totalAmount / (1 + (kdv / 100));
             discountAmount = subTotal;
             // The discounts compound on the reduced value, so 10% and 10% give 81, not 80. With
             // only 10%, the net is 90 and DiscountTotal is 10.
