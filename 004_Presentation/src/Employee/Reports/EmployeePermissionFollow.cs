@@ -258,6 +258,7 @@ namespace Presentation.Employee.Reports
             // 
             this.TotalPermitDays.Caption = "Kullanılan Gün sayısı";
             this.TotalPermitDays.CustomizationCaption = "TotalPermitDays";
+            this.TotalPermitDays.FieldName = "TotalPermitDays";
             this.TotalPermitDays.Name = "TotalPermitDays";
             this.TotalPermitDays.Visible = true;
             this.TotalPermitDays.VisibleIndex = 3;
