@@ -111,6 +111,7 @@ namespace Presentation
 
             lookUpPos.EditValue = modelBankPosAccount.PosID;
             txtName.Text = modelBankAccount.BankAccountName;
+            txtDetail.Text = modelBankPosAccount.Detail;
             lookUpBankAccount.EditValue = BankPosID;
 
             DataTable dtInstallment = Business.BusinessManager.UtilityManager.GetUtilityManager.GetDataBankPosInstallment(_BankPosAccountID, Business.Session.AccessKey).Tables[0];
