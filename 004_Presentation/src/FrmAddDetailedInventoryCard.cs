@@ -360,6 +360,8 @@ namespace Presentation
 
                 if (SetUtilityManager.SetInventory(inventory, false))
                     MessageBox.Show("Stok Kaydedildi");
+                else
+                    return;
             }
             else
             {
@@ -392,6 +394,20 @@ namespace Presentation
                 inventory.ListInventoryPrice = listInventoryPrices;
                 inventory.ListInventoryUnit = listInventoryUnits;
                 inventory.ListInventoryImage = null;
+                if (inventoryWeb != null)
+                {
+                    inventoryWeb.IsShowOnHomePage = checkIsShowOnHomePage.Checked;
+                    inventoryWeb.IsShowOnRightAndLeft = checkIsShowOnRightAndLeft.Checked;
+                    inventoryWeb.IsShowOnShowCase = checkIsShowOnShowCase.Checked;
+                    inventoryWeb.IsCargoFree = checkIsCargoFree.Checked;
+                    inventoryWeb.DetailInformation = txtDetailInformation.Text;
+                    inventoryWeb.GoogleKeyWord = txtGoogleKeyWord.Text;
+                    inventoryWeb.GoogleDescription = txtGoogleDescription.Text;
+                    inventoryWeb.ProductLine = Utility.ToInt32(spinEditProductLine.Value);
+                    inventoryWeb.MinimumOrderQuantity = Utility.ToInt32(spinEditMinimumOrderQuantity.Value);
+                    inventoryWeb.ProductPoint = Utility.ToInt32(spinEditProductPoint.Value);
+                    inventoryWeb.CargoDesi = Utility.ToDouble(spinEditCargoDesi.Value);
+                }
                 inventory.InventoryWeb = inventoryWeb;
                 inventory.BranchID = CompanyInformation.User.BranchID;
                 inventory.UserID = CompanyInformation.User.UserID;
@@ -399,9 +415,11 @@ namespace Presentation
 
                 if (SetUtilityManager.SetInventory(inventory, false))
                     MessageBox.Show("Stok Kaydedildi");
+                else
+                    return;
             }
 
-            // This is reached after either branch, whether or not SetInventory returned true.
+            // This is reached after either branch once SetInventory has returned true.
             Utility.ClearForm(this, true);
             txtProductName.Text = txtBarcode.Text = txtPrice.Text = txtPurchasePrice.Text = "";
             lookUpCategory.SelectionStart = 0;
@@ -419,11 +437,13 @@ namespace Presentation
         }
 
         /// <summary>
-        /// Builds one InventoryUnit from each visible grid row. InventoryID comes from the form, so
-        /// new cards send 0 here.
+        /// Builds one InventoryUnit from each grid row, deleted ones included. InventoryID comes from
+        /// the form, so new cards send 0 here.
         /// </summary>
         private void FillListInventoryUnits(List<InventoryUnit> listInventoryUnits)
         {
+            string unitFilter = gridViewInventoryUnits.ActiveFilterString;
+            gridViewInventoryUnits.ActiveFilterString = "";
             for (int i = 0; i < gridViewInventoryUnits.RowCount; i++)
             {
                 InventoryUnit inventoryUnit = new InventoryUnit
@@ -441,13 +461,16 @@ namespace Presentation
                 };
                 listInventoryUnits.Add(inventoryUnit);
             }
+            gridViewInventoryUnits.ActiveFilterString = unitFilter;
         }
         /// <summary>
-        /// Builds one InventoryPrice from each visible grid row, using the same visibility and ID
-        /// rules as the unit list.
+        /// Builds one InventoryPrice from each grid row, using the same rows and ID rules as the
+        /// unit list.
         /// </summary>
         private void FillListInventoryPrices(List<InventoryPrice> listInventoryPrices)
         {
+            string priceFilter = gridViewInventoryPrice.ActiveFilterString;
+            gridViewInventoryPrice.ActiveFilterString = "";
             for (int i = 0; i < gridViewInventoryPrice.RowCount; i++)
             {
                 InventoryPrice inventoryPrice = new InventoryPrice
@@ -466,6 +489,7 @@ namespace Presentation
                 };
                 listInventoryPrices.Add(inventoryPrice);
             }
+            gridViewInventoryPrice.ActiveFilterString = priceFilter;
         }
         /// <summary>
         /// Returns false for the code the card was loaded with. For any other code it returns true
@@ -550,7 +574,7 @@ namespace Presentation
                 return;
             }
 
-            if (row["InventoryUnitID"] == null)
+            if (row["InventoryUnitID"] == DBNull.Value)
                 gridViewInventoryUnits.DeleteRow(gridViewInventoryUnits.FocusedRowHandle);
             else
                 gridViewInventoryUnits.SetFocusedRowCellValue(gridColumnUnitIsDeleted, true);
@@ -638,7 +662,7 @@ namespace Presentation
                 return;
             }
 
-            if (row["InventoryPriceID"] == null) gridViewInventoryPrice.DeleteRow(gridViewInventoryPrice.FocusedRowHandle);
+            if (row["InventoryPriceID"] == DBNull.Value) gridViewInventoryPrice.DeleteRow(gridViewInventoryPrice.FocusedRowHandle);
             else if (_InventoryID > 0) gridViewInventoryPrice.SetFocusedRowCellValue(gridColumnIsDeleted, true);
         }
 
@@ -717,7 +741,8 @@ namespace Presentation
                 txtPicturePath.Text = Session.AdditionPicturePath + txtProductName.Text;
                 string path = txtPicturePath.Text + ".jpg";
                 if (File.Exists(path))
-                    pictureInventoryImage.Image = Image.FromFile(path);
+                    using (Image image = Image.FromFile(path))
+                        pictureInventoryImage.Image = new Bitmap(image);
                 
              }
             else
