@@ -446,10 +446,13 @@ namespace Presentation
         }
         private void FrmAddInventoryCard_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyPreview is set on the form, so F4 arrives here from any control. Unlike the
-            // button, this path does not call GetPrinceID first and relies on IDs loaded earlier.
+            // KeyPreview is set on the form, so F4 arrives here from any control. Like the
+            // button, this path calls GetPrinceID first.
             if (e.KeyCode == Keys.F4)
+            {
+                GetPrinceID();
                 SaveInventory();
+            }
         }
         private void spinEditAmount_EditValueChanged(object sender, EventArgs e)
         {
