@@ -169,12 +169,12 @@ namespace Presentation
                     // that row; the focus stays on the last selected row afterwards.
                     gridViewCompany.FocusedRowHandle = rowHandle;
                     string number = gridViewCompany.GetFocusedRowCellValue("Gsm").ToString();
-                    // The leading zero is added before punctuation is stripped, so "(532)
-                    // 123-4567" becomes "05321234567", which has 11 digits and passes. "(0532)
-                    // 123-4567" becomes "005321234567", which has 12 and is rejected.
-                    string firstNumber = (!number.StartsWith("0")) ? "0" + number : number;
+                    // Punctuation is stripped before the leading zero is added, so "(532)
+                    // 123-4567" and "(0532) 123-4567" both become "05321234567", which has 11
+                    // digits and passes.
+                    string firstNumber = number.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", "");
                     string name = gridViewCompany.GetFocusedRowCellValue("Name").ToString();
-                    firstNumber = firstNumber.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", "");
+                    firstNumber = (!firstNumber.StartsWith("0")) ? "0" + firstNumber : firstNumber;
                     if (firstNumber.Length != 11)
                     {
                         MessageBox.Show(name + " İsimli Carinin Telefon Nosunu Düzgün Bir Şekilde Girin!");
@@ -209,6 +209,8 @@ namespace Presentation
 
         private void ödemeAlToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!gridViewCompany.IsValidRowHandle(gridViewCompany.FocusedRowHandle))
+                return;
             int companyID = Design.Utility.ToInt32(gridViewCompany.GetFocusedRowCellValue("CompanyID"));
             string name = gridViewCompany.GetFocusedRowCellValue("Name").ToString();
             // A payment ID of 0 opens the dialog for a new payment, while the update handler
@@ -239,6 +241,8 @@ namespace Presentation
 
         private void güncelleToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!gridViewPayment.IsValidRowHandle(gridViewPayment.FocusedRowHandle))
+                return;
             int pyamentID = Design.Utility.ToInt32(gridViewPayment.GetFocusedRowCellValue(gridColumnPaymentID));
             int companyID = Design.Utility.ToInt32(gridViewPayment.GetFocusedRowCellValue(gridColumnCompanyID));
             // The dialog gets the company name from the payment row, so it works without a company

@@ -465,6 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal object GetRow(int rowHandle) => Source != null && rowHandle >= 0 && rowHandle < RowCount ? Source[rowHandle] : null;
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetRowCellValue(int rowHandle, string fieldName) => ListAccessor.GetValue(GetRow(rowHandle), fieldName);
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
