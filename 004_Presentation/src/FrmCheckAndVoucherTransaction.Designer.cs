@@ -141,6 +141,7 @@ namespace Presentation
             // gridColumnDocumentNumber
             // 
             this.gridColumnDocumentNumber.Caption = "Döküman No";
+            this.gridColumnDocumentNumber.FieldName = "DocumentNumber";
             this.gridColumnDocumentNumber.Name = "gridColumnDocumentNumber";
             this.gridColumnDocumentNumber.Visible = true;
             this.gridColumnDocumentNumber.VisibleIndex = 3;
@@ -148,7 +149,7 @@ namespace Presentation
             // gridColumnTransactionDate
             // 
             this.gridColumnTransactionDate.Caption = "İşlem Tarihi";
-            this.gridColumnTransactionDate.FieldName = "Name";
+            this.gridColumnTransactionDate.FieldName = "TransactionDate";
             this.gridColumnTransactionDate.Name = "gridColumnTransactionDate";
             this.gridColumnTransactionDate.Visible = true;
             this.gridColumnTransactionDate.VisibleIndex = 0;
@@ -156,7 +157,7 @@ namespace Presentation
             // gridColumnTransactionTime
             // 
             this.gridColumnTransactionTime.Caption = "İşlem Zamanı";
-            this.gridColumnTransactionTime.FieldName = "SurName";
+            this.gridColumnTransactionTime.FieldName = "TransactionTime";
             this.gridColumnTransactionTime.Name = "gridColumnTransactionTime";
             this.gridColumnTransactionTime.Visible = true;
             this.gridColumnTransactionTime.VisibleIndex = 1;
