@@ -491,7 +491,7 @@ namespace Presentation
             // gridColumn10
             // 
             this.gridColumn10.Caption = "Ödeme Tarihi";
-            this.gridColumn10.FieldName = "PromiseDate";
+            this.gridColumn10.FieldName = "PaymentDate";
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.Visible = true;
             this.gridColumn10.VisibleIndex = 6;
@@ -994,7 +994,7 @@ namespace Presentation
             // gridColumnPaymentDate
             // 
             this.gridColumnPaymentDate.Caption = "Ödeme Tarihi";
-            this.gridColumnPaymentDate.FieldName = "PromiseDate";
+            this.gridColumnPaymentDate.FieldName = "PaymentDate";
             this.gridColumnPaymentDate.Name = "gridColumnPaymentDate";
             this.gridColumnPaymentDate.Visible = true;
             this.gridColumnPaymentDate.VisibleIndex = 6;
