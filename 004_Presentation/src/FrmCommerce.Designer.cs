@@ -541,7 +541,7 @@ namespace Presentation
             this.gridColumnTotal.FieldName = "Total";
             this.gridColumnTotal.Name = "gridColumnTotal";
             this.gridColumnTotal.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Total", "Toplam Tutar={c2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Total", "Toplam Tutar={0:c2}")});
             this.gridColumnTotal.Visible = true;
             this.gridColumnTotal.VisibleIndex = 12;
             // 
