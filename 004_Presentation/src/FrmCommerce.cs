@@ -180,7 +180,7 @@ namespace Presentation
                     if (lookUpUser.EditValue != null)
                         activeFilter += " AND [UserName] = '" + lookUpUser.Text.Replace("'", "''") + "'";
 
-                if (lookUpBranch.EditValue != null)
+                if (Utility.ToInt32(lookUpBranch.EditValue) > 0)
                     activeFilter += String.Format(" AND [BranchName] = '{0}'", lookUpBranch.Text.Replace("'", "''"));
 
 
@@ -374,7 +374,7 @@ namespace Presentation
                 {
                     // Ending in ") And (" means the transaction group is still empty, so the first
                     // condition is written without a leading OR.
-                    if (activeFilter.EndsWith(") And ("))
+                    if (activeFilter.EndsWith(") And (") || activeFilter == "(")
                         activeFilter += "[TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.TemporaryTransfer) +
                                         "'";
                     else
@@ -385,7 +385,7 @@ namespace Presentation
 
                 if (checkReturnTransactions.Checked)
                 {
-                    if (activeFilter.EndsWith(") And ("))
+                    if (activeFilter.EndsWith(") And (") || activeFilter == "(")
                         activeFilter += "[TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.ReturningTheInvoice) +
                                         "'";
                     else
@@ -396,7 +396,7 @@ namespace Presentation
 
                 if (checkOtherTransactions.Checked)
                 {
-                    if (activeFilter.EndsWith(") And ("))
+                    if (activeFilter.EndsWith(") And (") || activeFilter == "(")
                         activeFilter += "[TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.ReturningTheFatherSale) + "'";
                     else
                         activeFilter += " OR [TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.ReturningTheFatherSale) + "'";
@@ -404,10 +404,10 @@ namespace Presentation
                     activeFilter += " OR [TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.SalesInvoice) + "'";
                 }
 
-                // Adisyon rows are always added with an OR, joined to whatever transaction
-                // conditions come before them.
+                // Adisyon rows are added with an OR when transaction conditions come before them.
                 if (_EnumCommerceTypes == EnumCommerceTypes.Adisyon)
-                    activeFilter += " OR [TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.Adisyon) + "'";
+                    activeFilter += ((activeFilter.EndsWith(") And (") || activeFilter == "(") ? "" : " OR ") +
+                                    "[TransactionEntityID] = '" + Utility.ToInt32(EnumEntity.Adisyon) + "'";
 
                 activeFilter += ")";
                 // When no transaction-type box added anything, the string ends in ") And ()".
@@ -415,6 +415,7 @@ namespace Presentation
                 // own ")". Example: "([PaymentEntityID] = 'n') And ()" becomes "([PaymentEntityID]
                 // = 'n')".
                 if (activeFilter.EndsWith(") And ()")) activeFilter = activeFilter.Remove(activeFilter.Length - 7);
+                else if (activeFilter == "()") activeFilter = "";
 
                 if (checkDateTransaction.Checked)
                 {
@@ -600,8 +601,8 @@ namespace Presentation
         }
         private void lookUpBranch_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            // Branch and user are cleared to null. The sales report tests them for null, while the
-            // other reports test ToInt32 > 0.
+            // Branch and user are cleared to null. The sales report tests the user for null, while
+            // the other checks test ToInt32 > 0.
             if (e.Button.Kind == ButtonPredefines.Delete)
                 lookUpBranch.EditValue = null;
         }
