@@ -214,20 +214,19 @@ namespace Presentation
         }
 
         /// <summary>
-        /// The record count is taken from every row of the bound table, including rows hidden by
-        /// the active filter.
+        /// The record count is taken from the rows the grid shows, so rows hidden by the active
+        /// filter are not counted.
         /// </summary>
         void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
             var pib = new PageInfoBrick();
-            var dt = gridControl1.DataSource as DataTable;
             pib.PageInfo = PageInfo.NumberOfTotal;
             pib.Rect = new RectangleF(0, 0, 250, 20);
             pib.BorderWidth = 0;
             pib.BorderColor = Color.Transparent;
             pib.BackColor = Color.Transparent;
             pib.HorzAlignment = HorzAlignment.Near;
-            pib.Format = "Kayıt Sayısı: " + dt.Rows.Count.ToString();
+            pib.Format = "Kayıt Sayısı: " + gridView1.DataRowCount.ToString();
             e.Graph.DrawBrick(pib);
         }
 

@@ -358,6 +358,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object DataSource => Source?.List;
         public int RowCount => GridControl?.DataSource == null ? 0 : Source.Count;
+        public int DataRowCount => RowCount;
 
         public string ActiveFilterString
         {
