@@ -255,7 +255,7 @@ namespace Presentation
         }
         private void btnDeleteCustomer_Click(object sender, EventArgs e)
         {
-            if (Design.Utility.ToInt32(lookUpCustomer.EditValue) == -1)
+            if (Design.Utility.ToInt32(lookUpCustomer.EditValue) < 1)
             {
                 MessageBox.Show("Cari Seçin");
                 return;
@@ -298,7 +298,10 @@ namespace Presentation
                 dtFinish = Design.Utility.ToDateTime(dateBillFinishDate.EditValue);
             }
             else
+            {
                 dtStart = DateTime.Now.AddYears(-20);
+                dtFinish = DateTime.Now;
+            }
 
             GetDataInformations(true, dtStart, dtFinish);
 
@@ -331,9 +334,14 @@ namespace Presentation
             if (checkBillOffer.Checked)
                 filter += " OR [TransactionEntityID] = '" + Design.Utility.ToInt32(EnumEntity.Teklif) + "'";
 
+            if (filter.StartsWith(" OR "))
+                filter = filter.Substring(4);
+            if (filter.Length > 0)
+                filter = "(" + filter + ")";
+
             // The date and the user and branch conditions are appended with " AND " after the type
-            // alternatives. The grid filter gives AND a higher priority than OR, so these
-            // conditions attach to the last alternative only.
+            // alternatives. The grid filter gives AND a higher priority than OR, so the
+            // alternatives are grouped in parentheses first.
             if (checkBillTransactionDate.Checked)
             {
                 filter += " AND [TransactionDate] > '" + Design.Utility.ToDateTime(dateBillStartDate.EditValue) + "'";
