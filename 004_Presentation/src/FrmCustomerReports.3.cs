@@ -27,8 +27,8 @@ namespace Presentation
         /// Builds a DataTable.Select filter from the product search fields and narrows the
         /// transaction lines in gridControlCommerceDetail to the rows that match. The barcode,
         /// product, serial number and code conditions are joined with OR inside the opening
-        /// parenthesis. The document type checkboxes are added only when the text ends with ") And
-        /// (", otherwise they are ORed onto the same group.
+        /// parenthesis. The document type checkboxes form a second group, ANDed with the first when
+        /// a code field is filled.
         /// </summary>
         private void btnProductsQuery_Click(object sender, EventArgs e)
         {
@@ -41,8 +41,9 @@ namespace Presentation
             else
             {
                 // With no date filter, the start date goes back twenty years so the query covers
-                // practically every record. dtFinish keeps the value it already had.
+                // practically every record. dtFinish is set to the current time.
                 dtStart = DateTime.Now.AddYears(-20);
+                dtFinish = DateTime.Now;
             }
 
             // The grid is reloaded before the filter is built, so each query starts from a fresh
@@ -97,9 +98,9 @@ namespace Presentation
             }
 
 
-            // The code fields never produce ") And (" until the closing step further down. So each
-            // checked document type here is ORed into the same group as the code fields, not added
-            // as a separate AND group.
+            // When a code field is filled and a document type is checked, ") And (" is added here,
+            // so the checked document types form a separate group ANDed with the code fields.
+            if (tt.Length != 1 && (checkProductsBillSelling.Checked || checkProductsUnReceiptedSelling.Checked || checkProductsSellingReturns.Checked || checkProductsBillBuying.Checked || checkProductsUnReceiptedBuying.Checked || checkProductsBuyingReturns.Checked || checkProductsOffer.Checked || checkProductsOrders.Checked)) tt += ") And (";
             if (checkProductsBillSelling.Checked == true)
             {
                 if (tt.EndsWith(") And ("))
@@ -172,18 +173,6 @@ namespace Presentation
                 }
             }
 
-            // A value of "-1" in the user and branch lookups means no selection. The filter
-            // matches on the displayed text (user name or branch name), not on the key.
-            if (lookUpProductsUser.EditValue.ToString() != "-1")
-            {
-                tt += " AND [UserName] = '" + lookUpProductsUser.Text + "'";
-            }
-
-            if (lookUpProductsBranch.EditValue.ToString() != "-1")
-            {
-                tt += " AND [BranchName] = '" + lookUpProductsBranch.Text + "'";
-            }
-
             if (checkProductsOffer.Checked == true)
             {
                 if (tt.EndsWith(") And ("))
@@ -218,7 +207,7 @@ namespace Presentation
             if (tt.EndsWith(") And ()")) tt = tt.Remove(tt.Length - 7);
 
             // Strips a leading " AND" or " OR" left over when the first condition added was a
-            // user, branch or type clause rather than a code field.
+            // type clause rather than a code field.
             if (tt.Length > 4)
                 if (tt.Substring(0, 4) == " AND")
                 {
@@ -229,16 +218,28 @@ namespace Presentation
                     tt = tt.Substring(4);
                 }
 
-            // Handles "( OR ..." by dropping the prefix and the last character. For "( OR [A] =
-            // '1')" this yields "[A] = '1'".
-            if (tt.StartsWith("( OR ")) tt = tt.Substring(4, tt.Length - 5);
+            // Handles "( OR ..." by dropping the leading OR. For "( OR [A] = '1')" this yields
+            // "([A] = '1')".
+            if (tt.StartsWith("( OR ")) tt = "(" + tt.Substring(5);
 
             // When no field was filled, "()" becomes an empty string. Select("") returns every
             // row.
             if (tt == "()") tt = "";
             // The checkbox is inverted: when it is ticked, the rows kept are the ones whose
             // IsActive is false.
-            if (tt.Length != 1) tt += " AND [IsActive] = " + !Utility.ToBoolean(chbIsActiveCustomerAccount.Checked);
+            if (tt.Length != 1) tt += (tt == "" ? "" : " AND ") + "[IsActive] = " + !Utility.ToBoolean(chbIsActiveCustomerAccount.Checked);
+
+            // A value of "-1" in the user and branch lookups means no selection. The filter
+            // matches on the displayed text (user name or branch name), not on the key.
+            if (lookUpProductsUser.EditValue.ToString() != "-1")
+            {
+                tt += " AND [UserName] = '" + lookUpProductsUser.Text + "'";
+            }
+
+            if (lookUpProductsBranch.EditValue.ToString() != "-1")
+            {
+                tt += " AND [BranchName] = '" + lookUpProductsBranch.Text + "'";
+            }
 
             // Works on the table GetDataInformations just loaded. If the data source is not a
             // DataTable, dt is null and the Select below throws into the catch block.
@@ -262,10 +263,10 @@ namespace Presentation
                     // block. They are read again from the editors with the same values.
                     DateTime dtStart = Utility.ToDateTime(dateProductsStartDate.EditValue);
                     DateTime dtFinish = Utility.ToDateTime(dateProductsFinishDate.EditValue);
-                    // The date condition is appended to tt without a joining operator and then
+                    // The date condition is ANDed onto tt and then
                     // applied as the grid view's ActiveFilterString, on top of the rows already
                     // filtered through Select. The dates are written as #year-month-day#.
-                    tt += "[TransactionDate] Between(#" + dtStart.Year + "-" + dtStart.Month + "-" + dtStart.Day + "#,#" + dtFinish.Year + "-" + dtFinish.Month + "-" + dtFinish.Day + "#)";
+                    tt += (tt == "" ? "" : " AND ") + "[TransactionDate] Between(#" + dtStart.Year + "-" + dtStart.Month + "-" + dtStart.Day + "#,#" + dtFinish.Year + "-" + dtFinish.Month + "-" + dtFinish.Day + "#)";
                     gridViewCommerceDetail.ActiveFilterString = tt;
                 }
 
@@ -330,7 +331,7 @@ namespace Presentation
                 result = DialogResult.No;
             }
 
-            if (icommerceTransactionEntityId == 19) result = MessageBox.Show("Seçili Kaydı Düzenlemek İstediğinizden Emin Misiniz?",
+            else if (icommerceTransactionEntityId == 19) result = MessageBox.Show("Seçili Kaydı Düzenlemek İstediğinizden Emin Misiniz?",
                         "Kayıt Düzenle",
                         MessageBoxButtons.YesNo,
                         MessageBoxIcon.Question);
