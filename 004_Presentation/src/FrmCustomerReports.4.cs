@@ -165,8 +165,8 @@ namespace Presentation
                                         // are all counted as one remittance figure, so they also
                                         // share a single balance box.
                                         DataTable dtRemittance = dttCustomerDetail.AsEnumerable().Where(u => Utility.ToInt32(u["CustomerAccountTransaction1EntityID"]) == Utility.ToInt32(EnumEntity.CustomerPaymentTypeHavale) | Utility.ToInt32(u["CustomerAccountTransaction1EntityID"]) == Utility.ToInt32(EnumEntity.CustomerPaymentTypeBankaHavale) | Utility.ToInt32(u["CustomerAccountTransaction1EntityID"]) == Utility.ToInt32(EnumEntity.CustomerPaymentTypePostaHavale)).CopyToDataTable();
-                                        decAccountingRemittanceDebt = Utility.ToDecimal(dtRemittance.Rows[0]["Debt"]);
-                                        decAccountingRemittanceReceivable = Utility.ToDecimal(dtRemittance.Rows[0]["Receivable"]);
+                                        decAccountingRemittanceDebt = dtRemittance.AsEnumerable().Sum(r => Utility.ToDecimal(r["Debt"]));
+                                        decAccountingRemittanceReceivable = dtRemittance.AsEnumerable().Sum(r => Utility.ToDecimal(r["Receivable"]));
                                         rowCount -= dtRemittance.Rows.Count;
                                     }
                                     catch (Exception)
@@ -180,8 +180,8 @@ namespace Presentation
                                             // EFT, bank EFT and postal EFT are merged here in the
                                             // same way as the remittance types above.
                                             DataTable dtEFT = dttCustomerDetail.AsEnumerable().Where(u => Utility.ToInt32(u["CustomerAccountTransaction1EntityID"]) == Utility.ToInt32(EnumEntity.CustomerPaymentTypeEFT) | Utility.ToInt32(u["CustomerAccountTransaction1EntityID"]) == Utility.ToInt32(EnumEntity.CustomerPaymentTypeBankaEFT) | Utility.ToInt32(u["CustomerAccountTransaction1EntityID"]) == Utility.ToInt32(EnumEntity.CustomerPaymentTypePostaEFT)).CopyToDataTable();
-                                            decAccountingEFTDebt = Utility.ToDecimal(dtEFT.Rows[0]["Debt"]);
-                                            decAccountingEFTReceivable = Utility.ToDecimal(dtEFT.Rows[0]["Receivable"]);
+                                            decAccountingEFTDebt = dtEFT.AsEnumerable().Sum(r => Utility.ToDecimal(r["Debt"]));
+                                            decAccountingEFTReceivable = dtEFT.AsEnumerable().Sum(r => Utility.ToDecimal(r["Receivable"]));
                                             rowCount -= dtEFT.Rows.Count;
                                         }
                                         catch (Exception)
