@@ -30,16 +30,15 @@ namespace Presentation
         private void link_CreateReportFooterArea1(object sender, CreateAreaEventArgs e)
         {
             PageInfoBrick brick = new PageInfoBrick();
-            DataTable dt = gridControlCommerce.DataSource as DataTable;
             brick.PageInfo = PageInfo.NumberOfTotal;
             brick.Rect = new RectangleF(0, 0, 250, 20);
             brick.BorderWidth = 0;
             brick.BorderColor = Color.Transparent;
             brick.BackColor = Color.Transparent;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            // The count is taken from the commerce grid's table when the footer area is drawn. The
-            // format has no placeholder, so only this fixed text appears.
-            brick.Format = "Kayıt Sayısı: " + dt.Rows.Count.ToString() + "";
+            // The count is taken from the rows the commerce grid shows when the footer area is
+            // drawn. The format has no placeholder, so only this fixed text appears.
+            brick.Format = "Kayıt Sayısı: " + gridViewCommerce.DataRowCount.ToString() + "";
             e.Graph.DrawBrick(brick);
         }
         private void link_CreateMarginalFooterArea1(object sender, CreateAreaEventArgs e)
@@ -289,9 +288,9 @@ namespace Presentation
         #endregion
         private bool Control()
         {
-            // A customer of 0 passes this check; only -1 fails it. Both dates must be non-null and
+            // Only a positive customer id passes this check. Both dates must be non-null and
             // the deposit text non-empty.
-            if (Design.Utility.ToInt32(lookUpCustomer.EditValue) != -1 && (txtDeposit.Text != "" && dateAddCustomerDepositTransactionDateDelivery.EditValue != null && dateAddCustomerDepositTransactionDate.EditValue != null))
+            if (Design.Utility.ToInt32(lookUpCustomer.EditValue) > 0 && (txtDeposit.Text != "" && dateAddCustomerDepositTransactionDateDelivery.EditValue != null && dateAddCustomerDepositTransactionDate.EditValue != null))
                 return false;
             return true;
         }
