@@ -266,7 +266,7 @@ namespace Presentation
 				else
 				{
 					this.txtDailySalary.Text = (employee.MonhlySalary / br).ToString();
-					this.txtHourlySalary.Text = (employee.MonhlySalary / (30 * Design.Utility.ToInt32(this.txtDailyWorkingHours.Value))).ToString();
+					this.txtHourlySalary.Text = Design.Utility.ToInt32(this.txtDailyWorkingHours.Value) == 0 ? "0" : (employee.MonhlySalary / (30 * Design.Utility.ToInt32(this.txtDailyWorkingHours.Value))).ToString();
 				}
 				// The designer leaves NumericUpDown at its default 0–100 range, so a stored
 				// payment day outside that range throws on assignment.
@@ -451,7 +451,7 @@ namespace Presentation
 
                 // On update, the employee's existing address row is reused when it has one.
                 // Otherwise AddressID 0 is sent together with the new address data.
-                if (!save && Design.Utility.ToInt32(employee.Address.AddressID) > 0)
+                if (!save && employee.Address != null && Design.Utility.ToInt32(employee.Address.AddressID) > 0)
                 {
                     address = Model.Address.GetAddress(employee.Address.AddressID);
                 }
@@ -475,14 +475,15 @@ namespace Presentation
                 employee.Address = address;
 
                 // A job-start movement is attached only when the checkbox is ticked. On update,
-                // the first stored movement of type PersonelPozisyonu is edited instead of
-                // creating a new one.
-                if (this.checkAfterSavingEmployeStartJob.Checked)
+                // the first stored movement of type PersonelPozisyonu is edited when one exists,
+                // and none is created when it does not.
+                Model.EmployeeMovement storedMovement = save ? null : Model.EmployeeMovement.GetEmployeeMovement().Where(u => u.EmployeeID == employee.EmployeeID && u.MovementTypeEntityID == Design.Utility.ToInt32(Model.EnumEntity.PersonelPozisyonu)).FirstOrDefault();
+                if (this.checkAfterSavingEmployeStartJob.Checked && (save || storedMovement != null))
                 {
                     Model.EmployeeMovement employeeMovement = new Model.EmployeeMovement();
                     if (!save)
                     {
-                        employeeMovement = Model.EmployeeMovement.GetEmployeeMovement().Where(u => u.EmployeeID == employee.EmployeeID && u.MovementTypeEntityID == Design.Utility.ToInt32(Model.EnumEntity.PersonelPozisyonu)).FirstOrDefault();
+                        employeeMovement = storedMovement;
                     }
                     else
                         employeeMovement.MovementID = 0;
@@ -627,7 +628,7 @@ namespace Presentation
 				else
 				{
 					this.txtDailySalary.Text = (employee.MonhlySalary / br).ToString();
-					this.txtHourlySalary.Text = (employee.MonhlySalary / (30 * Design.Utility.ToInt32(this.txtDailyWorkingHours.Value))).ToString();
+					this.txtHourlySalary.Text = Design.Utility.ToInt32(this.txtDailyWorkingHours.Value) == 0 ? "0" : (employee.MonhlySalary / (30 * Design.Utility.ToInt32(this.txtDailyWorkingHours.Value))).ToString();
 				}
 				this.txtPayday.Value = Design.Utility.ToInt32(employee.PaymentDay);
 					this.txtDetail.Text = employee.Detail;
@@ -863,7 +864,7 @@ namespace Presentation
 					else
 					{
 						this.txtDailySalary.Text = (employee.MonhlySalary / br).ToString();
-						this.txtHourlySalary.Text = (employee.MonhlySalary / (30 * Design.Utility.ToInt32(this.txtDailyWorkingHours.Value))).ToString();
+						this.txtHourlySalary.Text = Design.Utility.ToInt32(this.txtDailyWorkingHours.Value) == 0 ? "0" : (employee.MonhlySalary / (30 * Design.Utility.ToInt32(this.txtDailyWorkingHours.Value))).ToString();
 					}
 					this.txtPayday.Value = Design.Utility.ToInt32(employee.PaymentDay);
 					this.txtDetail.Text = employee.Detail;
@@ -1115,7 +1116,7 @@ namespace Presentation
         }
         private void btnRefreshList_Click(object sender, EventArgs e)
         {
-            GetEmployee();
+            this.GetFillGridEmployee();
         }
         private void txtDailyWorkingHours_KeyPress(object sender, KeyPressEventArgs e)
         {
