@@ -79,6 +79,23 @@ namespace Tests
                 Assert.Equal(120m, Convert.ToDecimal(row["Total"]));
                 Assert.False(Convert.ToBoolean(row["IsExpence"]));
                 Assert.Equal((int)Model.EnumEntity.FirmaGeliri, Convert.ToInt32(row["TransactionEntityID"]));
+
+                // A customer income is stored under the customer and posted to the customer's account once, also after an edit.
+                int customerID = NewCustomer("Ayşe", "Yılmaz");
+                FrmGiderlerMasraflar fromCustomer = Ui.Link<FrmGiderlerMasraflar>(main, "btnSafe", "GELİR KARTLARI");
+                Ui.Get<ComboBoxEdit>(fromCustomer, "cmbExpense").EditValue = "Cari Geliri";
+                Ui.Get<LookUpEdit>(fromCustomer, "lookUpPersonelAndCustomer").EditValue = customerID;
+                Ui.Get<TextEdit>(fromCustomer, "txtTotal").Text = "40";
+                Model.ExpenceAndIncome customerIncome = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => Ui.Press(fromCustomer, "btnSave")).Single();
+                Send(() => customerIncome.IsAddedServer && customerIncome.ExpenseAndIncomeID > 0);
+                Assert.Equal(customerID, customerIncome.CustomerID);
+                Ui.Press(report, "btnQuery");
+                Focus(report, r => Convert.ToInt32(r["ExpenseAndIncomeID"]) == customerIncome.ExpenseAndIncomeID);
+                Ui.Press(report, "btnEdit");
+                FrmGiderlerMasraflar customerEdit = Application.OpenForms.OfType<FrmGiderlerMasraflar>().Last();
+                Assert.Equal(customerID, Convert.ToInt32(Ui.Get<LookUpEdit>(customerEdit, "lookUpPersonelAndCustomer").EditValue));
+                Ui.Press(customerEdit, "btnSave");
+                Assert.Single(Model.CustomerAccount.GetCustomerAccount().Where(a => a.CustomerID == customerID));
             });
         }
 

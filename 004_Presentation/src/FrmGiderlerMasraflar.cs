@@ -35,8 +35,8 @@ namespace Presentation
                 cmbExpense.Properties.Items.Clear();
                 cmbExpense.Properties.Items.Add("Firma Geliri");
                 cmbExpense.Properties.Items.Add("Personel Geliri");
-                cmbExpense.Properties.Items.Add("Personel Gideri");
                 cmbExpense.Properties.Items.Add("Cari Geliri");
+                cmbExpense.Properties.Items.Add("Personel Gideri");
             }
 
             // FillLookUpEdits sets the combo to index 0, which fires
@@ -86,15 +86,15 @@ namespace Presentation
                         //PERSONEL GİDERİ
                         else if (TransactionEntityID == Utility.ToInt32(EnumEntity.PersonelGeliri) || TransactionEntityID == Utility.ToInt32(EnumEntity.PersonelGideri))
                         {
-                            lookUpPersonelAndCustomer.EditValue = Utility.ToInt32(dtrow["EmployeeID"]);
                             cmbExpense.SelectedIndex = 1;
+                            lookUpPersonelAndCustomer.EditValue = Utility.ToInt32(dtrow["EmployeeID"]);
                         }
 
                         //CARİ GİDERİ
                         else if (TransactionEntityID == Utility.ToInt32(EnumEntity.CariGeliri) || TransactionEntityID == Utility.ToInt32(EnumEntity.CariGideri))
                         {
-                            lookUpPersonelAndCustomer.EditValue = Utility.ToInt32(dtrow["CustomerID"]);
                             cmbExpense.SelectedIndex = 2;
+                            lookUpPersonelAndCustomer.EditValue = Utility.ToInt32(dtrow["CustomerID"]);
                         }
 
                         lookUpPriceCurrency.EditValue = Utility.ToInt32(dtrow["CurrencyEntityID"]);
@@ -125,7 +125,7 @@ namespace Presentation
             // Index 0 is the company entry, which has no employee or customer.
             this.lookUpPersonelAndCustomer.Visible = cmbExpense.SelectedIndex != 0;
 
-            if (cmbExpense.SelectedIndex == 1)
+            if (cmbExpense.SelectedIndex == 1 || cmbExpense.SelectedIndex == 3)
                 LookUpEdits.FillLookUpEmployee(lookUpPersonelAndCustomer);
             else if (cmbExpense.SelectedIndex == 2)
                 LookUpEdits.FillLookUpCustomer(lookUpPersonelAndCustomer);
@@ -161,7 +161,7 @@ namespace Presentation
         {
             // Entries tied to a person need a selected employee or customer. ID values below 1
             // count as no selection. All other items need a card instead.
-            if (cmbExpense.SelectedItem.ToString() == "Personel Gideri" || cmbExpense.SelectedItem.ToString() == "Personel Geliri" || cmbExpense.SelectedItem.ToString() == "Cari Gideri")
+            if (cmbExpense.SelectedItem.ToString() == "Personel Gideri" || cmbExpense.SelectedItem.ToString() == "Personel Geliri" || cmbExpense.SelectedItem.ToString() == "Cari Gideri" || cmbExpense.SelectedItem.ToString() == "Cari Geliri")
             {
                 if (Utility.ToInt32(lookUpPersonelAndCustomer.EditValue) < 1)
                 {
@@ -171,7 +171,7 @@ namespace Presentation
             }
             else
             {
-                if (Utility.ToInt32(lookUpExpenseCard.EditValue) == 0)
+                if (Utility.ToInt32(lookUpExpenseCard.EditValue) < 1)
                 {
                     MessageBox.Show("Kart Seçin!");
                     return;    
@@ -218,12 +218,12 @@ namespace Presentation
 
             // The salary or customer-account posting is written before the entry itself, so it is
             // already stored if the later save throws.
-            if (Utility.ToInt32(expence.EmployeeID) > 0)
+            if (Utility.ToInt32(expence.EmployeeID) > 0 && this._ExpenceAndIncomeID == 0)
             {
                 addEmployee();
             }
            
-            if (Utility.ToInt32(expence.CustomerID) > 0)
+            if (Utility.ToInt32(expence.CustomerID) > 0 && this._ExpenceAndIncomeID == 0)
             {
                 addcustomerPayment();
             }
