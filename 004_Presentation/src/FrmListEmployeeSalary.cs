@@ -143,7 +143,8 @@ namespace Presentation
             DataTable dt = dv.ToTable();
 
             // Report rows follow the grid's active filter, not the whole table.
-            DataTable enumarableList = dt.Select(this.gridViewEmployeeSalary.ActiveFilterString).CopyToDataTable();
+            DataRow[] filteredRows = dt.Select(this.gridViewEmployeeSalary.ActiveFilterString);
+            DataTable enumarableList = filteredRows.Length > 0 ? filteredRows.CopyToDataTable() : null;
 
             XtraReportEmployeeSalary report = new XtraReportEmployeeSalary();
             report.LoadLayout(Session.GetReportPath(reportName));
