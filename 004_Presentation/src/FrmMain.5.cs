@@ -2875,7 +2875,7 @@ namespace Presentation
             // 
             this.txtPass.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.txtPass.Location = new System.Drawing.Point(26, 36);
-            this.txtPass.Multiline = true;
+            this.txtPass.Multiline = false;
             this.txtPass.Name = "txtPass";
             this.txtPass.PasswordChar = '*';
             this.txtPass.Size = new System.Drawing.Size(192, 32);
