@@ -52,6 +52,8 @@ namespace Presentation
                             var rowIndex = i;
                             var amount = Utility.ToInt32(gridView1.GetRowCellValue(i, gridColumnAmount));
                             amount++;
+                            if (!rdStokKontrolleriYapilmasin.Checked && !GetInventoryLiveStock(inventory.InventoryID, Utility.ToInt32(inventoryUnit.First(u => u.Barcode == gridBarcode).UnitID), amount))
+                                return;
                             gridView1.SetRowCellValue(rowIndex, gridColumnAmount, amount);
                             gridView1.FocusedRowHandle = rowIndex;
                             RowCalculate();
