@@ -84,9 +84,9 @@ namespace Presentation
             }
             if (_commerceTransactions == EnumCommerceTransactions.Sube_Deposu_Transferi)
             {
-                // The check blocks only when both branches are unset. With one branch chosen, the
-                // flow goes on to the equality check.
-                if (Utility.ToInt32(lookUpSendBranch.EditValue) < 1 &&
+                // The check blocks when either branch is unset. Only with both branches chosen
+                // does the flow go on to the equality check.
+                if (Utility.ToInt32(lookUpSendBranch.EditValue) < 1 ||
                Utility.ToInt32(lookUpReceivableBranch.EditValue) < 1)
                 {
                     MessageBox.Show("Gönderen veya Alan Şubeyi Seçiniz!");
@@ -491,7 +491,7 @@ namespace Presentation
                 else
                 {
                     // Success is judged by the first returned detail ID being above zero. A result
-                    // of zero or less shows no message and the flow continues.
+                    // of zero or less shows an error and returns before the deposit log and reset.
                     int Result = DataAccess.Commerce.Commerce.SetCommerce(c, Business.Session.AccessKey).ListCommerceDetailsID[0];
 
                     if (Result > 0)
@@ -507,6 +507,11 @@ namespace Presentation
                             }
                         }
                         MessageBox.Show("İşlem Başarılı", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                    else
+                    {
+                        MessageBox.Show("İşlem Başarısız", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                 }
             }
