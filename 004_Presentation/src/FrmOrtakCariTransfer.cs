@@ -578,7 +578,7 @@ namespace Presentation
                 ic.BranchID = Utility.ToInt32(row["BranchID"]);
                 ic.CommerceID = _CommerceID;
                 ic.Description = row["Description"].ToString();
-                ic.DocumentDate = row["Description"] as DateTime?;
+                ic.DocumentDate = row["DocumentDate"] as DateTime?;
                 ic.DocumentEntityID = Utility.ToInt32(row["DocumentEntityID"]);
                 ic.DocumentID = Utility.ToInt32(row["DocumentID"]);
                 ic.DocumentNo = row["DocumentNo"].ToString();
