@@ -34,7 +34,7 @@ namespace Presentation
     public class FrmScreenLock : Form
     {
         /// <summary>
-        /// Holds the worker that runs FillModel. Each Modul call replaces it with a new thread.
+        /// Not set by Modul, which runs FillModel on its calling thread.
         /// </summary>
         private Thread thread;
 
@@ -77,10 +77,8 @@ namespace Presentation
         {
             InitializeComponent();
             // CheckForIllegalCrossThreadCalls is a static setting, so turning it off affects every
-            // control in the process, not just this form. Modul runs FillModel on a separate
-            // thread, and FillModel sets lblState, the progress bar and Refresh on controls this
-            // thread created. With the check on, those calls would throw InvalidOperationException
-            // under the debugger.
+            // control in the process, not just this form. Modul runs FillModel on its calling
+            // thread, which should be the thread that created this form's controls.
             Control.CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -1040,13 +1038,10 @@ namespace Presentation
             // empty text rather than throwing.
             if (AktifMi)
                 MessageBox.Show(message ?? "", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            // FillModel runs on a new thread, but Join blocks the caller until the whole load
-            // finishes. The net effect is sequential: Engine.StartEngine never starts before every
-            // model list is filled. Because the caller is blocked for the full load, this form's
-            // own thread cannot repaint or handle input until Join returns.
-            thread = new Thread(new ThreadStart(FillModel));
-            thread.Start();
-            thread.Join();
+            // FillModel runs on the calling thread, so the load is sequential: Engine.StartEngine
+            // never starts before every model list is filled. FillModel's DoEvents calls let this
+            // form repaint while it loads.
+            FillModel();
             Engine.StartEngine();
         }
 
