@@ -389,7 +389,7 @@ namespace Presentation
             // address stored for that customer. Otherwise AddressID 0 marks a new address.
             if (!save && Design.Utility.ToInt32(Student.CustomerID) > 0)
             {
-                Address = Model.Address.GetAddress().FirstOrDefault(u => u.CustomerID == Student.CustomerID);
+                Address = Model.Address.GetAddress().FirstOrDefault(u => u.CustomerID == Student.CustomerID) ?? new Address();
             }
             else
             {
@@ -691,12 +691,16 @@ namespace Presentation
             }
             else
             {
-                // The result text is shown whatever the outcome. The list is then reloaded and the
-                // form cleared and locked again.
-                MessageBox.Show(SetStudent());
+                // The result text is shown whatever the outcome. The list is then reloaded; the
+                // form is cleared and locked again only after a successful save.
+                string result = SetStudent();
+                MessageBox.Show(result);
                 GetFillGridStudent();
-                Clear();
-                Design.Utility.SetEnableForm(this, false);
+                if (result == "İşlem Gerçekleştirildi")
+                {
+                    Clear();
+                    Design.Utility.SetEnableForm(this, false);
+                }
             }
         }
 
@@ -924,10 +928,10 @@ namespace Presentation
         /// </summary>
         private void barButtonItemInstallmentCollectReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // customerID is set only by the last row click on a student that has a customer. It is
-            // not read from the focused row here.
+            // customerID is taken here from the student of the focused row.
             if (gridViewStudent.FocusedRowHandle >= 0)
             {
+                customerID = Model.Student.GetStudent(Design.Utility.ToInt32(gridViewStudent.GetFocusedRowCellValue("ID"))).CustomerID;
                 FrmTaksitTahsilEt frmTaksitTahsilEt = new FrmTaksitTahsilEt(customerID, EnumInstallment.Customer)
                 {
                     MdiParent = Application.OpenForms["FrmMain"] as FrmMain
@@ -1058,7 +1062,7 @@ namespace Presentation
                 if (Student.CustomerID > 0)
                 {
                     customerID = Student.CustomerID;
-                    var Address = Model.Address.GetAddress().Where(u => u.CustomerID == Student.CustomerID).FirstOrDefault();
+                    var Address = Model.Address.GetAddress().Where(u => u.CustomerID == Student.CustomerID).FirstOrDefault() ?? new Address();
                     txtIdentificationNo.Text = Address.TcNo;
                     txtTel1.Text = Address.Tel;
                     txtGsm.Text = Address.Gsm;
