@@ -56,14 +56,14 @@ namespace Presentation
             // grid, so it is muted here and turned back on only after the new DataSource is set.
             rowFocused = false;
             // These are inner joins, so a school drops out when its itinerary is deleted or when
-            // it has no matching non-deleted address. Tel uses Equals, not Contains, so the masked
-            // phone text must match exactly.
+            // it has no matching non-deleted address. Tel uses Contains, like the other text
+            // fields.
             var result =
                     from s in StudentSchool.GetStudentSchool().Where(s => s.Name.Contains(txtSchoolName.Text))
                     from i in ItineraryDefination.GetItineraryDefination()
                     where i.IsDeleted == false && s.ItineraryID == i.ItineraryID
                     from a in Address.GetAddress()
-                    where a.Address1.Contains(txtAdresses.Text) && a.Email.Contains(txtEmail.Text) && a.Tel.Equals(txtTel.Text) && a.IsDeleted == false && a.AddressID == s.AddressID
+                    where a.Address1.Contains(txtAdresses.Text) && a.Email.Contains(txtEmail.Text) && a.Tel.Contains(txtTel.Text) && a.IsDeleted == false && a.AddressID == s.AddressID
                     select new { s.SchoolID, s.Name, s.ItineraryID, s.AddressID, ItineraryName = i.Name, a.Address1 };
             // Values of zero or less mean any itinerary. Clear and GetItinerary put -1 here for
             // that reason.
