@@ -347,7 +347,7 @@ namespace Presentation
                 DataView dataView = gridViewInstallmentPayment.DataSource as DataView;
                 DataTable dataTable = dataView.ToTable();
                 // Applies the grid's active filter so the report shows the same rows as the grid.
-                DataTable dataRows = dataTable.Select(gridViewInstallmentPayment.ActiveFilterString).CopyToDataTable();
+                DataTable dataRows = dataTable.Select(DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetDataSetWhere(gridViewInstallmentPayment.ActiveFilterCriteria)).CopyToDataTable();
 
 
                 if (dataRows == null)

@@ -365,6 +365,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get => activeFilterString;
             set { activeFilterString = value ?? ""; ApplyFilter(); }
         }
+        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria => activeFilterString.Length == 0 ? null : new DevExpress.Data.Filtering.CriteriaOperator(activeFilterString, ToRowFilter(activeFilterString));
 
         internal void ApplyFilter()
         {
