@@ -211,6 +211,23 @@ namespace Tests
         }
 
         [Fact]
+        public void AStudentDeletedFromTheSecondTourLeavesTheFirstToursStudent()
+        {
+            Ui.Run(() =>
+            {
+                FrmMain main = Modules.Start("tursil26");
+                TourWithStudents(main, "Sabah Turu", "Ali");
+                Model.VehicleTour second = TourWithStudents(main, "Akşam Turu", "Veli");
+                FrmTourStudentList list = Application.OpenForms.OfType<FrmTourStudentList>().Last();
+                Focus(list, r => (int)r["TourID"] == second.TourID, "gridControlTour", "gridViewTour");
+                var students = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewTourInStudent");
+                students.FocusedRowHandle = Enumerable.Range(0, students.RowCount).Single(h => students.GetDataRow(h)["Name"].ToString() == "Veli");
+                Ui.Press(list, "btnDelete");
+                Assert.Equal(new[] { "Ali" }, Table(list, "gridControlTourInStudent").Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+            });
+        }
+
+        [Fact]
         public void ProductionShowsThePurchasedStockAndIsMadeWithoutAWarning()
         {
             Ui.Run(() =>

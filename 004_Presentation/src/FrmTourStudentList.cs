@@ -110,13 +110,15 @@ namespace Presentation
         /// </summary>
         void GetFillGridStudent()
         {
-            // Left join through DefaultIfEmpty: every student gives at least one row, and one row
-            // per matching definition when several match. The IsDeleted test sits inside the inner
-            // Where, so it limits matches, not students.
+            // Left join through DefaultIfEmpty: every student that is not deleted gives one row,
+            // matched to at most one definition. The IsDeleted test sits in the outer where, so it
+            // limits students.
             var studentGridDataList= from e in Student.GetStudent()
                                      from k in StudentKilometerDefinition.GetStudentKilometerDefinition()
-                                         .Where(u => u.KilometerDefinitionID == e.KilometerID && e.IsDeleted == false)
+                                         .Where(u => u.KilometerDefinitionID == e.KilometerID)
+                                         .Take(1)
                                          .DefaultIfEmpty()
+                                     where e.IsDeleted == false
                                      select new
                                      {
                                          e.StudentID,
@@ -238,9 +240,14 @@ namespace Presentation
                     // be added to a different tour.
                     if (dt.AsEnumerable().Where(myRow => myRow.Field<int>("TourID") == Design.Utility.ToInt32(gridViewTour.GetFocusedRowCellValue(gridColumnTourID)) && myRow.Field<int>("StudentID") == Design.Utility.ToInt32(gridViewStudent.GetFocusedRowCellValue(gridColumnStudentID))).Any() != true)
                     {
-                        // The server insert comes first, then the same pair is added to dt so the
-                        // grid shows it without a reload.
-                        SetTourStudent();
+                        // The server insert comes first; when it succeeds, the same pair is added
+                        // to dt so the grid shows it without a reload.
+                        string saveResult = SetTourStudent();
+                        if (saveResult != "İşlem Gerçekleştirildi")
+                        {
+                            MessageBox.Show(saveResult);
+                            return;
+                        }
                         DataRow row = dt.NewRow();
                         row["TourID"] = gridViewTour.GetFocusedRowCellValue(gridColumnTourID).ToString();
                         row["TourName"] = gridViewTour.GetFocusedRowCellValue(gridColumnTourName).ToString();
@@ -275,7 +282,7 @@ namespace Presentation
                 // The server delete comes first, then the focused row is removed from the local
                 // table.
                 BusinessManager.UtilityManager.SetUtilityManager.DeleteVehicleTourPerson(vtp, Session.AccessKey);
-                dt.Rows.RemoveAt(gridViewTourInStudent.FocusedRowHandle);
+                dt.Rows.Remove(gridViewTourInStudent.GetFocusedDataRow());
                 gridControlTourInStudent.DataSource = dt;
             }
         }
@@ -452,13 +459,24 @@ namespace Presentation
             else
             {
                 // Rebuilds the passenger list from the grid's data and applies the grid's own
-                // filter string again with DataTable.Select. This works because the strings set
-                // here, such as "[TourID]=12", use syntax both accept.
+                // filter again with DataTable.Select, converted to DataSet syntax so auto-filter
+                // row criteria such as StartsWith([Name], 'A') work as well as "[TourID]=12".
                 DataView view = gridViewTourInStudent.DataSource as DataView;
+                if (view == null)
+                {
+                    MessageBox.Show("Seçili turda öğrenci bulunmamaktadır.");
+                    return;
+                }
                 DataTable resultTable = view.ToTable();
                 // CopyToDataTable throws InvalidOperationException when no row matches, so a tour
-                // with no students does not reach the preview.
-                DataTable results = resultTable.Select(gridViewTourInStudent.ActiveFilterString).CopyToDataTable();
+                // with no students shows a message and does not reach the preview.
+                DataRow[] matchedRows = resultTable.Select(DevExpress.Data.Filtering.CriteriaToWhereClauseHelper.GetDataSetWhere(gridViewTourInStudent.ActiveFilterCriteria));
+                if (matchedRows.Length == 0)
+                {
+                    MessageBox.Show("Seçili turda öğrenci bulunmamaktadır.");
+                    return;
+                }
+                DataTable results = matchedRows.CopyToDataTable();
 
                 // DBNull cells turn into empty strings here.
                 string driver =gridViewTour.GetFocusedRowCellValue(gridColumnDriverName).ToString()+" "+ gridViewTour.GetFocusedRowCellValue(gridColumnDriverSurname).ToString();
