@@ -57,7 +57,7 @@ namespace Presentation
                     if (dalnoRo.norvidexDosyaislemleri.resimYukle(img, "/" + fileName + "/" +pictureName))
                         return true;
                     else
-                        return true;
+                        return false;
                 }
                 else
                 {
