@@ -16,36 +16,36 @@ namespace Presentation
     internal class UserAuthority
     {
         /// <summary>
-        /// Every flag starts as true, so a permission with no matching row stays granted.
+        /// Every flag starts as false, so a permission with no matching row stays denied.
         /// </summary>
-        public static bool Stok = true;
-        public static bool Stok_Sayımı = true;
-        public static bool Cari = true;
-        public static bool Satis = true;
-        public static bool Banka = true;
-        public static bool Uretim = true;
-        public static bool Kasa = true;
-        public static bool Adisyon = true;
-        public static bool Personel = true;
-        public static bool Otel = true;
-        public static bool Servis = true;
-        public static bool Otopark = true;
-        public static bool Cek_Senet = true;
-        public static bool Teklif_siparis = true;
-        public static bool Rezervasyon = true;
-        public static bool Tanımlamalar = true;
-        public static bool CynoNia = true;
-        public static bool Yekiler = true;
-        public static bool CariEkle = true;
-        public static bool DetayliCariExtre = true;
-        public static bool TahsilatOdemeRaporu = true;
-        public static bool CariListesi = true;
-        public static bool NakitOdeme = true;
-        public static bool SatisRaporlari = true;
-        public static bool AlisUrunRaporu = true;
-        public static bool CariExtre = true;
-        public static bool KarZarar = true;
-        public static bool CanliStok = true;
+        public static bool Stok = false;
+        public static bool Stok_Sayımı = false;
+        public static bool Cari = false;
+        public static bool Satis = false;
+        public static bool Banka = false;
+        public static bool Uretim = false;
+        public static bool Kasa = false;
+        public static bool Adisyon = false;
+        public static bool Personel = false;
+        public static bool Otel = false;
+        public static bool Servis = false;
+        public static bool Otopark = false;
+        public static bool Cek_Senet = false;
+        public static bool Teklif_siparis = false;
+        public static bool Rezervasyon = false;
+        public static bool Tanımlamalar = false;
+        public static bool CynoNia = false;
+        public static bool Yekiler = false;
+        public static bool CariEkle = false;
+        public static bool DetayliCariExtre = false;
+        public static bool TahsilatOdemeRaporu = false;
+        public static bool CariListesi = false;
+        public static bool NakitOdeme = false;
+        public static bool SatisRaporlari = false;
+        public static bool AlisUrunRaporu = false;
+        public static bool CariExtre = false;
+        public static bool KarZarar = false;
+        public static bool CanliStok = false;
 
         /// <summary>
         /// Flags are never reset to true before reading. A flag switched off by an earlier call
