@@ -134,6 +134,9 @@ namespace Tests
                 Ui.Press(sale, "btnOnizleme");
                 DataTable lines = BillLines();
                 Assert.Equal(new[] { "Elma " + unit, "Armut " + unit }, lines.Rows.Cast<DataRow>().Select(r => r["InventoryName"] + " " + r["UnitDefinitionName"]));
+                // Printing from the preview builds the bill again, with the same two lines.
+                Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<ToolStrip>()).SelectMany(t => t.Items.Cast<ToolStripItem>()).Last(i => i.Text == "Print").PerformClick();
+                Assert.Equal(2, BillLines().Rows.Count);
                 // Without a printer the print system says so; a bill that cannot be built says why instead.
                 Ui.Messages.Clear();
                 Ui.Press(sale, "btnYazdir");

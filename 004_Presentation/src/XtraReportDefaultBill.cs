@@ -133,6 +133,7 @@ namespace Presentation
 
             lblTotalsPrice.Text = "Ara Toplam: " + TotalsPrices[0] + " TL" + Environment.NewLine + "İsk Toplam:" +TotalsPrices[1] + " TL" + kdvTotal + "Genel Toplam: " + TotalsPrices[2] + " TL";
 
+            dataSetReportTables1.CommerceDetailList.Clear();
             foreach (DataRow row in DtCommerceDetail.Rows)
             {
                 DataSetReportTables.CommerceDetailListDataTable NDt = dataSetReportTables1.CommerceDetailList;
