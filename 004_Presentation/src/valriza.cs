@@ -287,7 +287,7 @@ namespace Presentation
                     // A flowing image is drawn only when its bottom edge is above the current
                     // page's cutoff. It is then marked as drawn so later pages skip it. It is
                     // shifted up by the page start so it lands at the right spot on this page.
-                    if (r.cerceve.Y + r.cerceve.Height < geciciYukseklik + yaziYazdirmaSiniri && !r.yazildimi)
+                    if ((yaziYazdirmaSiniri == 0 || r.cerceve.Y + r.cerceve.Height < geciciYukseklik + yaziYazdirmaSiniri) && !r.yazildimi)
                     {
                         Rectangle kutu = new Rectangle(olcuHesapla(r.cerceve.X), olcuHesapla(r.cerceve.Y - geciciYukseklik), olcuHesapla(r.cerceve.Width), olcuHesapla(r.cerceve.Height));
                         e.Graphics.DrawImage(r.resimDosyasi, kutu);
@@ -318,7 +318,7 @@ namespace Presentation
                 {
                     // A line is tested only by its starting Y. Its end point y2 may therefore go
                     // past the page limit.
-                    if (r.y1 < geciciYukseklik + yaziYazdirmaSiniri && !r.yazildimi)
+                    if ((yaziYazdirmaSiniri == 0 || r.y1 < geciciYukseklik + yaziYazdirmaSiniri) && !r.yazildimi)
                     {
                         e.Graphics.DrawLine(r.kalem, olcuHesapla(r.x1), olcuHesapla(r.y1 - geciciYukseklik), olcuHesapla(r.x2), olcuHesapla(r.y2 - geciciYukseklik));
                         r.yazildimi = true;
@@ -329,7 +329,7 @@ namespace Presentation
                 {
                     // A rectangle waits for the page where its whole height fits above the cutoff,
                     // the same rule used for images.
-                    if (r.y1 + r.yukseklik < geciciYukseklik + yaziYazdirmaSiniri && !r.yazildimi)
+                    if ((yaziYazdirmaSiniri == 0 || r.y1 + r.yukseklik < geciciYukseklik + yaziYazdirmaSiniri) && !r.yazildimi)
                     {
                         e.Graphics.DrawRectangle(r.kalem, olcuHesapla(r.x1), olcuHesapla(r.y1 - geciciYukseklik), olcuHesapla(r.genislik), olcuHesapla(r.yukseklik));
                         r.yazildimi = true;
@@ -401,6 +401,22 @@ namespace Presentation
                     }
                 }
 
+                // All flowing texts are drawn; flowing shapes that are still waiting need more pages.
+                if (yaziYazdirmaSiniri != 0 && cizilmemisSekilVar())
+                {
+                    sonidegeri = yaziListesi.Count;
+                    e.HasMorePages = true;
+                    geciciYukseklik = geciciYukseklik + yaziYazdirmaSiniri - 25;
+                }
+
+            }
+
+            private bool cizilmemisSekilVar()
+            {
+                foreach (resim r in resimListesi) if (!r.yazildimi) return true;
+                foreach (cizgi r in cizgiListesi) if (!r.yazildimi) return true;
+                foreach (dikdortgen r in dikdortgenListesi) if (!r.yazildimi) return true;
+                return false;
             }
 
             /// <summary>
@@ -449,7 +465,8 @@ namespace Presentation
                 {
                     try
                     {
-                        if (r.yaziKonumu.Y > enSonYaziYeri) enSonYaziYeri = r.yaziKonumu.Y;
+                        int yaziAlti = r.yaziKonumu.Y + Convert.ToInt32(Math.Ceiling(r.yaziFontu.GetHeight(25.4f)));
+                        if (yaziAlti > enSonYaziYeri) enSonYaziYeri = yaziAlti;
                     }
                     catch { }
 
@@ -466,7 +483,8 @@ namespace Presentation
                 {
                     try
                     {
-                        if (r.yaziKonumu.Y > enSonYaziYeri) enSonYaziYeri = r.yaziKonumu.Y;
+                        int yaziAlti = r.yaziKonumu.Y + Convert.ToInt32(Math.Ceiling(r.yaziFontu.GetHeight(25.4f)));
+                        if (yaziAlti > enSonYaziYeri) enSonYaziYeri = yaziAlti;
                     }
                     catch { }
 
@@ -480,8 +498,8 @@ namespace Presentation
 
                 // With no page limit, the paper height becomes as long as the content, so
                 // everything fits on one page. The width keeps its current value after conversion
-                // back to millimetres. If there are no texts, the height becomes 0.
-                if (yaziYazdirmaSiniri == 0)
+                // back to millimetres. If there are no texts, the paper size is left as it is.
+                if (yaziYazdirmaSiniri == 0 && enSonYaziYeri > 0)
                 {
                     // Landscape is set on DefaultPageSettings, so this call reads the PaperSize
                     // width as stored, not as it appears after rotation.
