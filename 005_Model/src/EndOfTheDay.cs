@@ -71,6 +71,7 @@ namespace Model
             }
         }
         #region Get Set
+        [DataMember]
         public int EndOfTheDayID
         {
             get
@@ -83,6 +84,7 @@ namespace Model
                 endOfTheDayID = value;
             }
         }
+        [DataMember]
         public int InventoryID
         {
             get
@@ -95,6 +97,7 @@ namespace Model
                 inventoryID = value;
             }
         }
+        [DataMember]
         public double BirimFiyat
         {
             get
@@ -107,6 +110,7 @@ namespace Model
                 birimFiyat = value;
             }
         }
+        [DataMember]
         public int Sayilan
         {
             get
@@ -119,6 +123,7 @@ namespace Model
                 sayilan = value;
             }
         }
+        [DataMember]
         public int Fark
         {
             get
@@ -131,6 +136,7 @@ namespace Model
                 fark = value;
             }
         }
+        [DataMember]
         public int Borc
         {
             get
@@ -143,6 +149,7 @@ namespace Model
                 borc = value;
             }
         }
+        [DataMember]
         public int Satis
         {
             get
@@ -155,6 +162,7 @@ namespace Model
                 satis = value;
             }
         }
+        [DataMember]
         public double Tutar
         {
             get
@@ -167,6 +175,7 @@ namespace Model
                 tutar = value;
             }
         }
+        [DataMember]
         public int BranchID
         {
             get
@@ -179,6 +188,7 @@ namespace Model
                 branchID = value;
             }
         }
+        [DataMember]
         public int UserID
         {
             get
@@ -191,6 +201,7 @@ namespace Model
                 userID = value;
             }
         }
+        [DataMember]
         public DateTime DtEdit
         {
             get
@@ -203,6 +214,7 @@ namespace Model
                 dtEdit = value;
             }
         }
+        [DataMember]
         public bool IsAddserver
         {
             get
