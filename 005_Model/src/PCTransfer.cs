@@ -104,8 +104,7 @@ namespace Model
             }
         }
         /// <summary>
-        /// The dtEdit argument is accepted but not stored; the new record keeps DateTime's default
-        /// value.
+        /// The dtEdit argument is stored on the new record.
         /// </summary>
         public static bool SetlistPCTransfer(
              int pcTransferID, int sendBrancID, int inventoryID, int albos, int aldolu, int verbos, int verdolu
@@ -117,7 +116,7 @@ namespace Model
                 // record added below.
                 DeletePCTransfer(pcTransferID);
                 listPCTransfer.Add(new PCTransfer(pcTransferID, sendBrancID,
-                    inventoryID, albos, aldolu, verbos, verdolu, userID, branchID, isAddServer));
+                    inventoryID, albos, aldolu, verbos, verdolu, userID, branchID, isAddServer) { DtEdit = dtEdit });
 
                 return true;
             }
