@@ -35,7 +35,7 @@ namespace dalnoRo
             bool sent = true;
             try
             {
-                bb.SendAsync(a, (object)a);
+                bb.Send(a);
             }
             catch (SmtpException ex)
             {
