@@ -144,7 +144,7 @@ namespace dalnoRo
              */
             
             foreach (resim r in resimListesi) //Resimlerin Yazdır
-                if ((r.cerceve.Y + r.cerceve.Height < geciciYukseklik + yaziYazdirmaSiniri) && (!r.yazildimi))
+                if ((yaziYazdirmaSiniri == 0 || r.cerceve.Y + r.cerceve.Height < geciciYukseklik + yaziYazdirmaSiniri) && (!r.yazildimi))
                 {
                     // Flowing items are shifted up by the height already consumed, then converted
                     // from millimetres to print units. For example, an image at Y=240 with
@@ -173,13 +173,13 @@ namespace dalnoRo
                 e.Graphics.DrawRectangle(t.kalem, olcuHesapla(t.x1), olcuHesapla(t.y1), olcuHesapla(t.genislik), olcuHesapla(t.yukseklik));
             }
             foreach (cizgi t in cizgiListesi) //Çizgileri Yazdır
-            if ((t.y1 < geciciYukseklik + yaziYazdirmaSiniri) && (!t.yazildimi))
+            if ((yaziYazdirmaSiniri == 0 || t.y1 < geciciYukseklik + yaziYazdirmaSiniri) && (!t.yazildimi))
             {
                 e.Graphics.DrawLine(t.kalem, olcuHesapla(t.x1), olcuHesapla(t.y1 - geciciYukseklik), olcuHesapla(t.x2), olcuHesapla(t.y2 - geciciYukseklik));
                         t.yazildimi = true;
             }
             foreach (dikdortgen t in dikdortgenListesi) //Dikdörtgenleri Yazdır
-            if((t.y1+t.yukseklik < geciciYukseklik + yaziYazdirmaSiniri) && (!t.yazildimi))
+            if((yaziYazdirmaSiniri == 0 || t.y1+t.yukseklik < geciciYukseklik + yaziYazdirmaSiniri) && (!t.yazildimi))
             {
                         e.Graphics.DrawRectangle(t.kalem, olcuHesapla(t.x1), olcuHesapla(t.y1 - geciciYukseklik), olcuHesapla(t.genislik), olcuHesapla(t.yukseklik));
                         t.yazildimi = true;
@@ -243,6 +243,13 @@ namespace dalnoRo
                     
                 }
             }
+            // All flowing texts are drawn; flowing shapes still waiting below the limit need another page.
+            if (yaziYazdirmaSiniri != 0 && (resimListesi.Any(x => !x.yazildimi) || cizgiListesi.Any(x => !x.yazildimi) || dikdortgenListesi.Any(x => !x.yazildimi)))
+            {
+                sonidegeri = yaziListesi.Count;
+                e.HasMorePages = true;
+                geciciYukseklik += yaziYazdirmaSiniri - 25;
+            }
         }
         /// <summary>
         /// Converts millimetres to hundredths of an inch, the unit of PaperSize and of the default
@@ -269,6 +276,9 @@ namespace dalnoRo
         {
             geciciYukseklik = 0;
             sonidegeri = 0;
+            foreach (resim r in resimListesi) r.yazildimi = false;
+            foreach (cizgi t in cizgiListesi) t.yazildimi = false;
+            foreach (dikdortgen t in dikdortgenListesi) t.yazildimi = false;
             // Tracks the lowest bottom edge, in millimetres, of all point and framed texts, both
             // flowing and fixed.
             int yukseklikdegiskeni = 0;
@@ -278,8 +288,8 @@ namespace dalnoRo
                 // one way leaves the other at zero, which never raises the maximum.
                 try
                 {
-                    if (y.yaziKonumu.Y > yukseklikdegiskeni)
-                        yukseklikdegiskeni = y.yaziKonumu.Y;
+                    if (y.yaziKonumu.Y + noktaYaziYuksekligi(y) > yukseklikdegiskeni)
+                        yukseklikdegiskeni = y.yaziKonumu.Y + noktaYaziYuksekligi(y);
                 }
                 catch { }
                 try
@@ -293,8 +303,8 @@ namespace dalnoRo
             {
                 try
                 {
-                    if (y.yaziKonumu.Y > yukseklikdegiskeni)
-                        yukseklikdegiskeni = y.yaziKonumu.Y;
+                    if (y.yaziKonumu.Y + noktaYaziYuksekligi(y) > yukseklikdegiskeni)
+                        yukseklikdegiskeni = y.yaziKonumu.Y + noktaYaziYuksekligi(y);
                 }
                 catch { }
                 try
@@ -307,7 +317,13 @@ namespace dalnoRo
             // Without a page limit, the paper height is stretched to the lowest text so the whole
             // report fits on one long page. Images, lines and boxes are not counted in this
             // height.
-            if (yaziYazdirmaSiniri == 0) setKagitboyutu(_kagitGenisligi, yukseklikdegiskeni);
+            if (yaziYazdirmaSiniri == 0 && yukseklikdegiskeni > 0) setKagitboyutu(_kagitGenisligi, yukseklikdegiskeni);
+        }
+        private int noktaYaziYuksekligi(yazi y)
+        {
+            if (!y.yaziCercevesi.IsEmpty) return 0;
+            int satirSayisi = (y.yaziMetni ?? "").Split('\n').Length;
+            return (int)Math.Ceiling(y.yaziFontu.GetHeight(25.4f) * satirSayisi);
         }
         /// <summary>
         /// Opens the preview window maximized. Most standard toolbar items are hidden by position,
@@ -1100,7 +1116,8 @@ namespace dalnoRo
                     if (mailAt)
                     {
                         xlApp.DefaultFilePath = Application.StartupPath;
-                        xlApp.ActiveWorkbook.Save();
+                        xlApp.DisplayAlerts = false;
+                        xlApp.ActiveWorkbook.SaveAs(Application.StartupPath + @"\Sayfa1.xlsx");
                         xlApp.Workbooks.Close();
                     }
                 }

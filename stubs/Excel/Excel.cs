@@ -14,6 +14,7 @@ namespace Microsoft.Office.Interop.Excel
         public Application() { Workbooks = new Workbooks(this); }
         public Workbooks Workbooks { get; private set; }
         public string DefaultFilePath { get; set; } = Path.GetTempPath();
+        public bool DisplayAlerts { get; set; } = true;
         public Workbook ActiveWorkbook { get { return Workbooks.Active; } }
         public object ActiveSheet { get { return ActiveWorkbook?.ActiveSheet; } }
         private bool visible;
