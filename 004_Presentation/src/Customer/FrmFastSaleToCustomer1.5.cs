@@ -268,7 +268,7 @@ namespace Presentation.Customer
             {
                 // Saves the gap along with each denomination's money total, not the note count. It
                 // then resets the id to 0, so the next save goes in with id 0.
-                Inventory.SetSafe(Session.AccessKey, _kasaAcigiid, txtKasaAcigi.Text.ToDecimal(), t200, t100, t50, t20, t10, t5, t1, dtEdit.EditValue.ToDateTime());
+                Inventory.SetSafe(Session.AccessKey, _kasaAcigiid, txtKasaAcigi.Text.ToDecimal(), t200, t100, t50, t20, t10, t5, t1, dateEditSafe.EditValue.ToDateTime());
                 _kasaAcigiid = 0;
                 MessageBox.Show("İşlem Tamamlandı");
                 txt200.Text = txt100.Text = txt50.Text = txt20.Text = txt10.Text = txt5.Text = txt1.Text = "";
@@ -335,7 +335,7 @@ namespace Presentation.Customer
             #region Inventory
             // Stops while the date editor still holds DateTime's default value, before any date
             // has been picked.
-            if (dtEdit.ToString() == "1.01.0001 00:00:00")
+            if (dtEdit.EditValue.ToDateTime() == DateTime.MinValue)
                 return;
             List<Model.Inventory> invertoryList = Model.Inventory.GetInventory().Where(u => u.IsDeleted == false && u.ProductName == "DAMACANA").ToList();
             List<Model.Branch> branchList = Model.Branch.GetBranch().Where(u => u.IsDeleted == false).ToList();
