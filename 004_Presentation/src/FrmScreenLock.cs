@@ -33,11 +33,6 @@ namespace Presentation
     /// </summary>
     public class FrmScreenLock : Form
     {
-        /// <summary>
-        /// Not set by Modul, which runs FillModel on its calling thread.
-        /// </summary>
-        private Thread thread;
-
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.TextEdit txtUserPass;
         private DevExpress.XtraEditors.LabelControl labelControl3;
