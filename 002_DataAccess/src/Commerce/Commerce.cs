@@ -365,8 +365,6 @@ namespace DataAccess.Commerce
                     return DbManager.RunCommand(query);
                 }
 
-                return 1;
-
             }
         }
         public static int DeleteCommerce(int commerceID, string accessKey, bool isDeleted)
