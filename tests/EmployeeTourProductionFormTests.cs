@@ -216,8 +216,8 @@ namespace Tests
             Ui.Run(() =>
             {
                 FrmMain main = Modules.Start("tursil26");
-                TourWithStudents(main, "Sabah Turu", "Ali");
-                Model.VehicleTour second = TourWithStudents(main, "Akşam Turu", "Veli");
+                TourWithStudents(main, "Öğle Turu", "Ali");
+                Model.VehicleTour second = TourWithStudents(main, "Gece Turu", "Veli");
                 FrmTourStudentList list = Application.OpenForms.OfType<FrmTourStudentList>().Last();
                 Focus(list, r => (int)r["TourID"] == second.TourID, "gridControlTour", "gridViewTour");
                 var students = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridViewTourInStudent");
