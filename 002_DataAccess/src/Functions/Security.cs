@@ -10,7 +10,7 @@ namespace DataAccess.Functions
     /// </summary>
     public static class Security
     {
-        static string password = "<encryption-password>";
+        static string password = System.Configuration.ConfigurationManager.AppSettings["EncryptionPassword"];
         public static string DbName;
         public static string ServerName = "";
         public static string UserName;
@@ -106,8 +106,8 @@ namespace DataAccess.Functions
 
             ServerName = System.Configuration.ConfigurationManager.AppSettings["SqlServer"] ?? "203.0.113.10";
             DbName = "dbCydaZo_2017";
-            UserName = "appDbUser";
-            UserPassword = "<db-password>";
+            UserName = System.Configuration.ConfigurationManager.AppSettings["SqlUserName"];
+            UserPassword = System.Configuration.ConfigurationManager.AppSettings["SqlPassword"];
             GirisYaptiMi = 1;
             string connStr = "Data Source = " + ServerName + "; Database = " + DbName + "; uid=" + UserName + "; pwd= " + UserPassword;
 
