@@ -37,7 +37,7 @@ namespace Business.BusinessManager.UtilityManager
                 return false;
             }
             string pathToD = Application.StartupPath + "\\AllReports\\";
-            string url = (System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + reportName + ".repx";
+            string url = (System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "https://updates.example/") + "erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + reportName + ".repx";
             if (!Directory.Exists(pathToD))
             {
                 Directory.CreateDirectory(pathToD);
@@ -45,7 +45,7 @@ namespace Business.BusinessManager.UtilityManager
             if (DownloadFile(url, pathToD + reportName + ".repx") == 0)
             {
                 DialogResult dr = MessageBox.Show("Rapor Yedeğinizde bulunamadı. Varsayılan raporunuz indirilecektir.");
-                return DownloadFile((System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpnew/Update/DefaultReports/" + reportName + ".repx", pathToD + reportName + ".repx") > 0 ? true : false;
+                return DownloadFile((System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "https://updates.example/") + "erpnew/Update/DefaultReports/" + reportName + ".repx", pathToD + reportName + ".repx") > 0 ? true : false;
             }
             return true;
         }
@@ -67,7 +67,7 @@ namespace Business.BusinessManager.UtilityManager
                 return false;
             }
             string pathToD = Application.StartupPath + "\\";
-            string url = (System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + dllName + ".dll";
+            string url = (System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "https://updates.example/") + "erpset/Update/" + CompanyInformation.CompanyInfo.WebSite + "/AllReports/" + dllName + ".dll";
             if (!Directory.Exists(pathToD))
             {
                 Directory.CreateDirectory(pathToD);
@@ -75,7 +75,7 @@ namespace Business.BusinessManager.UtilityManager
             if (DownloadFile(url, pathToD + dllName + ".dll") == 0)
             {
                 DialogResult dr = MessageBox.Show("Rapor Yedeğinizde bulunamadı. Varsayılan raporunuz indirilecektir.");
-                return DownloadFile((System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "http://updates.example/") + "erpnew/Update/Dll/" + dllName + ".dll", pathToD + dllName + ".dll") > 0 ? true : false;
+                return DownloadFile((System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "https://updates.example/") + "erpnew/Update/Dll/" + dllName + ".dll", pathToD + dllName + ".dll") > 0 ? true : false;
             }
             return true;
         }

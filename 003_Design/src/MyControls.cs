@@ -354,7 +354,7 @@ namespace Design
                         using (System.Net.WebClient wc = new System.Net.WebClient())
                         {
                             wc.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                            wc.DownloadFileAsync(new Uri((System.Configuration.ConfigurationManager.AppSettings["ImageServerUrl"] ?? "http://erp-updates.example/erp/update/Images/") + imageName), filePath, Tuple.Create(sb, filePath));
+                            wc.DownloadFileAsync(new Uri((System.Configuration.ConfigurationManager.AppSettings["ImageServerUrl"] ?? "https://erp-updates.example/erp/update/Images/") + imageName), filePath, Tuple.Create(sb, filePath));
                         }
                     }
                 }
