@@ -108,6 +108,12 @@ namespace Business.BusinessManager.UtilityManager
             }
             catch (Exception)
             {
+                totalBytes = 0;
+                if (stream2 != null)
+                {
+                    stream2.Close();
+                    File.Delete(localFile);
+                }
             }
             finally
             {
