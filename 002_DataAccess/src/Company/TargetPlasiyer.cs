@@ -313,7 +313,7 @@ namespace DataAccess.Company
                 string query = @"SELECT  dbo.[User].UserID, dbo.TargetPlasiyer.Amount, dbo.TargetPlasiyer.FirstDate, dbo.TargetPlasiyer.EndDate
                   FROM dbo.TargetPlasiyer INNER JOIN
                   dbo.[User] ON dbo.TargetPlasiyer.UserID = dbo.[User].UserID
-                  where dbo.TargetPlasiyer.IsDeleted=0 and dbo.TargetPlasiyer.UserID=" + UserID + " and FirstDate BETWEEN @FirstDate and @FirstDate   and EndDate=@EndDate  and dbo.TargetPlasiyer.CompanyID=" + CompanyID;
+                  where dbo.TargetPlasiyer.IsDeleted=0 and dbo.TargetPlasiyer.UserID=" + UserID + " and FirstDate BETWEEN @FirstDate and @EndDate   and EndDate=@EndDate  and dbo.TargetPlasiyer.CompanyID=" + CompanyID;
                 dbManager.DataCommand.Parameters.Add("@FirstDate", SqlDbType.DateTime).Value = FirstDate;
                 dbManager.DataCommand.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = EndDate;
 

@@ -206,7 +206,7 @@ namespace DataAccess.Customer
             using (DbManager dbManager = new DbManager(Security.GetConnStrFromAccessKey(accessKey)))
             {
 
-                string sqlKomut = "Update CustomerAccount set IsDeleted=1 where customerAccountID=@customerAccountID";
+                string sqlKomut = "Update CustomerAccount set IsDeleted=1 where customerAccountID=@customerAccountID and CompanyID=" + Utility.ToInt32(accessKey);
                 dbManager.DataCommand.Parameters.Add("@customerAccountID", SqlDbType.Int).Value = customerAccount.CustomerAccountID;
                 return dbManager.RunCommand(sqlKomut);
             }

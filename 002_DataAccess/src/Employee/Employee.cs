@@ -290,11 +290,10 @@ namespace DataAccess.Employee
                     addressID = DataAccess.Customer.Address.SetAddress(employee.Address, accessKey);
 
                 // For an existing staff member the ID on employee.Address is used instead of
-                // SetAddress's return value. This means Address must not be null when EmployeeID
-                // is above 0.
+                // SetAddress's return value; without an Address the employee keeps its AddressID.
                 if (employee.EmployeeID > 0)
                 {
-                    addressID = Convert.ToInt32(employee.Address.AddressID);
+                    addressID = employee.Address != null ? Convert.ToInt32(employee.Address.AddressID) : employee.AddressID;
                     employee.AddressID = addressID;
                 }
 
