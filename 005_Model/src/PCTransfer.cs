@@ -6,10 +6,6 @@ using System.Runtime.Serialization;
 namespace Model
 {
 
-    /// <summary>
-    /// Only the DataContract attribute is applied, and no member here carries DataMember, so a
-    /// DataContractSerializer writes none of these fields.
-    /// </summary>
     [DataContract]
     public class PCTransfer
     {
@@ -131,56 +127,67 @@ namespace Model
 
         #region GET SET
 
+        [DataMember]
         public int PcTransferID
         {
             get { return pcTransferID; }
             set { pcTransferID = value; }
         }
+        [DataMember]
         public int SendBrancID
         {
             get { return sendBrancID; }
             set { sendBrancID = value; }
         }
+        [DataMember]
         public int IntventoryID
         {
             get { return inventoryID; }
             set { inventoryID = value; }
         }
+        [DataMember]
         public int Albos
         {
             get { return albos; }
             set { albos = value; }
         }
+        [DataMember]
         public int Aldolu
         {
             get { return aldolu; }
             set { aldolu = value; }
         }
+        [DataMember]
         public int Verbos
         {
             get { return verbos; }
             set { verbos = value; }
         }
+        [DataMember]
         public int Verdolu
         {
             get { return verdolu; }
             set { verdolu = value; }
         }
+        [DataMember]
         public int BranchID
         {
             get { return branchID; }
             set { branchID = value; }
         }
+        [DataMember]
         public int UserID
         {
             get { return userID; }
             set { userID = value; }
         }
+        [DataMember]
         public DateTime DtEdit
         {
             get { return dtEdit; }
             set { dtEdit = value; }
         }
+        [DataMember]
         public bool IsAddserver
         {
             get { return isAddserver; }
