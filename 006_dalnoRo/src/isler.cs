@@ -103,7 +103,7 @@ namespace dalnoRo
                 sonuc = "sıfır";
             return sonuc.Trim();
         }
-        public static int onlukTabandan_ikilikTabana_çevir(int sayi)//onluk tabandaki sayıyı ikilik tabana çevirir.
+        public static long onlukTabandan_ikilikTabana_çevir(int sayi)//onluk tabandaki sayıyı ikilik tabana çevirir.
         {
             int uzun = Convert.ToInt32(sayi);
             int i;
@@ -119,7 +119,7 @@ namespace dalnoRo
             }
             if (kalanlar == "")
                 return 0;
-            return Convert.ToInt32(kalanlar);
+            return Convert.ToInt64(kalanlar);
         }
         public static double ikilik_tabandan_onluk_tabana_çevir(double sayi)
         {
