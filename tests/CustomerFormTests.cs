@@ -474,6 +474,13 @@ namespace Tests
                     Assert.Equal(DialogResult.OK, cut.DialogResult);
                 });
 
+                FrmCustomerReports reports = Ui.Link<FrmCustomerReports>(main, "btnCustomer", "CARİ İŞLEMLERİ");
+                reports.xtraTabControl1.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(reports, "xtraTabPage4");
+                Get<CheckEdit>(reports, "checkDate").Checked = true;
+                Set(reports, "dateEdit1", DateTime.Today.AddDays(-1)); Set(reports, "dateEdit2", DateTime.Today.AddDays(1));
+                Ui.Click(reports, "btnQuery_Click");
+                Assert.Contains("A1001", Grid(reports, "gridControl1").Rows.Cast<DataRow>().Select(r => r["DocumentNo"].ToString()));
+
                 FrmCustomerDocument list = Ui.Link<FrmCustomerDocument>(main, "btnTransport", "KESİLEN FATURALAR");
                 DataRow document = Grid(list, "gridControlDocument").Rows.Cast<DataRow>().Single();
                 Assert.Equal("A1001", document["DocumentNo"]);

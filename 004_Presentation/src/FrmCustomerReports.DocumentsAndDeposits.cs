@@ -126,7 +126,7 @@ namespace Presentation
             if (checkDate.Checked)
             {
                 DateTime StartDate = Design.Utility.ToDateTime(dateEdit1.EditValue);
-                DateTime FinishDate = Design.Utility.ToDateTime(dateEdit1.EditValue);
+                DateTime FinishDate = Design.Utility.ToDateTime(dateEdit2.EditValue);
                 // DataTable expressions take date literals between # signs, written here as
                 // year-month-day.
                 query += " AND [DocumentDate] >= #" + StartDate.Year + "-" + StartDate.Month + "-" + StartDate.Day + "# and [DocumentDate] <= #" + FinishDate.Year + "-" + FinishDate.Month + "-" + FinishDate.Day + "#";
