@@ -42,15 +42,19 @@ namespace Presentation.Customer
             if (!gridViewUrunTransfer.GetFocusedRowCellValue(gridColumnInventoryCode1).ToString().Equals(""))
             {
                 Model.Inventory invent = Model.Inventory.GetInventory().Where(u => u.Code == (gridViewUrunTransfer.GetFocusedRowCellValue(gridColumnInventoryCode1)).ToString()).FirstOrDefault();
+                if (invent == null)
+                    return;
                 gridViewUrunTransfer.SetFocusedRowCellValue(gridColumnInventoryID1, Utility.ToInt32(invent.InventoryID));
                 gridViewUrunTransfer.SetFocusedRowCellValue(gridColumnInventoryName1, invent.ProductName);
             }
 
             // A name entered without a code still resolves the inventory ID. An unknown code or
-            // name gives a null invent and the next line throws.
+            // name leaves the row untouched.
             if (!gridViewUrunTransfer.GetFocusedRowCellValue(gridColumnInventoryName1).ToString().Equals(""))
             {
                 Model.Inventory invent = Model.Inventory.GetInventory().Where(u => u.ProductName == (gridViewUrunTransfer.GetFocusedRowCellValue(gridColumnInventoryName1).ToString())).FirstOrDefault();
+                if (invent == null)
+                    return;
                 gridViewUrunTransfer.SetFocusedRowCellValue(gridColumnInventoryID1, Utility.ToInt32(invent.InventoryID));
             }
 
@@ -293,9 +297,10 @@ namespace Presentation.Customer
             else
             {
 
-                // Keeps only products with positive sales. If none remain, CopyToDataTable throws
-                // on an empty sequence, so a day with end-of-day rows but no sales fails here.
-                dttConsumptionList = dttConsumptionList.AsEnumerable().Where(u => Utility.ToInt32(u["Sales"]) > 0).CopyToDataTable();
+                // Keeps only products with positive sales. If none remain, the list is an empty
+                // table with the same columns.
+                var satisOlanlar = dttConsumptionList.AsEnumerable().Where(u => Utility.ToInt32(u["Sales"]) > 0);
+                dttConsumptionList = satisOlanlar.Any() ? satisOlanlar.CopyToDataTable() : dttConsumptionList.Clone();
                 // The same date is passed as both range bounds, so only this one day's fast sales
                 // are read.
                 DataTable dttsatıs = Commerce.GetFastSalesAmountCustomerCommerceAndDetail1(Session.AccessKey, Utility.ToInt32(lookUpBranch.EditValue), Utility.ToDateTime(dateEditTransactionDate.EditValue), Utility.ToDateTime(dateEditTransactionDate.EditValue));
