@@ -382,9 +382,10 @@ namespace Presentation.Customer
                 commerce.IsValidated = true;
                 commerce.IsActive = true;
                 // The outgoing entry belongs to the sending branch. Every detail is re-stamped
-                // with that branch, which replaces the lookUpBranch1 value set on each line above.
+                // with its own row's sending branch, kept in Cargo, which replaces the
+                // lookUpBranch1 value set on each line above.
                 commerce.BranchID = SendBranchID;
-                commerce.ListCommerceDetail.ForEach(u => u.BranchID = commerce.BranchID.ToInt32());
+                commerce.ListCommerceDetail.ForEach(u => u.BranchID = u.Cargo.ToInt32());
 
 
 
