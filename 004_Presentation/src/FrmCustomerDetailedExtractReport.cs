@@ -269,8 +269,8 @@ namespace Presentation
                 
                 link.CreateDocument();
                 printingSystem4.Document.AutoFitToPagesWidth = 1;
+                link.ShowRibbonPreviewDialog(gridControl1.LookAndFeel);
             }
-            link.ShowRibbonPreview(gridControl1.LookAndFeel);
 
         }
 

@@ -191,6 +191,7 @@ namespace DevExpress.XtraPrinting
         public void ShowPreview() => Renderer.ShowPreview(Data(), false);
         public void ShowPreviewDialog() => Renderer.ShowPreview(Data(), true);
         public void ShowRibbonPreview(UserLookAndFeel lookAndFeel) => ShowPreview();
+        public void ShowRibbonPreviewDialog(UserLookAndFeel lookAndFeel) => ShowPreviewDialog();
     }
 
     internal class ReportData
