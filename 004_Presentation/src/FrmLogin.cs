@@ -1670,7 +1670,7 @@ namespace Presentation
             string pass = txtUserPass.Text.Trim();
             // The first row of this result is the one Modul reads by column position.
             DataTable user = DataAccess.Company.CompanyInfo.LoginControl(uName, pass).Tables[0];
-            Security.CompanyID = Utility.ToInt32(user.Rows[0]["CompanyID"]);
+            Security.CompanyID = user.Rows.Count > 0 ? Utility.ToInt32(user.Rows[0]["CompanyID"]) : 0;
             var dt = this.Measure<string, DataSet>(DataAccess.Customer.CustomerGroup.GetCustomerGroup, Security.CompanyID.ToString());
             if (user.Rows.Count > 0)
             {
