@@ -90,8 +90,8 @@ namespace Presentation.InventoryReports
             brick.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 13);
             brick.BackColor = System.Drawing.Color.Transparent;
             brick.BorderColor = System.Drawing.Color.Transparent;
-            e.Graph.DrawBrick(brick);
             brick.Format = lookUpCustomer.Text;
+            e.Graph.DrawBrick(brick);
         }
         void link_CreateReportFooterArea1(object sender, CreateAreaEventArgs e)
         {
