@@ -120,6 +120,16 @@ namespace Tests
                 Assert.Equal(37044, commerce.CustomerID);
                 DataRow line = DataAccess.Commerce.CommerceDetail.GetCommerceDetail(commerce.CommerceID).Rows.Cast<DataRow>().Single();
                 Assert.Equal(2d, Convert.ToDouble(line["Amount"]));
+
+                // A day whose end-of-day rows hold no sale is still checked against its totals.
+                DateTime yesterday = DateTime.Today.AddDays(-1);
+                Model.EndOfTheDay.SetEndOfTheDay(new Model.EndOfTheDay { InventoryID = apple.InventoryID, BirimFiyat = 11.8, Satis = 0, Tutar = 0, BranchID = branchID, UserID = userID, DtEdit = yesterday });
+                Assert.True(DataAccess.Inventory.Inventory.SetEndOfTheDay(Session.AccessKey) > 0);
+                Model.EndOfTheDay.DeleteEndOfTheDay();
+                DataAccess.Inventory.Inventory.SetGeneral(Session.AccessKey, 0, 99, 0, 0, 0, 99, 0, 0, 0, 0, 0, 0, 0, userID, branchID, yesterday);
+                Ui.Get<DateEdit>(sale, "dateEditTransactionDate").EditValue = yesterday;
+                Ui.Click(sale, "btnKontrol_Click");
+                Assert.Contains(Ui.Messages, m => m.Contains("Olması Gereken Nakit Satış=99") && m.Contains("EKSİK VERİ GİRDİNİZ"));
             });
         }
     }
