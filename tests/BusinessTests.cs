@@ -28,6 +28,7 @@ namespace Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
             Assert.Equal("Bin İkiyüz Otuzdört Tl Elli Krş.", Functions.ConvertTheNumberToText("1234,50").Replace("  ", " "));
             Assert.Equal("Yüz Tl Sıfır Krş.", Functions.ConvertTheNumberToText("100"));
+            Assert.Equal("yüzbirbin ", Functions.GetLetterNumber("101000"));
         }
 
         [Fact]
@@ -37,6 +38,8 @@ namespace Tests
             CompanyInformation.User.UserID = 5;
             DefaultSettings.SetDefaultSettings(new DefaultSettings { DefaultSettingsID = 9, BranchID = 2, UserID = 5, BillNo = "FT0019" });
             Assert.Equal("FT0020", Functions.GetBillNo());
+            DefaultSettings.SetDefaultSettings(new DefaultSettings { DefaultSettingsID = 9, BranchID = 2, UserID = 5, BillNo = "FT0000" });
+            Assert.Equal("FT0001", Functions.GetBillNo());
         }
     }
 }

@@ -175,6 +175,13 @@ namespace Tests
                 Focus(list, r => r["SerialNo"].ToString() == "A-1");
                 Ui.Click(list, "btnDelete_Click");
                 Assert.Equal("A-2", Table(list).Rows.Cast<DataRow>().Single()["SerialNo"]);
+
+                // The movements screen names each movement's user and branch.
+                FrmCheckAndVoucherTransaction moves = Menu<FrmCheckAndVoucherTransaction>(list, "btnTransactions_Click");
+                Ui.Click(moves, "btnGetBankAccounts_Click");
+                DevExpress.XtraGrid.Views.Grid.GridView movesView = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(moves, "gridView1");
+                Assert.Equal("cek1", movesView.GetRowCellDisplayText(0, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(moves, "gridColumnUserName")));
+                Assert.Equal(CompanyInformation.Branch.BranchName, movesView.GetRowCellDisplayText(0, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(moves, "gridColumnBranchName")));
             });
         }
     }

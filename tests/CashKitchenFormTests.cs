@@ -80,11 +80,12 @@ namespace Tests
                 Assert.False(Convert.ToBoolean(row["IsExpence"]));
                 Assert.Equal((int)Model.EnumEntity.FirmaGeliri, Convert.ToInt32(row["TransactionEntityID"]));
 
-                // A customer income is stored under the customer and posted to the customer's account once, also after an edit.
+                // A customer income is stored under the customer and posted to the customer's account once, in its currency, also after an edit.
                 int customerID = NewCustomer("Ayşe", "Yılmaz");
                 FrmGiderlerMasraflar fromCustomer = Ui.Link<FrmGiderlerMasraflar>(main, "btnSafe", "GELİR KARTLARI");
                 Ui.Get<ComboBoxEdit>(fromCustomer, "cmbExpense").EditValue = "Cari Geliri";
                 Ui.Get<LookUpEdit>(fromCustomer, "lookUpPersonelAndCustomer").EditValue = customerID;
+                Ui.Get<LookUpEdit>(fromCustomer, "lookUpPriceCurrency").EditValue = (int)Model.EnumEntity.Dolar;
                 Ui.Get<TextEdit>(fromCustomer, "txtTotal").Text = "40";
                 Model.ExpenceAndIncome customerIncome = Added(Model.ExpenceAndIncome.GetExpenceAndIncome, () => Ui.Press(fromCustomer, "btnSave")).Single();
                 Send(() => customerIncome.IsAddedServer && customerIncome.ExpenseAndIncomeID > 0);
@@ -95,7 +96,9 @@ namespace Tests
                 FrmGiderlerMasraflar customerEdit = Application.OpenForms.OfType<FrmGiderlerMasraflar>().Last();
                 Assert.Equal(customerID, Convert.ToInt32(Ui.Get<LookUpEdit>(customerEdit, "lookUpPersonelAndCustomer").EditValue));
                 Ui.Press(customerEdit, "btnSave");
-                Assert.Single(Model.CustomerAccount.GetCustomerAccount().Where(a => a.CustomerID == customerID));
+                Model.CustomerAccount posted = Assert.Single(Model.CustomerAccount.GetCustomerAccount().Where(a => a.CustomerID == customerID));
+                Assert.Equal((int)Model.EnumEntity.Dolar, posted.CurrencyEntityID);
+                Assert.Equal(Presentation.Currency.DolarSatis, posted.Currency);
             });
         }
 

@@ -63,6 +63,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TheDetailedExtractListsAnAccountEntryNotPostedOnlyWhenAskedFor()
+        {
+            string accessKey = NewCompany("ekstre9", "pw").ToString();
+            foreach (bool active in new[] { true, false })
+                DataAccess.Customer.CustomerAccount.SetCustomerAccount(new Model.CustomerAccount { CustomerID = 1, Receivable = 0, Debt = 50, Transaction1EntityID = (int)Model.EnumEntity.Devir, Transaction2EntityID = (int)Model.EnumEntity.Borc, CurrencyEntityID = (int)Model.EnumEntity.TL, Currency = 1, RecordDate = DateTime.Now, IsActive = active, IsDeleted = false, UserID = 1, BranchID = 1 }, accessKey);
+            Func<bool, int> listed = isActive => DataAccess.Customer.Customer.GetCustomerExtract2(accessKey, 0, 0, DateTime.Today, DateTime.Today, "", 0, '0', 1, isActive).Tables[0].Rows.Count;
+            Assert.Equal(1, listed(true));
+            Assert.Equal(2, listed(false));
+        }
+
+        [Fact]
         public void AUsersTargetStartingInsideTheAskedRangeIsFound()
         {
             int companyID = NewCompany("hedef9", "pw"), userID = (int)Row(companyID.ToString(), "select UserID from [User] where CompanyID=" + companyID)[0];

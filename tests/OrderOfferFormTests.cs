@@ -83,6 +83,15 @@ namespace Tests
                 Ui.Get<CheckEdit>(report, "checkUnHandledRecordsAccount").Checked = true;
                 Ui.Press(report, "btnQuery");
                 Assert.Empty(Listed(report));
+
+                // The customer's products tab lists the offer's and order's lines, not posted to the account, when its checkbox asks for them.
+                FrmCustomerReports card = Ui.Link<FrmCustomerReports>(main, "btnCustomer", "CARİ İŞLEMLERİ");
+                Ui.Get<LookUpEdit>(card, "lookUpCustomer").EditValue = customerID;
+                card.xtraTabControl1.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(card, "xtraTabPageCommerceDetail");
+                Ui.Get<LookUpEdit>(card, "lookUpProductsBranch").EditValue = CompanyInformation.User.BranchID;
+                Ui.Get<CheckEdit>(card, "chbIsIsActiveProduct").Checked = true;
+                Ui.Click(card, "btnProductsQuery_Click");
+                Assert.Equal(4, Table(card, "gridControlCommerceDetail").Rows.Count);
             });
         }
 

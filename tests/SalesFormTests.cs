@@ -378,6 +378,17 @@ namespace Tests
                     Assert.Equal("EDM" + DateTime.Now.Year + "000000002", second);
                     Assert.Equal(2, Directory.GetFiles(store, "*.xml").Length);
                     Assert.Contains(">EARSIVFATURA<", Directory.GetFiles(store, "*.xml").Select(File.ReadAllText).Single(x => x.Contains(second)));
+
+                    // The sales report shows the focused invoice's own PDF, and tells that a commercial invoice is not cancelled.
+                    FrmCommerce report = Ui.Link<FrmCommerce>(main, "btnSale", "Satış Raporları");
+                    Ui.Press(report, "btnQuery");
+                    Focus(report, r => r["DocumentNo"].ToString() == first, "gridControlCommerce", "gridViewCommerce");
+                    File.Delete(first + ".PDF");
+                    try { Ui.Get<DevExpress.XtraBars.BarButtonItem>(report, "barButtonItemEInvoice").PerformClick(); }
+                    catch (System.ComponentModel.Win32Exception) { }
+                    Assert.Contains("Fatura No: " + first, File.ReadAllText(first + ".PDF"));
+                    Ui.Get<DevExpress.XtraBars.BarButtonItem>(report, "barButtonItem2").PerformClick();
+                    Assert.Contains("Fatura iptal edilemedi.", Ui.Messages);
                 });
             }
             finally

@@ -840,7 +840,7 @@ namespace Business
 			}
 		}
 
-		public void Current_CancelEarchieveInvoice(string invoiceNumber)
+		public bool Current_CancelEarchieveInvoice(string invoiceNumber)
 		{
 			try
 			{
@@ -854,6 +854,7 @@ namespace Business
 				};
 				EDMService.CancelInvoiceResponse rsp = _service.CancelInvoice(rv);
 				logger.Info("Ok");
+				return true;
 			}
 			catch (FaultException<EDMService.REQUEST_ERRORType> rFaultEx)
 			{
@@ -877,6 +878,7 @@ namespace Business
 				logger.Error("Exception data:" + rEx.Data);
 				logger.Error("Exception message:" + rEx.ToString());
 			}
+			return false;
 		}
 		public void Current_GetUserList()
 		{

@@ -192,8 +192,9 @@ namespace Business
                             Model.Student d = liststudent[i];
                             StudentPack retunpack = client.SetStudent(d, Session.AccessKey);
 
-                            // A message box raised on this background thread blocks the whole sync
-                            // loop until a user dismisses it, on success as well as on failure.
+                            // A failure's message box, raised on this background thread, blocks the
+                            // whole sync loop until a user dismisses it; the success box is shown on
+                            // a pool thread, so the loop goes on.
                             if (retunpack.StudentID == -2)
                             {
                                 MessageBox.Show(d.Name + " " + d.Surname + " İsimli Öğrenci Kaydedilirken Hata Oluştu.");
@@ -226,7 +227,7 @@ namespace Business
                                 d.Customer.ListAddress[0].CustomerID = retunpack.CustomerID;
                                 BusinessManager.UtilityManager.SetUtilityManager.SetCustomerAddress(d.Customer.ListAddress[0], true);
                             }
-                            MessageBox.Show("Öğrenci Başarıyla Kaydedildi.");
+                            ThreadPool.QueueUserWorkItem(state => MessageBox.Show("Öğrenci Başarıyla Kaydedildi."));
                         }
 
                         var qskd = from u in Model.StudentKilometerDefinition.GetStudentKilometerDefinition()

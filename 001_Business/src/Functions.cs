@@ -286,8 +286,8 @@ namespace Business.BusinessManager.UtilityManager
             for (int i = 0; i < 5; i++)
             {
                 Yazi = Yazi +
-                        DokuzYuz[Convert.ToInt16(haneler[i][0].ToString())] +
-                        OneProblem(Doksan[Convert.ToInt16(haneler[i][1].ToString())] +
+                        OneProblem(DokuzYuz[Convert.ToInt16(haneler[i][0].ToString())] +
+                        Doksan[Convert.ToInt16(haneler[i][1].ToString())] +
                         Dokuz[Convert.ToInt16(haneler[i][2].ToString())] + komut[i]);
 
             }
@@ -358,6 +358,7 @@ namespace Business.BusinessManager.UtilityManager
             String billNo = ds.BillNo;
             if (billNo.Trim() == "") return "";
             Int32 indexInt = billNo.IndexOfAny(new char[] { '1', '2', '3', '4', '5', '6', '7', '8', '9' });
+            if (indexInt < 0) indexInt = billNo.EndsWith("0") ? billNo.Length - 1 : billNo.Length;
             Int64 sayi = Design.Utility.ToInt64(billNo.Substring(indexInt));
             sayi++;
             billNo = billNo.Substring(0, indexInt);

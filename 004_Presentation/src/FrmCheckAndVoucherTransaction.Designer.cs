@@ -189,6 +189,7 @@ namespace Presentation
             // gridColumnUserName
             // 
             this.gridColumnUserName.Caption = "Kullanıcı";
+            this.gridColumnUserName.FieldName = "UserName";
             this.gridColumnUserName.Name = "gridColumnUserName";
             this.gridColumnUserName.Visible = true;
             this.gridColumnUserName.VisibleIndex = 4;
@@ -201,6 +202,7 @@ namespace Presentation
             // gridColumnBranchName
             // 
             this.gridColumnBranchName.Caption = "Şube";
+            this.gridColumnBranchName.FieldName = "BranchName";
             this.gridColumnBranchName.Name = "gridColumnBranchName";
             this.gridColumnBranchName.Visible = true;
             this.gridColumnBranchName.VisibleIndex = 5;

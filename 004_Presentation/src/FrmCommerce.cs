@@ -872,7 +872,7 @@ namespace Presentation
             }
             
             var result = Business.EDMFaturaManager.SEFatura.EDMServiceClient.Current_GetInvoice(true, "PDF", true, "OUT", 1,
-                                             CompanyInformation.EInvoiceSetting.EInvoiceNumber, null);
+                                             docNo, null);
             // Success is recognised only by this exact message text in FormValues.getInvoiceEnter.
             // Any other text stops here and shows the message with its error detail.
             if(Business.Entities.FormValues.getInvoiceEnter != "Faturalar başarıyla indirildi.")
@@ -915,7 +915,8 @@ namespace Presentation
                 return;
             }
 
-            Business.EDMFaturaManager.SEFatura.EDMServiceClient.Current_CancelEarchieveInvoice(docNo);
+            if (!Business.EDMFaturaManager.SEFatura.EDMServiceClient.Current_CancelEarchieveInvoice(docNo))
+                MessageBox.Show("Fatura iptal edilemedi.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         }
 
         private void barButtonItemMultiBill_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -227,7 +227,7 @@ namespace Presentation
             if (tt == "()") tt = "";
             // The checkbox is inverted: when it is ticked, the rows kept are the ones whose
             // IsActive is false.
-            if (tt.Length != 1) tt += (tt == "" ? "" : " AND ") + "[IsActive] = " + !Utility.ToBoolean(chbIsActiveCustomerAccount.Checked);
+            if (tt.Length != 1) tt += (tt == "" ? "" : " AND ") + "[IsActive] = " + !Utility.ToBoolean(chbIsIsActiveProduct.Checked);
 
             // A value of "-1" in the user and branch lookups means no selection. The filter
             // matches on the displayed text (user name or branch name), not on the key.
@@ -253,8 +253,8 @@ namespace Presentation
                 // the table, so an empty result shows as an empty grid rather than an error.
                 dt = dt.Select(tt).CopyToDataTable();
 
-                // The second pass applies the product-level active flag, inverted in the same way
-                // as the account flag.
+                // The second pass applies the same flag of this tab's checkbox again, inverted in
+                // the same way.
                 dt = dt.Select("[IsActive] = '" + !Utility.ToBoolean(chbIsIsActiveProduct.Checked) + "'").CopyToDataTable();
 
                 if (this.checkProductsTransactionDate.Checked == true)

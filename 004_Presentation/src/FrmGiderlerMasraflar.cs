@@ -301,18 +301,17 @@ namespace Presentation
         }
 
         /// <summary>
-        /// Posts txtTotal as a receivable of type Alacak/Masraf to the customer account. It is
-        /// always recorded in TL at rate 1, whatever currency the form shows. A log entry is
-        /// written only on this path.
+        /// Posts txtTotal as a receivable of type Alacak/Masraf to the customer account, in the
+        /// currency and at the rate the form shows. A log entry is written only on this path.
         /// </summary>
         void addcustomerPayment()
         {
-            int currency = 1;
+            decimal currency = Utility.ToDecimal(txtCurrency.Text);
             CustomerAccount customerAccount = new CustomerAccount();
             customerAccount.CustomerID = Utility.ToInt32(lookUpPersonelAndCustomer.EditValue);
             customerAccount.BranchID = Utility.ToInt32(lookUpBranch.EditValue);
             customerAccount.Currency = currency;
-            customerAccount.CurrencyEntityID = Utility.ToInt32(EnumEntity.TL);
+            customerAccount.CurrencyEntityID = Utility.ToInt32(lookUpPriceCurrency.EditValue);
             customerAccount.Transaction1EntityID = Utility.ToInt32(EnumEntity.Alacak);
             customerAccount.Receivable = Utility.ToDecimal(txtTotal.Text);
             customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.Masraf);

@@ -340,7 +340,6 @@ namespace Model
         People = Borc,
         EntityCheckPaymentDebt = Borc,
         CUSTOMER_PURSUIT_SUCCESSFUL = Borc,
-        İşyeri_Araçlarına_Elektrik_Gideri = Borc,
 
         Magaza_Konum = Kasa,
         Ofis = Kasa,

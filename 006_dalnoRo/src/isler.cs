@@ -462,10 +462,11 @@ namespace dalnoRo
                     dEuroalis = (double)eurAl;
                     dEurosatis = (double)eurSat;
                 }
-                catch
+                catch (Exception hata)
                 {
                     string[] Veriler = { "1.00", "1.00",
                                       "1.00","1.00"};
+                    MessageBox.Show("Döviz kurları alınamadı, kurlar 1 olarak kullanılacak.\nHata: " + hata.Message, "Döviz Bilgi");
                 }
             }
         }

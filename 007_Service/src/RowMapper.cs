@@ -47,6 +47,7 @@ namespace Service
             if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt32(value));
             if (type == typeof(char)) { var s = Convert.ToString(value); return s.Length > 0 ? s[0] : '\0'; }
             if (type == typeof(Guid)) return new Guid(Convert.ToString(value));
+            if (type == typeof(string)) return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
             return Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
         }
     }

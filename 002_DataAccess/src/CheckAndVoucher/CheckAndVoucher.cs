@@ -140,7 +140,7 @@ namespace DataAccess.CheckAndVoucher
                 customerAccount.Transaction1EntityID = Utility.ToInt32(checkAndVoucher.RecordTypeEntityID);
                 // The second transaction type is fixed to this enum member for every voucher
                 // ledger entry.
-                customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.İşyeri_Araçlarına_Elektrik_Gideri);
+                customerAccount.Transaction2EntityID = Utility.ToInt32(EnumEntity.Borc);
                 // The voucher total is posted as debt, not as credit.
                 customerAccount.Debt = checkAndVoucher.Total;
                 customerAccount.PaymentDate = checkAndVoucher.PaymentDate;

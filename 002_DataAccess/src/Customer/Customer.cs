@@ -228,7 +228,7 @@ namespace DataAccess.Customer
                 dbm.DataCommand.Parameters.Add("@userID", SqlDbType.Int).Value = userID;
                 dbm.DataCommand.Parameters.Add("@datestartDate", SqlDbType.Date).Value = startDate;
                 dbm.DataCommand.Parameters.Add("@datefinishDate", SqlDbType.Date).Value = finishDate;
-                dbm.DataCommand.Parameters.Add("@IsDeleted", SqlDbType.Bit).Value = isActive;
+                dbm.DataCommand.Parameters.Add("@IsActive", SqlDbType.Bit).Value = isActive;
                 dbm.DataCommand.Parameters.Add("@customerCode", SqlDbType.VarChar).Value = "";
                 dbm.DataCommand.Parameters.Add("@customerGroupID", SqlDbType.Int).Value = groupID;
                 dbm.DataCommand.Parameters.Add("@DateStatus", SqlDbType.Char).Value = queryType;
@@ -241,7 +241,7 @@ namespace DataAccess.Customer
                 dbm.DataCommand.Parameters.Add("@userID", SqlDbType.Int).Value = userID;
                 dbm.DataCommand.Parameters.Add("@datestartDate", SqlDbType.Date).Value = startDate;
                 dbm.DataCommand.Parameters.Add("@datefinishDate", SqlDbType.Date).Value = finishDate;
-                dbm.DataCommand.Parameters.Add("@IsDeleted", SqlDbType.Bit).Value = isActive;
+                dbm.DataCommand.Parameters.Add("@IsActive", SqlDbType.Bit).Value = isActive;
                 dbm.DataCommand.Parameters.Add("@customerCode", SqlDbType.VarChar).Value = "";
                 dbm.DataCommand.Parameters.Add("@customerGroupID", SqlDbType.Int).Value = groupID;
                 dbm.DataCommand.Parameters.Add("@DateStatus", SqlDbType.Char).Value = queryType;
